@@ -1,0 +1,6 @@
+namespace VirtualInfrastructure {
+   /// <summary>
+   /// Callback that takes no arguments and returns nothing.
+   /// </summary>
+   public delegate void SimpleDelegate();
+}

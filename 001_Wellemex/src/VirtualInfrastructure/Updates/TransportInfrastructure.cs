@@ -1,0 +1,6 @@
+using VirtualInfrastructure;
+using Vpx;
+using VirtualInfrastructure.Utils;
+
+namespace VirtualInfrastructure.Updates {
+}

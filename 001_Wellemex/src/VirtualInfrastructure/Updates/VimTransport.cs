@@ -1,0 +1,5 @@
+using Vim;
+
+namespace VirtualInfrastructure.Updates
+{
+}

@@ -1,0 +1,5 @@
+using VirtualInfrastructure;
+
+namespace VirtualInfrastructure.Utils
+{
+}

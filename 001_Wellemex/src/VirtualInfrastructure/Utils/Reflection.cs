@@ -1,0 +1,5 @@
+using System.Web.Services.Protocols;
+
+
+namespace VirtualInfrastructure.Utils {
+}

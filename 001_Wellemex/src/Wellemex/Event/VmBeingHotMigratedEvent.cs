@@ -1,0 +1,28 @@
+namespace Wellemex.Event {
+
+   [System.Serializable()]
+   public class VmBeingHotMigratedEvent : Wellemex.Event.VmEvent {
+      /// <summary>
+      /// Hides the base factory so callers get this concrete event type without casting.
+      /// </summary>
+      public static new VmBeingHotMigratedEvent NewInstance() {
+         return (VmBeingHotMigratedEvent) VirtualInfrastructure.DataObject.New(typeof(VmBeingHotMigratedEvent));
+      }
+
+      /// <summary>
+      /// Null until set; the setter is limited to this assembly and subclasses.
+      /// </summary>
+      [VirtualInfrastructure.FilteredAs("destHost")]
+      public Wellemex.Event.HostEventArgument DestHost {
+            get {
+               return mDestHost;
+            }
+            protected internal set {
+               this.mDestHost = value;
+            }
+      }
+      
+      protected Wellemex.Event.HostEventArgument mDestHost = null;
+      
+   }
+}

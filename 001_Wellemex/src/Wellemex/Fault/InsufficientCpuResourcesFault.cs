@@ -1,0 +1,37 @@
+using System;
+using VirtualInfrastructure;
+
+namespace Wellemex.Fault
+{
+    /// <summary>
+    /// Resource fault that reports how much CPU was unreserved and how much was requested.
+    /// </summary>
+    [Serializable]
+    public class InsufficientCpuResourcesFault : 
+                                  InsufficientResourcesFault
+    {
+        /// <summary>
+        /// -1 marks a value that was never set; a real amount is zero or more.
+        /// </summary>
+        protected long mUnreserved = -1;
+
+        [FilteredAs("unreserved")]
+        public long  Unreserved
+        {
+            get { return mUnreserved; }
+            set { mUnreserved = value; }
+        }
+        /// <summary>
+        /// Also -1 until set, so an unset request is distinguishable from a request of zero.
+        /// </summary>
+        protected long mRequested = -1;
+
+        [FilteredAs("requested")]
+        public long  Requested
+        {
+            get { return mRequested; }
+            set { mRequested = value; }
+        }
+        protected internal InsufficientCpuResourcesFault() {}
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using VirtualInfrastructure;
+
+namespace Wellemex.Fault
+{
+    /// <summary>
+    /// Snapshot fault subtype with no fields of its own.
+    /// </summary>
+    [Serializable]
+    public class MultipleSnapshotsNotSupported : SnapshotFault
+    {
+        protected internal MultipleSnapshotsNotSupported() {}
+    }
+}

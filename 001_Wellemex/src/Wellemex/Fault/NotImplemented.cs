@@ -1,0 +1,13 @@
+namespace Wellemex.Fault {
+
+    using System;
+
+    [Serializable]
+    public class NotImplemented : VirtualInfrastructure.RuntimeFault {
+        /// <summary>
+        /// Constructed only inside the assembly or by subclasses, typically through reflection.
+        /// </summary>
+        protected internal NotImplemented() {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Wellemex.Fault
+{
+	using System;
+
+	/// <summary>
+	/// Subclass of SnapshotCopyNotSupported with no fields of its own.
+	/// </summary>
+	[Serializable]
+	public class SnapshotMoveNotSupported : SnapshotCopyNotSupported
+	{
+		protected internal 
+		SnapshotMoveNotSupported() : base() {}
+	}
+
+}

@@ -1,0 +1,8 @@
+using TVimNS = VirtualInfrastructure;
+
+namespace Wellemex
+{
+namespace Event
+{
+}
+}

@@ -1,0 +1,9 @@
+using Wellemex;
+using Wellemex.View;
+
+namespace WellemexSupport.Inventory {
+   using VirtualInfrastructure;
+   using VirtualInfrastructure.Utils;
+   using Change = Wellemex.Core.PropertyCollector.Change;
+   using MORefWrapper = Wellemex.Core.ManagedObjectReferenceWrapper;
+}

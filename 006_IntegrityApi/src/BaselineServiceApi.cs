@@ -1,0 +1,16 @@
+namespace IntegrityApi {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Web.Services;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void CreateBaselineCompletedEventHandler(object sender, CreateBaselineCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void DeleteBaselineCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void AssignBaselinesToEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}

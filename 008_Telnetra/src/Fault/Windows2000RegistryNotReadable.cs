@@ -1,0 +1,18 @@
+namespace Telnetra.Fault
+{
+        using System;
+        using VirtualInfrastructure;
+        using VirtualInfrastructure.Exception;
+        using VirtualInfrastructure.Data;
+
+        /// <summary>
+        /// Adds no fields; catching WindowsRegistryNotReadable also catches this more specific
+        /// case.
+        /// </summary>
+        [Serializable()]
+        public class Windows2000RegistryNotReadable : WindowsRegistryNotReadable
+        {
+                protected internal Windows2000RegistryNotReadable()
+                { }
+        }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+namespace VimApi {
+    /// <summary>
+    /// Request for acquiring a console ticket; only the target reference is sent.
+    /// </summary>
+    [XmlType(Namespace = "urn:internalvim25"), System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [Serializable()]
+    public class AcquireMksTicketRequestType {
+        public ManagedObjectReference _this;
+        public AcquireMksTicketRequestType() {
+        }
+    }
+}

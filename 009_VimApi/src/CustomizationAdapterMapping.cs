@@ -1,0 +1,18 @@
+using System;
+
+namespace VimApi
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class CustomizationAdapterMapping : DynamicData
+    {
+        public string macAddress;
+        public CustomizationIPSettings adapter;
+
+        //Instance Constructor
+        public CustomizationAdapterMapping()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace VimApi
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class CustomizationFixedName : CustomizationName
+    {
+        public string name;
+
+        //Instance Constructor
+        public CustomizationFixedName()
+        {
+        }
+    }
+}

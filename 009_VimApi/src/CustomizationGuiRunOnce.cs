@@ -1,0 +1,18 @@
+using System;
+
+namespace VimApi
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class CustomizationGuiRunOnce : DynamicData
+    {
+        [System.Xml.Serialization.XmlElementAttribute("commandList")]
+        public string[] commandList;
+
+        //Instance Constructor
+        public CustomizationGuiRunOnce()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace VimApi
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class CustomizationGuiUnattended : DynamicData
+    {
+        public CustomizationPassword password;
+        public int timeZone;
+        public bool autoLogon;
+        public int autoLogonCount;
+
+        //Instance Constructor
+        public CustomizationGuiUnattended()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace VimApi
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class HostBIOSInfo : DynamicData
+    {
+        public string biosVersion;
+        public System.DateTime releaseDate;
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool releaseDateSpecified;
+
+        //Instance Constructor
+        public HostBIOSInfo()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+namespace VimApi {
+    /// <summary>
+    /// Request for renewing all leases; carries no parameters beyond the target reference.
+    /// </summary>
+    [XmlType(Namespace = "urn:internalvim25"), System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [Serializable()]
+    public class RenewAllLeasesRequestType {
+        public ManagedObjectReference _this;
+        public RenewAllLeasesRequestType() {
+        }
+    }
+}

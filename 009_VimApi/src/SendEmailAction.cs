@@ -1,0 +1,20 @@
+using System;
+
+namespace VimApi
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class SendEmailAction : Action
+    {
+        public string toList;
+        public string ccList;
+        public string subject;
+        public string body;
+
+        //Instance Constructor
+        public SendEmailAction()
+        {
+        }
+    }
+}

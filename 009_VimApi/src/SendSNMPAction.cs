@@ -1,0 +1,15 @@
+using System;
+
+namespace VimApi
+{
+    [Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class SendSNMPAction : Action
+    {
+        //Instance Constructor
+        public SendSNMPAction()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace VirtualInfrastructure
+{
+    /// <summary>
+    /// Holds no data.
+    /// </summary>
+    public class ConnectionErrorArgs
+    {
+        public ConnectionErrorArgs()
+        {
+        }
+    }
+}
