@@ -10,6 +10,8 @@ namespace Examples
         static readonly Dictionary<string, Func<string[], int>> Examples = new Dictionary<string, Func<string[], int>>
         {
             { "plugin", PluginExample.Run },
+            { "graph", InteropExample.Run },
+            { "console", ConsoleExample.Run },
         };
 
         [STAThread]

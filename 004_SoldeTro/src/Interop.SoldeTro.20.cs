@@ -314,8 +314,8 @@ namespace SoldeTro {
     public delegate void _DTSGraphEditorEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     
     /// <summary>
-    /// Delegates are declared only for the drag and stock key and mouse events; the other events of
-    /// the interface have none here.
+    /// Delegates are declared here only for the drag and stock key and mouse events; those of the
+    /// other events of the interface are in _DTSGraphEditorEvents_EventHandlers.cs.
     /// </summary>
     [ComVisible(false)]
     public delegate void _DTSGraphEditorEvents_OLEDragDropEventHandler([In()] [MarshalAs(UnmanagedType.IUnknown)] object data, [In()] TSDragDropEffect effect, [In()] int x, [In()] int y, [Out()] [In()] ref bool handled);
