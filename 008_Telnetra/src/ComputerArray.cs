@@ -2,8 +2,6 @@ namespace Telnetra
 {
         using System;
         using VirtualInfrastructure;
-        using VirtualInfrastructure.Exception;
-        using VirtualInfrastructure.Data;
 
         /// <summary>
         /// Typed wrapper over ArrayObject holding only Computer items; each member casts and defers

@@ -384,7 +384,7 @@ namespace Telnetra {
       /// Marked optional, so the property may be absent on the server; the cast then passes a null
       /// result through as a null string.
       /// </summary>
-      [VirtualInfrastructure.OptionalAttribute] [VirtualInfrastructure.PropertyAccessorAttribute("AboutInfo")] public string GetAboutInfo() {
+      [VirtualInfrastructure.OptionalAttribute] [VirtualInfrastructure.PropertyAccessorAttribute("aboutInfo")] public string GetAboutInfo() {
          // Reads the property remotely on every call; nothing is cached on this proxy.
          var rslt = InvokePropertyGet(WellemexSupport.MetaTypes.Telnetra.P2VJobManager.PropertyPath.AboutInfo);
          return (string)rslt;
@@ -394,7 +394,7 @@ namespace Telnetra {
       /// Asynchronous form: returns at once with a PropertyInvocation, and the value is delivered
       /// to the handler.
       /// </summary>
-      [VirtualInfrastructure.AsyncAttribute] [VirtualInfrastructure.OptionalAttribute] [VirtualInfrastructure.PropertyAccessorAttribute("AboutInfo")] public VirtualInfrastructure.PropertyInvocation GetAboutInfo(VirtualInfrastructure.PropertyInvocationReturnHandler h) {
+      [VirtualInfrastructure.AsyncAttribute] [VirtualInfrastructure.OptionalAttribute] [VirtualInfrastructure.PropertyAccessorAttribute("aboutInfo")] public VirtualInfrastructure.PropertyInvocation GetAboutInfo(VirtualInfrastructure.PropertyInvocationReturnHandler h) {
          return InvokePropertyGet(h, WellemexSupport.MetaTypes.Telnetra.P2VJobManager.PropertyPath.AboutInfo);
       }
 
@@ -484,7 +484,7 @@ namespace Telnetra {
       /// Filters on the server by state, saving a GetJobState round trip for each ID returned by
       /// GetJobs.
       /// </summary>
-      public VirtualInfrastructure.IntArray GetJobsWithState(JobState jobState) {
+      public VirtualInfrastructure.IntArray GetJobsWithState(P2VJobState jobState) {
          var args = new object[] {
                jobState
             };
@@ -492,20 +492,20 @@ namespace Telnetra {
          return (VirtualInfrastructure.IntArray)rslt;
       }
 
-      [VirtualInfrastructure.AsyncAttribute] public VirtualInfrastructure.MethodInvocation GetJobsWithState(JobState jobState, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+      [VirtualInfrastructure.AsyncAttribute] public VirtualInfrastructure.MethodInvocation GetJobsWithState(P2VJobState jobState, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          var args = new object[] {
                jobState
             };
          return InvokeMethod(h, WellemexSupport.MetaTypes.Telnetra.P2VJobManager.GetJobsWithState, args);
       }
 
-      public JobState GetJobState(int jobID) {
+      public P2VJobState GetJobState(int jobID) {
          var args = new object[] {
                jobID
             };
          var rslt = InvokeMethod(WellemexSupport.MetaTypes.Telnetra.P2VJobManager.GetJobState, args);
-         // Casting the reply to the JobState enum throws if the reply is null.
-         return (JobState)rslt;
+         // Casting the reply to the P2VJobState enum throws if the reply is null.
+         return (P2VJobState)rslt;
       }
 
       [VirtualInfrastructure.AsyncAttribute] public VirtualInfrastructure.MethodInvocation GetJobState(int jobID, VirtualInfrastructure.MethodInvocationReturnHandler h) {

@@ -37,7 +37,7 @@ namespace VirtualInfrastructure {
             get { return mArray; }
         }
 
-        internal Array ToArray() {
+        internal System.Array ToArray() {
             return mArray.ToArray(ElementType);
         }
 

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Reflection;
 
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Utils.Diagnostics;
+using static VirtualInfrastructure.Utils.Diagnostics;
 
 using Wellemex;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using VirtualInfrastructure.Utils.Diagnostics;
+using static VirtualInfrastructure.Utils.Diagnostics;
 
 namespace VirtualInfrastructure {
    [Serializable]

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Reflection;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Utils.Diagnostics;
+using static VirtualInfrastructure.Utils.Diagnostics;
 
 namespace VirtualInfrastructure
 {
@@ -134,7 +134,7 @@ namespace VirtualInfrastructure
             string[] lanriraNames = Cs2LanriraNamedValues[csName];
             // Enum.GetValues sorts by value, so the names array must follow that order and have at
             // least as many entries.
-            Array values = Enum.GetValues( csType );
+            System.Array values = Enum.GetValues( csType );
             string lanriraScope = csType.FullName + ".";
 
             for ( int i = 0; i < values.Length; i++ )

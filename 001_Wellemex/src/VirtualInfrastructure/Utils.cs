@@ -1,4 +1,3 @@
-using VirtualInfrastructure.Utils.Enumerations;
 
 namespace VirtualInfrastructure
 {

@@ -2,7 +2,6 @@ using VirtualInfrastructure.Events;
 
 namespace VirtualInfrastructure
 {
-	using VirtualInfrastructure.Settings;
 
 	/// <summary>
 	/// Whether an invocation waits for its result or not.

@@ -2,9 +2,9 @@ namespace VirtualInfrastructure
 {
 	using System;
 
-	using EntityInvariants;
+	using static EntityInvariants;
 
-	using Wellemex.Core.PropertyCollector;
+	using static Wellemex.Core.PropertyCollector;
 
 	using VirtualInfrastructure.Events;
 

@@ -5,7 +5,6 @@ namespace VirtualInfrastructure
 	using System.Diagnostics.CodeAnalysis;
 	using System.Net;
 
-	using VirtualInfrastructure.Utils.Enumerations;
 
 	public interface ConnectionInfo
 	{

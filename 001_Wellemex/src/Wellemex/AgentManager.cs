@@ -31,7 +31,7 @@ namespace Wellemex
         {
             object[] args = new object[] {
                 };
-            object result = InvokeMethod(MetaTypes.Wellemex.AgentManager.PrepareToUpgrade, args);
+            object result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.AgentManager.PrepareToUpgrade, args);
             return (string)result;
         }
 
@@ -45,7 +45,7 @@ namespace Wellemex
         {
             Object[] args = new Object[] {
                 };
-            return InvokeMethod(h, MetaTypes.Wellemex.AgentManager.PrepareToUpgrade, args);
+            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.AgentManager.PrepareToUpgrade, args);
         }
 
         [RequiresPrivilege("Host.Local.InstallAgent")]
@@ -55,7 +55,7 @@ namespace Wellemex
                 executable,
                 signatureFile
                 };
-            InvokeMethod(MetaTypes.Wellemex.AgentManager.Upgrade, args);
+            InvokeMethod(WellemexSupport.MetaTypes.Wellemex.AgentManager.Upgrade, args);
         }
 
         [RequiresPrivilege("Host.Local.InstallAgent")]
@@ -68,7 +68,7 @@ namespace Wellemex
                 executable,
                 signatureFile
                 };
-            return InvokeMethod(h, MetaTypes.Wellemex.AgentManager.Upgrade, args);
+            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.AgentManager.Upgrade, args);
         }
     }
     

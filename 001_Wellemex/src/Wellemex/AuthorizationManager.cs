@@ -686,7 +686,7 @@ namespace Wellemex
 
 		// Describes the methods that have been disabled on an entity via an proxy
 		[System.Serializable]
-		public class DisabledMethodSource : VirtualInfrastructure.DynamicData
+		public class DisabledMethodSource : Wellemex.DynamicData
 		{
 	
 			#region constructors
@@ -765,7 +765,7 @@ namespace Wellemex
 
 		// Describes the methods that has been disabled on an entity.
 		[System.Serializable]
-		public class DisabledMethodInfo : VirtualInfrastructure.DynamicData
+		public class DisabledMethodInfo : Wellemex.DynamicData
 		{
 	
 			#region constructors
@@ -837,7 +837,7 @@ namespace Wellemex
 
 		// The disabledMethods of an entity.
 		[System.Serializable]
-		public class EntityDisabledMethodInfo : VirtualInfrastructure.DynamicData
+		public class EntityDisabledMethodInfo : Wellemex.DynamicData
 		{
 	
 			#region constructors
@@ -910,7 +910,7 @@ namespace Wellemex
 
 		// The authorizationManager list disabled methods for this entity.
 		[System.Serializable]
-		public class DisabledMethodRequest : VirtualInfrastructure.DynamicData
+		public class DisabledMethodRequest : Wellemex.DynamicData
 		{
 	
 			#region constructors
@@ -1001,7 +1001,7 @@ namespace Wellemex
 		//---------------------------------------------------------------
 	
 		[System.Serializable]
-		public class Permission : VirtualInfrastructure.DynamicData
+		public class Permission : Wellemex.DynamicData
 		{
 	
 			#region constructors
@@ -1132,7 +1132,7 @@ namespace Wellemex
 		//---------------------------------------------------------------
 	
 		[System.Serializable]
-		public class Role : VirtualInfrastructure.DynamicData
+		public class Role : Wellemex.DynamicData
 		{
 	
 			#region constructors
@@ -1274,7 +1274,7 @@ namespace Wellemex
 		//---------------------------------------------------------------
 	
 		[System.Serializable]
-		public class Privilege : VirtualInfrastructure.DynamicData
+		public class Privilege : Wellemex.DynamicData
 		{
 	
 			#region constructors

@@ -22,7 +22,7 @@ namespace Wellemex
             object[] args = new object[] { sourceDatacenter, sourcePath, destinationDatacenter, destinationPath, force, fileType };
             // The server answers with a Task object that tracks the move, so a return from this
             // call does not mean the move has finished.
-            object result = base.InvokeMethod(MetaTypes.Wellemex.FileManager.Move, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.FileManager.Move, args);
             return (Task) result;
         }
 
@@ -34,7 +34,7 @@ namespace Wellemex
         public MethodInvocation Move([RequiresPrivilege("Datastore.FileManagement")] Datacenter sourceDatacenter, string sourcePath, [RequiresPrivilege("Datastore.FileManagement"), Optional] Datacenter destinationDatacenter, string destinationPath, bool force, string fileType, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { sourceDatacenter, sourcePath, destinationDatacenter, destinationPath, force, fileType };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.FileManager.Move, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.FileManager.Move, args);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Wellemex
             // The datacenter arguments sit between the names, not first as in Move; keep this
             // order when editing.
             object[] args = new object[] { sourceName, sourceDatacenter, destinationName, destinationDatacenter, force };
-            object result = base.InvokeMethod(MetaTypes.Wellemex.FileManager.MoveFile, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.FileManager.MoveFile, args);
             return (Task) result;
         }
 
@@ -54,7 +54,7 @@ namespace Wellemex
         public MethodInvocation MoveFile(string sourceName, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter sourceDatacenter, string destinationName, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter destinationDatacenter, [Optional] BoolOptional force, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { sourceName, sourceDatacenter, destinationName, destinationDatacenter, force };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.FileManager.MoveFile, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.FileManager.MoveFile, args);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Wellemex
         public Task Copy([RequiresPrivilege("Datastore.FileManagement")] Datacenter sourceDatacenter, string sourcePath, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter destinationDatacenter, string destinationPath, bool force, string fileType)
         {
             object[] args = new object[] { sourceDatacenter, sourcePath, destinationDatacenter, destinationPath, force, fileType };
-            object result = base.InvokeMethod(MetaTypes.Wellemex.FileManager.Copy, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.FileManager.Copy, args);
             return (Task) result;
         }
 
@@ -72,7 +72,7 @@ namespace Wellemex
         public MethodInvocation Copy([RequiresPrivilege("Datastore.FileManagement")] Datacenter sourceDatacenter, string sourcePath, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter destinationDatacenter, string destinationPath, bool force, string fileType, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { sourceDatacenter, sourcePath, destinationDatacenter, destinationPath, force, fileType };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.FileManager.Copy, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.FileManager.Copy, args);
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace Wellemex
         public Task CopyFile(string sourceName, [RequiresPrivilege("Datastore.FileManagement"), Optional] Datacenter sourceDatacenter, string destinationName, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter destinationDatacenter, [Optional] BoolOptional force)
         {
             object[] args = new object[] { sourceName, sourceDatacenter, destinationName, destinationDatacenter, force };
-            object result = base.InvokeMethod(MetaTypes.Wellemex.FileManager.CopyFile, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.FileManager.CopyFile, args);
             return (Task) result;
         }
 
@@ -90,7 +90,7 @@ namespace Wellemex
         public MethodInvocation CopyFile(string sourceName, [RequiresPrivilege("Datastore.FileManagement"), Optional] Datacenter sourceDatacenter, string destinationName, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter destinationDatacenter, [Optional] BoolOptional force, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { sourceName, sourceDatacenter, destinationName, destinationDatacenter, force };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.FileManager.CopyFile, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.FileManager.CopyFile, args);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Wellemex
         public Task Delete([RequiresPrivilege("Datastore.FileManagement")] Datacenter datacenter, string datastorePath, string fileType)
         {
             object[] args = new object[] { datacenter, datastorePath, fileType };
-            object result = base.InvokeMethod(MetaTypes.Wellemex.FileManager.Delete, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.FileManager.Delete, args);
             return (Task) result;
         }
 
@@ -108,7 +108,7 @@ namespace Wellemex
         public MethodInvocation Delete([RequiresPrivilege("Datastore.FileManagement")] Datacenter datacenter, string datastorePath, string fileType, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { datacenter, datastorePath, fileType };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.FileManager.Delete, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.FileManager.Delete, args);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Wellemex
         public Task DeleteFile(string name, [RequiresPrivilege("Datastore.FileManagement"), Optional] Datacenter datacenter)
         {
             object[] args = new object[] { name, datacenter };
-            object result = base.InvokeMethod(MetaTypes.Wellemex.FileManager.DeleteFile, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.FileManager.DeleteFile, args);
             return (Task) result;
         }
 
@@ -126,7 +126,7 @@ namespace Wellemex
         public MethodInvocation DeleteFile(string name, [RequiresPrivilege("Datastore.FileManagement"), Optional] Datacenter datacenter, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { name, datacenter };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.FileManager.DeleteFile, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.FileManager.DeleteFile, args);
         }
 
         /// <summary>
@@ -136,14 +136,14 @@ namespace Wellemex
         public void MakeDirectory(string name, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter datacenter, [Optional] BoolOptional createParentDirectories)
         {
             object[] args = new object[] { name, datacenter, createParentDirectories };
-            base.InvokeMethod(MetaTypes.Wellemex.FileManager.MakeDirectory, args);
+            base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.FileManager.MakeDirectory, args);
         }
 
         [Async]
         public MethodInvocation MakeDirectory(string name, [Optional, RequiresPrivilege("Datastore.FileManagement")] Datacenter datacenter, [Optional] BoolOptional createParentDirectories, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { name, datacenter, createParentDirectories };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.FileManager.MakeDirectory, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.FileManager.MakeDirectory, args);
         }
 
         /// <summary>

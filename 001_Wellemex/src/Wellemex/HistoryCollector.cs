@@ -16,14 +16,14 @@ namespace Wellemex
         {
             // The filter comes back as a plain object because its concrete type depends on which
             // collector this is.
-            object result = base.InvokePropertyGet(MetaTypes.Wellemex.HistoryCollector.PropertyPath.Filter);
+            object result = base.InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.PropertyPath.Filter);
             return result;
         }
 
         [PropertyAccessor("filter"), Async]
         public PropertyInvocation GetFilter(PropertyInvocationReturnHandler h)
         {
-            return base.InvokePropertyGet(h, MetaTypes.Wellemex.HistoryCollector.PropertyPath.Filter);
+            return base.InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.PropertyPath.Filter);
         }
 
         /// <summary>
@@ -33,14 +33,14 @@ namespace Wellemex
         public void SetLatestPageSize(int maxCount)
         {
             object[] args = new object[] { maxCount };
-            base.InvokeMethod(MetaTypes.Wellemex.HistoryCollector.SetLatestPageSize, args);
+            base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.SetLatestPageSize, args);
         }
 
         [Async]
         public MethodInvocation SetLatestPageSize(int maxCount, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { maxCount };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.HistoryCollector.SetLatestPageSize, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.SetLatestPageSize, args);
         }
 
         /// <summary>
@@ -50,27 +50,27 @@ namespace Wellemex
         public void Rewind()
         {
             object[] args = new object[0];
-            base.InvokeMethod(MetaTypes.Wellemex.HistoryCollector.Rewind, args);
+            base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Rewind, args);
         }
 
         [Async]
         public MethodInvocation Rewind(MethodInvocationReturnHandler h)
         {
             object[] args = new object[0];
-            return base.InvokeMethod(h, MetaTypes.Wellemex.HistoryCollector.Rewind, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Rewind, args);
         }
 
         public void Reset()
         {
             object[] args = new object[0];
-            base.InvokeMethod(MetaTypes.Wellemex.HistoryCollector.Reset, args);
+            base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Reset, args);
         }
 
         [Async]
         public MethodInvocation Reset(MethodInvocationReturnHandler h)
         {
             object[] args = new object[0];
-            return base.InvokeMethod(h, MetaTypes.Wellemex.HistoryCollector.Reset, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Reset, args);
         }
 
         /// <summary>
@@ -80,14 +80,14 @@ namespace Wellemex
         public void Remove()
         {
             object[] args = new object[0];
-            base.InvokeMethod(MetaTypes.Wellemex.HistoryCollector.Remove, args);
+            base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Remove, args);
         }
 
         [Async]
         public MethodInvocation Remove(MethodInvocationReturnHandler h)
         {
             object[] args = new object[0];
-            return base.InvokeMethod(h, MetaTypes.Wellemex.HistoryCollector.Remove, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Remove, args);
         }
 
         protected internal HistoryCollector()

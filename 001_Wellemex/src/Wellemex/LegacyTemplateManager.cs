@@ -15,7 +15,7 @@ namespace Wellemex
         public LegacyTemplateArray GetLegacyTemplates()
         {
             object[] args = new object[0];
-            object result = base.InvokeMethod(MetaTypes.Wellemex.LegacyTemplateManager.GetLegacyTemplates, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.LegacyTemplateManager.GetLegacyTemplates, args);
             // The result is cast straight to LegacyTemplateArray; a different reply type would
             // throw InvalidCastException here.
             return (LegacyTemplateArray) result;
@@ -25,7 +25,7 @@ namespace Wellemex
         public MethodInvocation GetLegacyTemplates(MethodInvocationReturnHandler h)
         {
             object[] args = new object[0];
-            return base.InvokeMethod(h, MetaTypes.Wellemex.LegacyTemplateManager.GetLegacyTemplates, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.LegacyTemplateManager.GetLegacyTemplates, args);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace Wellemex
         public Task UpgradeTemplate(int templateId, Folder folder, HostSystem host, Datastore datastore)
         {
             object[] args = new object[] { templateId, folder, host, datastore };
-            object result = base.InvokeMethod(MetaTypes.Wellemex.LegacyTemplateManager.UpgradeTemplate, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.LegacyTemplateManager.UpgradeTemplate, args);
             // The upgrade runs on the server as a Task, so the template may not be upgraded yet
             // when this returns.
             return (Task) result;
@@ -46,7 +46,7 @@ namespace Wellemex
         public MethodInvocation UpgradeTemplate(int templateId, Folder folder, HostSystem host, Datastore datastore, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { templateId, folder, host, datastore };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.LegacyTemplateManager.UpgradeTemplate, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.LegacyTemplateManager.UpgradeTemplate, args);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Wellemex
         public Task RemoveTemplateFromInventory(int templateId)
         {
             object[] args = new object[] { templateId };
-            object result = base.InvokeMethod(MetaTypes.Wellemex.LegacyTemplateManager.RemoveTemplateFromInventory, args);
+            object result = base.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.LegacyTemplateManager.RemoveTemplateFromInventory, args);
             return (Task) result;
         }
 
@@ -64,7 +64,7 @@ namespace Wellemex
         public MethodInvocation RemoveTemplateFromInventory(int templateId, MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { templateId };
-            return base.InvokeMethod(h, MetaTypes.Wellemex.LegacyTemplateManager.RemoveTemplateFromInventory, args);
+            return base.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.LegacyTemplateManager.RemoveTemplateFromInventory, args);
         }
 
         protected internal LegacyTemplateManager()

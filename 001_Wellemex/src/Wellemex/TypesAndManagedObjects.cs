@@ -26,7 +26,7 @@ namespace Wellemex
       {
          // Synchronous getter: blocks on the remote property read and casts the untyped result.
          // The asynchronous overload below returns at once and delivers the value through h.
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SessionManager.PropertyPath.SessionList);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.SessionList);
          return ((UserSessionArray) retval);
       }
       /// <summary>
@@ -40,7 +40,7 @@ namespace Wellemex
       {
          // Returns the pending invocation; the value arrives through h rather than as a return
          // value.
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SessionManager.PropertyPath.SessionList);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.SessionList);
       }
 
       /// <summary>
@@ -53,7 +53,7 @@ namespace Wellemex
       {
          // The cast to UserSession passes a null result through unchanged, so callers should be
          // ready for null.
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SessionManager.PropertyPath.CurrentSession);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.CurrentSession);
          return ((UserSession) retval);
       }
       /// <summary>
@@ -65,7 +65,7 @@ namespace Wellemex
       [Optional]
       public PropertyInvocation GetCurrentSession(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SessionManager.PropertyPath.CurrentSession);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.CurrentSession);
       }
 
       /// <summary>
@@ -76,7 +76,7 @@ namespace Wellemex
       [Optional]
       public string GetMessage()
       {
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SessionManager.PropertyPath.Message);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.Message);
          return ((string) retval);
       }
       /// <summary>
@@ -88,7 +88,7 @@ namespace Wellemex
       [Optional]
       public PropertyInvocation GetMessage(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SessionManager.PropertyPath.Message);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.Message);
       }
 
       /// <summary>
@@ -99,7 +99,7 @@ namespace Wellemex
       [Optional]
       public StringArray GetMessageLocaleList()
       {
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SessionManager.PropertyPath.MessageLocaleList);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.MessageLocaleList);
          return ((StringArray) retval);
       }
       /// <summary>
@@ -111,7 +111,7 @@ namespace Wellemex
       [Optional]
       public PropertyInvocation GetMessageLocaleList(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SessionManager.PropertyPath.MessageLocaleList);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.MessageLocaleList);
       }
 
       /// <summary>
@@ -122,7 +122,7 @@ namespace Wellemex
       [Optional]
       public StringArray GetSupportedLocaleList()
       {
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SessionManager.PropertyPath.SupportedLocaleList);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.SupportedLocaleList);
          return ((StringArray) retval);
       }
       /// <summary>
@@ -134,7 +134,7 @@ namespace Wellemex
       [Optional]
       public PropertyInvocation GetSupportedLocaleList(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SessionManager.PropertyPath.SupportedLocaleList);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.SupportedLocaleList);
       }
 
       /// <summary>
@@ -144,7 +144,7 @@ namespace Wellemex
       [RequiresPrivilege("System.Anonymous")]
       public string GetDefaultLocale()
       {
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SessionManager.PropertyPath.DefaultLocale);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.DefaultLocale);
          return ((string) retval);
       }
       /// <summary>
@@ -155,7 +155,7 @@ namespace Wellemex
       [RequiresPrivilege("System.Anonymous")]
       public PropertyInvocation GetDefaultLocale(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SessionManager.PropertyPath.DefaultLocale);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.PropertyPath.DefaultLocale);
       }
 
       /// <summary>
@@ -169,7 +169,7 @@ namespace Wellemex
       {
          // The message is the only positional argument of the remote method.
          object[] _args = new object[]{message};
-         InvokeMethod(MetaTypes.Wellemex.SessionManager.UpdateMessage, _args);
+         InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.UpdateMessage, _args);
       }
       /// <summary>
       /// Set the global message that is seen by all users.
@@ -182,7 +182,7 @@ namespace Wellemex
       public MethodInvocation UpdateMessage(string message, MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{message};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.UpdateMessage, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.UpdateMessage, _args);
       }
 
       /// <summary>
@@ -207,7 +207,7 @@ namespace Wellemex
          // omitted locale is passed as a null element in its slot so that the positions stay
          // aligned.
          object[] _args = new object[]{userName, password, locale};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.Login, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.Login, _args);
          return ((UserSession) retval);
       }
       /// <summary>
@@ -233,7 +233,7 @@ namespace Wellemex
          // The argument order and the null locale slot follow the same rule as the synchronous
          // Login; only the handler is kept out of the array.
          object[] _args = new object[]{userName, password, locale};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.Login, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.Login, _args);
       }
 
       /// <summary>
@@ -253,7 +253,7 @@ namespace Wellemex
          // The locale keeps its slot even when null, so the remote method receives exactly two
          // positional arguments.
          object[] _args = new object[]{base64Token, locale};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.LoginBySSPI, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.LoginBySSPI, _args);
          return ((UserSession) retval);
       }
       /// <summary>
@@ -273,7 +273,7 @@ namespace Wellemex
             MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{base64Token, locale};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.LoginBySSPI, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.LoginBySSPI, _args);
       }
 
       /// <summary>
@@ -285,7 +285,7 @@ namespace Wellemex
          // An empty array, not null, is passed, so the invocation layer always receives an
          // argument list.
          object[] _args = new object[]{};
-         InvokeMethod(MetaTypes.Wellemex.SessionManager.Logout, _args);
+         InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.Logout, _args);
       }
       /// <summary>
       /// Logs the currently logged in user out from the server.
@@ -296,7 +296,7 @@ namespace Wellemex
       {
          // An empty array, not null, is passed, matching the synchronous Logout.
          object[] _args = new object[]{};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.Logout, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.Logout, _args);
       }
 
       /// <summary>
@@ -311,7 +311,7 @@ namespace Wellemex
          // The result is cast to the nested LocalTicket type, which carries the user name and the
          // password file path.
          object[] _args = new object[]{userName};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.AcquireLocalTicket, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.AcquireLocalTicket, _args);
          return ((SessionManager.LocalTicket) retval);
       }
       /// <summary>
@@ -325,7 +325,7 @@ namespace Wellemex
       public MethodInvocation AcquireLocalTicket(string userName, MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{userName};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.AcquireLocalTicket, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.AcquireLocalTicket, _args);
       }
 
       /// <summary>
@@ -340,7 +340,7 @@ namespace Wellemex
          // The whole array is sent as one argument, so several session IDs go to the server in a
          // single call.
          object[] _args = new object[]{sessionId};
-         InvokeMethod(MetaTypes.Wellemex.SessionManager.Terminate, _args);
+         InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.Terminate, _args);
       }
       /// <summary>
       /// Terminate a session.
@@ -353,7 +353,7 @@ namespace Wellemex
       public MethodInvocation Terminate(StringArray sessionId, MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{sessionId};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.Terminate, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.Terminate, _args);
       }
 
       /// <summary>
@@ -367,7 +367,7 @@ namespace Wellemex
       {
          // The locale is the only positional argument of the remote method.
          object[] _args = new object[]{locale};
-         InvokeMethod(MetaTypes.Wellemex.SessionManager.SetLocale, _args);
+         InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.SetLocale, _args);
       }
       /// <summary>
       /// Sets the locale on a session.
@@ -380,7 +380,7 @@ namespace Wellemex
       public MethodInvocation SetLocale(string locale, MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{locale};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.SetLocale, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.SetLocale, _args);
       }
 
       /// <summary>
@@ -404,7 +404,7 @@ namespace Wellemex
          // Three positional arguments in the remote order; the locale slot is kept even when it is
          // null.
          object[] _args = new object[]{extensionKey, base64SignedCredentials, locale};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.LoginExtension, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.LoginExtension, _args);
          return ((UserSession) retval);
       }
       /// <summary>
@@ -428,7 +428,7 @@ namespace Wellemex
             MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{extensionKey, base64SignedCredentials, locale};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.LoginExtension, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.LoginExtension, _args);
       }
 
       /// <summary>
@@ -448,7 +448,7 @@ namespace Wellemex
          // The locale keeps its slot even when null, so the remote method receives exactly two
          // positional arguments.
          object[] _args = new object[]{extensionKey, locale};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.LoginExtensionBySubjectName, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.LoginExtensionBySubjectName, _args);
          return ((UserSession) retval);
       }
       /// <summary>
@@ -468,7 +468,7 @@ namespace Wellemex
             MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{extensionKey, locale};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.LoginExtensionBySubjectName, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.LoginExtensionBySubjectName, _args);
       }
 
       /// <summary>
@@ -488,7 +488,7 @@ namespace Wellemex
          // The locale keeps its slot even when null; the order must match the remote
          // ImpersonateUser parameters.
          object[] _args = new object[]{userName, locale};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.ImpersonateUser, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.ImpersonateUser, _args);
          return ((UserSession) retval);
       }
       /// <summary>
@@ -508,7 +508,7 @@ namespace Wellemex
             MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{userName, locale};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.ImpersonateUser, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.ImpersonateUser, _args);
       }
 
       /// <summary>
@@ -527,7 +527,7 @@ namespace Wellemex
       public bool SessionIsActive(string sessionID, string userName)
       {
          object[] _args = new object[]{sessionID, userName};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.SessionIsActive, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.SessionIsActive, _args);
          // Unboxing a null result to bool throws NullReferenceException, so this relies on the
          // remote call always returning a value.
          return ((bool) retval);
@@ -549,7 +549,7 @@ namespace Wellemex
       public MethodInvocation SessionIsActive(string sessionID, string userName, MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{sessionID, userName};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.SessionIsActive, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.SessionIsActive, _args);
       }
 
       /// <summary>
@@ -562,7 +562,7 @@ namespace Wellemex
          // An empty argument list, as for Logout. The returned string is the ticket to hand to
          // CloneSession.
          object[] _args = new object[]{};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.AcquireCloneTicket, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.AcquireCloneTicket, _args);
          return ((string) retval);
       }
       /// <summary>
@@ -574,7 +574,7 @@ namespace Wellemex
       public MethodInvocation AcquireCloneTicket(MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.AcquireCloneTicket, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.AcquireCloneTicket, _args);
       }
 
       /// <summary>
@@ -588,7 +588,7 @@ namespace Wellemex
       {
          // The ticket string comes from AcquireCloneTicket; it is sent as the only argument.
          object[] _args = new object[]{cloneTicket};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SessionManager.CloneSession, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SessionManager.CloneSession, _args);
          return ((UserSession) retval);
       }
       /// <summary>
@@ -602,7 +602,7 @@ namespace Wellemex
       public MethodInvocation CloneSession(string cloneTicket, MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{cloneTicket};
-         return InvokeMethod(h, MetaTypes.Wellemex.SessionManager.CloneSession, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SessionManager.CloneSession, _args);
       }
 
       /// <summary>
@@ -1262,7 +1262,7 @@ namespace Wellemex
       {
          // Unboxing to the enum throws if the property comes back null, so the call relies on the
          // property being set.
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SimpleCommand.PropertyPath.EncodingType);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SimpleCommand.PropertyPath.EncodingType);
          return ((Encoding) retval);
       }
       /// <summary>
@@ -1272,7 +1272,7 @@ namespace Wellemex
       [Async]
       public PropertyInvocation GetEncodingType(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SimpleCommand.PropertyPath.EncodingType);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SimpleCommand.PropertyPath.EncodingType);
       }
 
       /// <summary>
@@ -1281,7 +1281,7 @@ namespace Wellemex
       [PropertyAccessor("entity")]
       public ServiceManager.ServiceInfo GetEntity()
       {
-         object retval = InvokePropertyGet(MetaTypes.Wellemex.SimpleCommand.PropertyPath.Entity);
+         object retval = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.SimpleCommand.PropertyPath.Entity);
          return ((ServiceManager.ServiceInfo) retval);
       }
       /// <summary>
@@ -1291,7 +1291,7 @@ namespace Wellemex
       [Async]
       public PropertyInvocation GetEntity(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.SimpleCommand.PropertyPath.Entity);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.SimpleCommand.PropertyPath.Entity);
       }
 
       /// <summary>
@@ -1306,7 +1306,7 @@ namespace Wellemex
          // A null arguments array is still wrapped as a single null element, so the remote method
          // always receives one positional argument.
          object[] _args = new object[]{arguments};
-         object retval = InvokeMethod(MetaTypes.Wellemex.SimpleCommand.Execute, _args);
+         object retval = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.SimpleCommand.Execute, _args);
          return ((string) retval);
       }
       /// <summary>
@@ -1320,7 +1320,7 @@ namespace Wellemex
       public MethodInvocation Execute([Optional] StringArray arguments, MethodInvocationReturnHandler h)
       {
          object[] _args = new object[]{arguments};
-         return InvokeMethod(h, MetaTypes.Wellemex.SimpleCommand.Execute, _args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.SimpleCommand.Execute, _args);
       }
 
       /// <summary>

@@ -5,7 +5,6 @@ namespace Wellemex {
 
    using VirtualInfrastructure;
    using WellemexSupport;
-   using TransportInterfaces;
 
    /// <summary>
    /// Typed wrapper over ArrayObject, so callers get ResourceConfigSpec elements without casting;

@@ -5,7 +5,6 @@ namespace Wellemex {
 
    using VirtualInfrastructure;
    using WellemexSupport;
-   using TransportInterfaces;
 
    /// <summary>
    /// Server-side lookup service. Every finder sends its arguments as a positional array and casts

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using VirtualInfrastructure.Utilities;
 
 namespace Wellemex {
 namespace Host {

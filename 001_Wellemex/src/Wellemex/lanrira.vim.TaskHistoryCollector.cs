@@ -71,14 +71,14 @@ public class TaskHistoryCollector : HistoryCollector
    [PropertyAccessor("latestPage")]
    [Optional] public TaskInfoArray
    GetLatestPage() {
-      object ret = InvokePropertyGet(MetaTypes.Wellemex.TaskHistoryCollector.PropertyPath.LatestPage);
+      object ret = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.TaskHistoryCollector.PropertyPath.LatestPage);
       return (TaskInfoArray)ret;
    }
    [Async]
    [PropertyAccessor("latestPage")]
    [Optional] public PropertyInvocation
    GetLatestPage(PropertyInvocationReturnHandler h) {
-      return InvokePropertyGet(h, MetaTypes.Wellemex.TaskHistoryCollector.PropertyPath.LatestPage);
+      return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.TaskHistoryCollector.PropertyPath.LatestPage);
    }
 
    /// <summary>
@@ -92,7 +92,7 @@ public class TaskHistoryCollector : HistoryCollector
       args[0] = maxCount;
       // The method descriptor and the argument order in args must match the server signature,
       // which has maxCount as its only parameter.
-      object ret = InvokeMethod(MetaTypes.Wellemex.TaskHistoryCollector.ReadNext, args);
+      object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.TaskHistoryCollector.ReadNext, args);
       return (TaskInfoArray)ret;
    }
    /// <summary>
@@ -104,7 +104,7 @@ public class TaskHistoryCollector : HistoryCollector
    {
       object[] args = new object[1];
       args[0] = maxCount;
-      return InvokeMethod(h, MetaTypes.Wellemex.TaskHistoryCollector.ReadNext, args);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.TaskHistoryCollector.ReadNext, args);
    }
 
    /// <summary>
@@ -116,7 +116,7 @@ public class TaskHistoryCollector : HistoryCollector
    {
       object[] args = new object[1];
       args[0] = maxCount;
-      object ret = InvokeMethod(MetaTypes.Wellemex.TaskHistoryCollector.ReadPrev, args);
+      object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.TaskHistoryCollector.ReadPrev, args);
       return (TaskInfoArray)ret;
    }
    [Async]
@@ -125,7 +125,7 @@ public class TaskHistoryCollector : HistoryCollector
    {
       object[] args = new object[1];
       args[0] = maxCount;
-      return InvokeMethod(h, MetaTypes.Wellemex.TaskHistoryCollector.ReadPrev, args);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.TaskHistoryCollector.ReadPrev, args);
    }
 
    internal protected
@@ -508,7 +508,7 @@ public class TaskManager : ManagedObject
    [RequiresPrivilege("System.View")]
    [Optional] public TaskArray
    GetRecentTask() {
-      object ret = InvokePropertyGet(MetaTypes.Wellemex.TaskManager.PropertyPath.RecentTask);
+      object ret = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.TaskManager.PropertyPath.RecentTask);
       return (TaskArray)ret;
    }
    [Async]
@@ -516,14 +516,14 @@ public class TaskManager : ManagedObject
    [PropertyAccessor("recentTask")]
    [Optional] public PropertyInvocation
    GetRecentTask(PropertyInvocationReturnHandler h) {
-      return InvokePropertyGet(h, MetaTypes.Wellemex.TaskManager.PropertyPath.RecentTask);
+      return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.TaskManager.PropertyPath.RecentTask);
    }
 
    [PropertyAccessor("description")]
    [RequiresPrivilege("System.View")]
    public TaskDescription
    GetDescription() {
-      object ret = InvokePropertyGet(MetaTypes.Wellemex.TaskManager.PropertyPath.Description);
+      object ret = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.TaskManager.PropertyPath.Description);
       return (TaskDescription)ret;
    }
    [Async]
@@ -531,7 +531,7 @@ public class TaskManager : ManagedObject
    [RequiresPrivilege("System.View")]
    public PropertyInvocation
    GetDescription(PropertyInvocationReturnHandler h) {
-      return InvokePropertyGet(h, MetaTypes.Wellemex.TaskManager.PropertyPath.Description);
+      return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.TaskManager.PropertyPath.Description);
    }
 
    /// <summary>
@@ -541,7 +541,7 @@ public class TaskManager : ManagedObject
    [RequiresPrivilege("System.View")]
    public int
    GetMaxCollector() {
-      object ret = InvokePropertyGet(MetaTypes.Wellemex.TaskManager.PropertyPath.MaxCollector);
+      object ret = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.TaskManager.PropertyPath.MaxCollector);
       return (int)ret;
    }
    [Async]
@@ -549,7 +549,7 @@ public class TaskManager : ManagedObject
    [RequiresPrivilege("System.View")]
    public PropertyInvocation
    GetMaxCollector(PropertyInvocationReturnHandler h) {
-      return InvokePropertyGet(h, MetaTypes.Wellemex.TaskManager.PropertyPath.MaxCollector);
+      return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.TaskManager.PropertyPath.MaxCollector);
    }
 
    /// <summary>
@@ -562,7 +562,7 @@ public class TaskManager : ManagedObject
    {
       object[] args = new object[1];
       args[0] = filter;
-      object ret = InvokeMethod(MetaTypes.Wellemex.TaskManager.CreateCollector, args);
+      object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.TaskManager.CreateCollector, args);
       return (TaskHistoryCollector)ret;
    }
    [Async]
@@ -572,7 +572,7 @@ public class TaskManager : ManagedObject
    {
       object[] args = new object[1];
       args[0] = filter;
-      return InvokeMethod(h, MetaTypes.Wellemex.TaskManager.CreateCollector, args);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.TaskManager.CreateCollector, args);
    }
 
    /// <summary>
@@ -589,7 +589,7 @@ public class TaskManager : ManagedObject
       args[1] = taskTypeId;
       args[2] = initiatedBy;
       args[3] = cancelable;
-      object ret = InvokeMethod(MetaTypes.Wellemex.TaskManager.CreateTask, args);
+      object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.TaskManager.CreateTask, args);
       return (TaskInfo)ret;
    }
    [Async]
@@ -602,7 +602,7 @@ public class TaskManager : ManagedObject
       args[1] = taskTypeId;
       args[2] = initiatedBy;
       args[3] = cancelable;
-      return InvokeMethod(h, MetaTypes.Wellemex.TaskManager.CreateTask, args);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.TaskManager.CreateTask, args);
    }
 
    internal protected
@@ -1071,7 +1071,7 @@ public class UserDirectory : ManagedObject
    [RequiresPrivilege("System.View")]
    [Optional] public StringArray
    GetDomainList() {
-      object ret = InvokePropertyGet(MetaTypes.Wellemex.UserDirectory.PropertyPath.DomainList);
+      object ret = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.UserDirectory.PropertyPath.DomainList);
       return (StringArray)ret;
    }
    [Async]
@@ -1079,7 +1079,7 @@ public class UserDirectory : ManagedObject
    [RequiresPrivilege("System.View")]
    [Optional] public PropertyInvocation
    GetDomainList(PropertyInvocationReturnHandler h) {
-      return InvokePropertyGet(h, MetaTypes.Wellemex.UserDirectory.PropertyPath.DomainList);
+      return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.UserDirectory.PropertyPath.DomainList);
    }
 
    /// <summary>
@@ -1093,7 +1093,7 @@ public class UserDirectory : ManagedObject
       object[] args = new object[2];
       args[0] = userName;
       args[1] = group;
-      object ret = InvokeMethod(MetaTypes.Wellemex.UserDirectory.CheckGroupMembership, args);
+      object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.UserDirectory.CheckGroupMembership, args);
       return (BoolArray)ret;
    }
    [Async]
@@ -1104,7 +1104,7 @@ public class UserDirectory : ManagedObject
       object[] args = new object[2];
       args[0] = userName;
       args[1] = group;
-      return InvokeMethod(h, MetaTypes.Wellemex.UserDirectory.CheckGroupMembership, args);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.UserDirectory.CheckGroupMembership, args);
    }
 
    /// <summary>
@@ -1124,7 +1124,7 @@ public class UserDirectory : ManagedObject
       args[4] = exactMatch;
       args[5] = findUsers;
       args[6] = findGroups;
-      object ret = InvokeMethod(MetaTypes.Wellemex.UserDirectory.RetrieveUserGroups, args);
+      object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.UserDirectory.RetrieveUserGroups, args);
       return (UserSearchResultArray)ret;
    }
    [Async]
@@ -1139,7 +1139,7 @@ public class UserDirectory : ManagedObject
       args[4] = exactMatch;
       args[5] = findUsers;
       args[6] = findGroups;
-      return InvokeMethod(h, MetaTypes.Wellemex.UserDirectory.RetrieveUserGroups, args);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.UserDirectory.RetrieveUserGroups, args);
    }
 
    internal protected

@@ -73,7 +73,7 @@ namespace WellemexSupport
 
          // The transport is built last because it receives this instance, and the fields set above
          // are then already in place.
-         _transport = new Soap.SoapTransport(this);
+         _transport = new VirtualInfrastructure.Soap.SoapTransport(this);
       }
 
       /// <remark/>

@@ -1,10 +1,7 @@
 using System;
 using WellemexSupport;
  
-namespace WellemexSupport {
-   public partial class MetaTypes : MetaTypesCommon {
-      public class Wellemex {
-         public class Host {
+namespace WellemexSupport.MetaTypes.Wellemex.Host {
  
             /// <summary>
             /// Path builder mirroring the host multipath record. Each getter returns a new builder
@@ -107,7 +104,7 @@ namespace WellemexSupport {
                /// Collection builder for logical units. Entries are addressed by key, not by
                /// position.
                /// </summary>
-               public class LogicalUnitArray : global::VirtualInfrastructure.PropertyContainer {
+               public class LogicalUnitArray : global::WellemexSupport.PropertyContainer {
                   public LogicalUnitArray(Type pt, string pp) : base(pt, pp) { }
                   /// <summary>
                   /// The element segment is QK(key.Key), appended straight to _Path without
@@ -157,7 +154,7 @@ namespace WellemexSupport {
                   private static Type MirroredType = typeof(global::Wellemex.Host.MultipathInfo.Path);
                }
  
-               public class PathArray : global::VirtualInfrastructure.PropertyContainer {
+               public class PathArray : global::WellemexSupport.PropertyContainer {
                   public PathArray(Type pt, string pp) : base(pt, pp) { }
                   /// <summary>
                   /// Same keyed addressing as LogicalUnitArray. The path depends only on key.Key,
@@ -318,7 +315,7 @@ namespace WellemexSupport {
                   private static Type MirroredType = typeof(global::Wellemex.Host.NatService.Config);
                }
  
-               public class ConfigArray : global::VirtualInfrastructure.PropertyContainer {
+               public class ConfigArray : global::WellemexSupport.PropertyContainer {
                   public ConfigArray(Type pt, string pp) : base(pt, pp) { }
                   /// <summary>
                   /// Element segment from QK(key.Key), with no _Resolver before it. A null key
@@ -337,7 +334,7 @@ namespace WellemexSupport {
             /// Collection builder for NAT services, declared beside NatService rather than inside
             /// it. NetworkInfo.Nat returns this type.
             /// </summary>
-            public class NatServiceArray : global::VirtualInfrastructure.PropertyContainer {
+            public class NatServiceArray : global::WellemexSupport.PropertyContainer {
                public NatServiceArray(Type pt, string pp) : base(pt, pp) { }
                /// <summary>
                /// Only key.Key shapes the path. Two NatService values with equal keys give the same
@@ -671,7 +668,4 @@ namespace WellemexSupport {
                private static Type MirroredType = typeof(global::Wellemex.Host.NumericSensorInfo);
             }
  
-         }
-      }
-   }
 }

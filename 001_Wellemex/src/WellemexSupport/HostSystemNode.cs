@@ -1,9 +1,10 @@
 namespace WellemexSupport {
-   using Wellemex.Core.PropertyCollector;
+   using static Wellemex.Core.PropertyCollector;
    using VirtualInfrastructure;
-   using VirtualInfrastructure.Utils.Diagnostics;
+   using static VirtualInfrastructure.Utils.Diagnostics;
    using Wellemex;
-   using WellemexSupport.MetaTypes.Wellemex;
+   using Host = Wellemex.Host;
+   using Event = Wellemex.Event;
 
    /// <summary>
    /// Inventory node for one host. Each of the four listener events creates its own server filter
@@ -144,7 +145,7 @@ namespace WellemexSupport {
                             new UpdatesHandler(OnUpdates),
                             this.ManagedObject,
                             false, // select subtree
-                            HostSystem.PropertyPath.Summary);
+                            MetaTypes.Wellemex.HostSystem.PropertyPath.Summary);
                if (OnHasDataClientsChange != null) {
                   OnHasDataClientsChange(this);
                }
@@ -290,12 +291,12 @@ namespace WellemexSupport {
          TraversalSpec subConfigSpec =
             TraversalSpec.NewInstance();
          subConfigSpec.Type = typeof(HostSystem);
-         subConfigSpec.Path = HostSystem.PropertyPath.ConfigManager.CpuScheduler;
+         subConfigSpec.Path = MetaTypes.Wellemex.HostSystem.PropertyPath.ConfigManager.CpuScheduler;
          objectSpec.SelectSet.Append(subConfigSpec);
          PropertySpec propSpec =
             PropertySpec.NewInstance();
          propSpec.Type = typeof(Host.CpuSchedulerSystem);
-         propSpec.PathSet.Append(Host.CpuSchedulerSystem.PropertyPath.HyperthreadInfo);
+         propSpec.PathSet.Append(MetaTypes.Wellemex.Host.CpuSchedulerSystem.PropertyPath.HyperthreadInfo);
          filterSpec.PropSet.Append(propSpec);
 
          UpdatesManager updatesManager =
@@ -315,7 +316,7 @@ namespace WellemexSupport {
          foreach (FilterUpdate fUpdate in fUpdates) {
             foreach (ObjectUpdate update in fUpdate.ObjectSet) {
                foreach (Change change in update.ChangeSet) {
-                  if (change.Name == HostSystem.PropertyPath.Summary) {
+                  if (change.Name == MetaTypes.Wellemex.HostSystem.PropertyPath.Summary) {
                      mSummary = (Host.Summary)change.Val;
                      summaryChanged = true;
                   }
@@ -335,7 +336,7 @@ namespace WellemexSupport {
          foreach (FilterUpdate fUpdate in fUpdates) {
             foreach (ObjectUpdate update in fUpdate.ObjectSet) {
                foreach (Change change in update.ChangeSet) {
-                  if (change.Name == Host.CpuSchedulerSystem.PropertyPath.HyperthreadInfo) {
+                  if (change.Name == MetaTypes.Wellemex.Host.CpuSchedulerSystem.PropertyPath.HyperthreadInfo) {
                      mHTinfo = (Host.CpuSchedulerSystem.HyperThreadScheduleInfo)change.Val;
                      HTinfoChanged = true;
                   }
@@ -361,7 +362,7 @@ namespace WellemexSupport {
          PropertySpec propSpec =
             PropertySpec.NewInstance();
          propSpec.Type = typeof(HostSystem);
-         propSpec.PathSet.Append(HostSystem.PropertyPath.Datastore);
+         propSpec.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore);
          filterSpec.PropSet.Append(propSpec);
 
          UpdatesManager updatesManager =
@@ -378,14 +379,14 @@ namespace WellemexSupport {
       /// array key.
       /// </summary>
       private void OnDatastoreUpdates(FilterUpdateArray fUpdates) {
-         Assert.That(fUpdates.Count == 1,
+         Owner.Service.VIDebug.Assert(fUpdates.Count == 1,
                      "only 1 filter handled here");
          foreach (ObjectUpdate update in fUpdates[0].ObjectSet) {
             foreach (Change change in update.ChangeSet) {
-               if (change.Name == HostSystem.PropertyPath.Datastore) {
+               if (change.Name == MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore) {
                   mDatastores = (DatastoreArray)change.Val;
                }
-               else if (change.Name.Super == HostSystem.PropertyPath.Datastore) {
+               else if (change.Name.Super == MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore) {
                   if (change.Op_ == Change.Op.Add) {
                      // Assumes mDatastores is already set by a whole-list change; unlike the
                      // network handler there is no null guard here.
@@ -415,7 +416,7 @@ namespace WellemexSupport {
          PropertySpec propSpec =
             PropertySpec.NewInstance();
          propSpec.Type = typeof(HostSystem);
-         propSpec.PathSet.Append(HostSystem.PropertyPath.Network);
+         propSpec.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Network);
          filterSpec.PropSet.Append(propSpec);
 
          UpdatesManager updatesManager =
@@ -434,10 +435,10 @@ namespace WellemexSupport {
          foreach (FilterUpdate fUpdate in fUpdates) {
             foreach (ObjectUpdate update in fUpdate.ObjectSet) {
                foreach (Change change in update.ChangeSet) {
-                  if (change.Name == HostSystem.PropertyPath.Network) {
+                  if (change.Name == MetaTypes.Wellemex.HostSystem.PropertyPath.Network) {
                      mNetworks = (NetworkArray)change.Val;
                   }
-                  else if (change.Name.Super == HostSystem.PropertyPath.Network) {
+                  else if (change.Name.Super == MetaTypes.Wellemex.HostSystem.PropertyPath.Network) {
                      if (mNetworks != null) {
                         if (change.Op_ == Change.Op.Add) {
                            mNetworks.Append((Network)change.Val);

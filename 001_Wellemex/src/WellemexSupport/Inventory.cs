@@ -6,9 +6,8 @@ using System.Xml.XPath;
 
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Data.Core;
 using WellemexSupport.Inventory;
-using Wellemex.Core.PropertyCollector;
+using static Wellemex.Core.PropertyCollector;
 
 using WellemexSupport.MetaTypes.Wellemex;
 

@@ -25,9 +25,9 @@ using ObjectContent = Wellemex.Core.PropertyCollector.ObjectContent;
 using ObjectContentArray = Wellemex.Core.PropertyCollector.ObjectContentArray;
 using ObjectUpdate = Wellemex.Core.PropertyCollector.ObjectUpdate;
 using ObjectUpdateArray = Wellemex.Core.PropertyCollector.ObjectUpdateArray;
-using ChangePropertyArray = Wellemex.Core.PropertyCollector.ChangePropertyArray;
 using Change = Wellemex.Core.PropertyCollector.Change;
 using PropertySpec = Wellemex.Core.PropertyCollector.PropertySpec;
+using StringSet = System.Collections.Generic.HashSet<string>;
 using FilterUpdate = Wellemex.Core.PropertyCollector.FilterUpdate;
 using FilterUpdateArray = Wellemex.Core.PropertyCollector.FilterUpdateArray;
 using FilterSpecArray = Wellemex.Core.PropertyCollector.FilterSpecArray;
@@ -614,7 +614,7 @@ namespace WellemexSupport
                if (child.ManagedObject is HostSystem)
                {
                   HostSystemNode hostNode = (HostSystemNode) child;
-                  if (hostNode.ConnectionState == HostSystemConnectionState.connected)
+                  if (hostNode.ConnectionState == HostSystem.ConnectionState.Connected)
                   {
                      return true;
                   }

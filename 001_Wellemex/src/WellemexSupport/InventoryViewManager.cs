@@ -7,7 +7,6 @@ using PropertyCollector = Wellemex.Core.PropertyCollector;
 using Wellemex.Fault;
 using Wellemex.View;
 using WellemexSupport.Inventory;
-using MetaAny = WellemexSupport.Inventory.MetaAny;
 
 namespace WellemexSupport {
    internal class InventoryViewManager : SelectiveInventoryRetrieverCommonImpl { 

@@ -1,9 +1,8 @@
 using Vpx;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.VimApi;
 using Wellemex.Core;
-using Wellemex.AuthorizationManager;
+using static Wellemex.AuthorizationManager;
 
 using _AuthorizationManager = Wellemex.AuthorizationManager;
 

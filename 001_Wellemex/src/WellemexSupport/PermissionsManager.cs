@@ -1,6 +1,6 @@
 using Wellemex;
 using Wellemex.Core;
-using Wellemex.AuthorizationManager;
+using static Wellemex.AuthorizationManager;
 using VirtualInfrastructure;
 
 namespace WellemexSupport

@@ -1,6 +1,6 @@
 namespace WellemexSupport {
    using VirtualInfrastructure;
-   using Wellemex.Core.PropertyCollector;
+   using static Wellemex.Core.PropertyCollector;
    using Wellemex;
    using System.Collections.Generic;
    using WellemexSupport.MetaTypes.Wellemex;
@@ -79,7 +79,7 @@ namespace WellemexSupport {
             // Counters change only when the whole inventory is retrieved. They are changed through
             // the fields, so ChildCount is not recalculated here.
             mNumVMs++;
-            if(vmNode.PowerState == VirtualMachine.PowerState.PoweredOn) {
+            if(vmNode.PowerState == Wellemex.VirtualMachine.PowerState.PoweredOn) {
                mNumRunningVMs++;
             }
             if(ParentNode is ResourcePoolNode) {
@@ -94,7 +94,7 @@ namespace WellemexSupport {
          childNodes.Remove(vmNode);
          if(OwnerEx.RetrievesEntireInventory) {
             mNumVMs--;
-            if(vmNode.PowerState == VirtualMachine.PowerState.PoweredOn) {
+            if(vmNode.PowerState == Wellemex.VirtualMachine.PowerState.PoweredOn) {
                mNumRunningVMs--;
             }
             if(ParentNode is ResourcePoolNode) {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using Wellemex;
-using Wellemex.Core.PropertyCollector;
+using static Wellemex.Core.PropertyCollector;
 using Wellemex.View;
 using WellemexSupport.Inventory;
 

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Collections.Generic;
 
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.VimApi;
 using VirtualInfrastructure.Updates;
 
 
@@ -12,10 +11,9 @@ namespace WellemexSupport {
    using VirtualInfrastructure;
    using Wellemex;
    using Wellemex.Core;
-   using Wellemex.CustomFieldsManager;
-   using Wellemex.EventManager;
-   using Wellemex.LicenseManager;
-   using Wellemex.SessionManager;
+   using static Wellemex.CustomFieldsManager;
+   using static Wellemex.LicenseManager;
+   using static Wellemex.SessionManager;
 
    public delegate void AlarmDefChangeHandler(AlarmData alarmData);
 

@@ -1,7 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Dataflow;
-using TransportInterfaces;
 
 namespace Telnetra.Fault
 {

@@ -2,8 +2,6 @@ namespace Telnetra.Fault
 {
         using System;
         using VirtualInfrastructure;
-        using VirtualInfrastructure.Exception;
-        using VirtualInfrastructure.Data;
 
         /// <summary>
         /// Typed wrapper over ArrayObject holding only FileCreateError items; each member casts and

@@ -2,8 +2,6 @@ namespace Telnetra.Fault
 {
         using System;
         using VirtualInfrastructure;
-        using VirtualInfrastructure.Exception;
-        using VirtualInfrastructure.Data;
 
         /// <summary>
         /// Fault that carries a text reason for a certificate problem.

@@ -2,8 +2,6 @@ namespace Telnetra.Fault
 {
         using System;
         using VirtualInfrastructure;
-        using VirtualInfrastructure.Exception;
-        using VirtualInfrastructure.Data;
 
         /// <summary>
         /// Fault that names the service found not running.

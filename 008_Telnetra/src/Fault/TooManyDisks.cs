@@ -2,8 +2,6 @@ namespace Telnetra.Fault
 {
         using System;
         using VirtualInfrastructure;
-        using VirtualInfrastructure.Exception;
-        using VirtualInfrastructure.Data;
 
         /// <summary>
         /// Fault with no fields of its own; the type alone carries the meaning.

@@ -2,8 +2,6 @@ namespace Telnetra.Fault
 {
         using System;
         using VirtualInfrastructure;
-        using VirtualInfrastructure.Exception;
-        using VirtualInfrastructure.Data;
 
         /// <summary>
         /// Adds no fields; catching WindowsRegistryNotReadable also catches this more specific

@@ -6,7 +6,6 @@ namespace Integrity
   using WSSystem = System.Web.Services;
   using System.Xml.Serialization;
   using System.ComponentModel;
-  using TypeConverter = VirtualInfrastructure.TypeConverter;
 
   /**
    * Array wrappers

@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Security.Permissions;
 using VirtualInfrastructure;
-using Wellemex.Msg;
-using Vim.Event;
-using Vim.Vc;
 using Wellemex;
 using Wellemex.Scheduler;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
-using Transport;
-using Transport.SOAP;
 using System.Xml.Schema;
 
 namespace Integrity

@@ -1,5 +1,4 @@
 using VirtualInfrastructure;
-using TransportInterfaces;
 
 
 namespace Integrity {

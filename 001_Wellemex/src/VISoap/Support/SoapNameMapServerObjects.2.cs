@@ -1,13 +1,23 @@
 namespace VISoap.Support {
    using VirtualInfrastructure.Soap.Interfaces;
    using Wellemex;
+   using Action = Wellemex.Action;
+   using Alarm = Wellemex.Alarm;
+   using Cluster = Wellemex.Cluster;
+   using Event = Wellemex.Event;
+   using Fault = Wellemex.Fault;
+   using Host = Wellemex.Host;
+   using Option = Wellemex.Option;
+   using Scheduler = Wellemex.Scheduler;
+   using View = Wellemex.View;
+   using Vm = Wellemex.Vm;
    
    /// <summary>
    /// Pairs each client-side type with the name the server uses for it in SOAP messages. The class
    /// has no fields, so one instance can fill any number of maps. Each call repeats the same 1,364
    /// AddTypeMap calls; what a repeated pair does is up to the map.
    /// </summary>
-   public class SoapNameMapServerObjects : ISoapMappingInitializer {
+   public partial class SoapNameMapServerObjects : ISoapMappingInitializer {
       /// <summary>
       /// Makes one AddTypeMap call per line, with no checks, loops or rollback. A null map throws
       /// NullReferenceException on the first call, so nothing is registered. If a later call

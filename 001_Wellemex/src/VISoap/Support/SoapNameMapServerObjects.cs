@@ -1,10 +1,5 @@
 using System.Reflection;
 using VirtualInfrastructure.Soap.Interfaces;
-using ManagedObject = VISoap.ManagedObject;
-using ManagedObjectReference = VISoap.ManagedObjectReference;
-using DataObject = VISoap.DataObject;
-using ArrayOfManagedObjectReference = VISoap.ArrayOfManagedObjectReference;
-using TypedNameId = VISoap.TypedNameId;
 
 namespace VISoap.Support
 {

@@ -6,7 +6,6 @@ namespace VISoap.Support {
     using System.Web.Services.Protocols;
     using VirtualInfrastructure;
     using VirtualInfrastructure.Soap.Interfaces;
-    using Wellemex = VirtualInfrastructure.Wellemex;
     using Soap = VirtualInfrastructure.Soap;
     using Path = VirtualInfrastructure.PropertyPath;
     using WellemexSupport;
@@ -30,7 +29,6 @@ namespace Vpx {
     using System.ComponentModel;
     using VirtualInfrastructure;
     using VirtualInfrastructure.Soap.Interfaces;
-    using Wellemex = VirtualInfrastructure.Wellemex;
     using Soap = VirtualInfrastructure.Soap;
     using Path = VirtualInfrastructure.PropertyPath;
     using WellemexSupport;
@@ -257,7 +255,6 @@ namespace Vpx.CompatChecker {
     using System.ComponentModel;
     using VirtualInfrastructure;
     using VirtualInfrastructure.Soap.Interfaces;
-    using Wellemex = VirtualInfrastructure.Wellemex;
     using Soap = VirtualInfrastructure.Soap;
     using Path = VirtualInfrastructure.PropertyPath;
     using WellemexSupport;
@@ -1220,7 +1217,6 @@ namespace Vpx.FaultInjector {
     using System.ComponentModel;
     using VirtualInfrastructure;
     using VirtualInfrastructure.Soap.Interfaces;
-    using Wellemex = VirtualInfrastructure.Wellemex;
     using Soap = VirtualInfrastructure.Soap;
     using Path = VirtualInfrastructure.PropertyPath;
     using WellemexSupport;

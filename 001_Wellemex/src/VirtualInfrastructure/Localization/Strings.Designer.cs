@@ -47,6 +47,62 @@ namespace VirtualInfrastructure.Localization {
       get { return ResourceManager.GetString("Exceptions_ConnectionLost_Message", resourceCulture); }
     }
 
+    internal static string Exceptions_Connection_ConnectFailureMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_ConnectFailureMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_ConnectionClosedMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_ConnectionClosedMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_CredentialMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_CredentialMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_FailedMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_FailedMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_InvalidURLMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_InvalidURLMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_NameResolutionFailureMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_NameResolutionFailureMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_ReceiveFailureMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_ReceiveFailureMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_RequestCanceledMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_RequestCanceledMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_ResponseMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_ResponseMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_SecureChannelFailureMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_SecureChannelFailureMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_SecurityMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_SecurityMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_SendFailureMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_SendFailureMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_TimeoutMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_TimeoutMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Connection_TrustFailureMessage {
+      get { return ResourceManager.GetString("Exceptions_Connection_TrustFailureMessage", resourceCulture); }
+    }
+
     internal static string Exceptions_IncompatibleServer_Message {
       get { return ResourceManager.GetString("Exceptions_IncompatibleServer_Message", resourceCulture); }
     }
@@ -55,8 +111,32 @@ namespace VirtualInfrastructure.Localization {
       get { return ResourceManager.GetString("Exceptions_IncompatibleServer_UnknownMessage", resourceCulture); }
     }
 
+    internal static string Exceptions_InternalError_Message {
+      get { return ResourceManager.GetString("Exceptions_InternalError_Message", resourceCulture); }
+    }
+
     internal static string Exceptions_InternalError_Title {
       get { return ResourceManager.GetString("Exceptions_InternalError_Title", resourceCulture); }
+    }
+
+    internal static string Exceptions_LoginFailed_AttemptAborted {
+      get { return ResourceManager.GetString("Exceptions_LoginFailed_AttemptAborted", resourceCulture); }
+    }
+
+    internal static string Exceptions_LoginFailed_AuthFailedMessage {
+      get { return ResourceManager.GetString("Exceptions_LoginFailed_AuthFailedMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_LoginFailed_AuthProxyMessage {
+      get { return ResourceManager.GetString("Exceptions_LoginFailed_AuthProxyMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_LoginFailed_OtherMessage {
+      get { return ResourceManager.GetString("Exceptions_LoginFailed_OtherMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_LoginFailed_UnknownMessage {
+      get { return ResourceManager.GetString("Exceptions_LoginFailed_UnknownMessage", resourceCulture); }
     }
 
     internal static string Exceptions_NoPermission_Message {
@@ -73,6 +153,22 @@ namespace VirtualInfrastructure.Localization {
 
     internal static string Exceptions_RequestTimedOut_Message {
       get { return ResourceManager.GetString("Exceptions_RequestTimedOut_Message", resourceCulture); }
+    }
+
+    internal static string Exceptions_Request_ClosedMessage {
+      get { return ResourceManager.GetString("Exceptions_Request_ClosedMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Request_FailedMessage {
+      get { return ResourceManager.GetString("Exceptions_Request_FailedMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Request_InvalidResponseMessage {
+      get { return ResourceManager.GetString("Exceptions_Request_InvalidResponseMessage", resourceCulture); }
+    }
+
+    internal static string Exceptions_Request_TimeoutMessage {
+      get { return ResourceManager.GetString("Exceptions_Request_TimeoutMessage", resourceCulture); }
     }
 
     internal static string Exceptions_ServerError_Title {

@@ -712,6 +712,13 @@ namespace VirtualInfrastructure.Nfc
         public const uint MARKER_GRAIN_TABLE = 1;
         public const uint MARKER_GRAIN_DIRECTORY = 2;
         public const uint MARKER_FOOTER = 3;
+        public const uint MARKER_GT = MARKER_GRAIN_TABLE;
+        public const uint MARKER_GD = MARKER_GRAIN_DIRECTORY;
+
+        /* Sector and grain sizes in bytes. */
+        public const uint SECTOR_SIZE = 512;
+        public const uint DISK_SECTOR_SIZE = SECTOR_SIZE;
+        public const uint SPARSE_GRAIN_SIZE = GRAIN_SIZE_IN_BYTES;
 
         /// <summary>
         /// (x + y - 1) / y; 1000 with 128 gives 8. y must not be 0, and x near ulong.MaxValue

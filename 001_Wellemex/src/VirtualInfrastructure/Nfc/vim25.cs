@@ -734,7 +734,7 @@ using System.Text;
          // This pads the header sector and the descriptor to a multiple of 64 KiB. With the
          // 128-sector grain set in GenerateCompressed, that matches overHead * 512, so the first
          // grain starts where a reader expects it.
-         int toWrite = (int)(VmdkDefs.align((ulong)(SECTOR_SIZE + contents.Length), 65536) - (SECTOR_SIZE + contents.Length));
+         int toWrite = (int)(VmdkDefs.align((ulong)(SECTOR_SIZE + contents.Length), 65536) - (ulong)(SECTOR_SIZE + contents.Length));
 
          byte[] sectorPadding = new byte[toWrite];
          mBw.Write(sectorPadding);

@@ -21,6 +21,7 @@ namespace VirtualInfrastructure.Soap
         private ISoapMappingInitializer[] _mappings;
         private bool _init;
         private ManualResetEvent _initDone = new ManualResetEvent(false);
+        private Exception _initError;
         private VirtualInfrastructure.Utils.Diagnostics _viDebug;
 
         public SoapServiceInfo(Type serviceType, ISoapMappingInitializer[] mappings)
@@ -50,9 +51,12 @@ namespace VirtualInfrastructure.Soap
 
         public void EndInit()
         {
-            // Blocks until initialization succeeds. If InitImpl throws, the event is never set and
-            // this waits forever.
+            // Blocks until initialization has finished; a failure is rethrown to every caller.
             _initDone.WaitOne();
+            if (_initError != null)
+            {
+                throw new Exceptions.InternalError("SOAP mapping initialization failed: " + _initError.Message, _initError);
+            }
         }
 
         private void InitImpl()
@@ -91,12 +95,15 @@ namespace VirtualInfrastructure.Soap
 
                 stopWatch.Stop();
                 Log.Trace("SoapServiceInfo[" + ServiceName + "]:Init Time = " + stopWatch.ElapsedMilliseconds / 1000.0 + " Seconds");
-
-                _initDone.Set();
             }
             catch (Exception ex)
             {
                 Log.Trace(ex);
+                _initError = ex;
+            }
+            finally
+            {
+                _initDone.Set();
             }
         }
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using Wellemex.Core;
-using VirtualInfrastructure.Collector;
 using VirtualInfrastructure.Exceptions;
 using VirtualInfrastructure.Utils;
 using WellemexSupport;

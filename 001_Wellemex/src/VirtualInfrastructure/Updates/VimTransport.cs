@@ -1,4 +1,3 @@
-using Vim;
 
 namespace VirtualInfrastructure.Updates
 {

@@ -14,7 +14,7 @@ namespace VirtualInfrastructure.Utils
 			Delegate delegateAsDelegate = del as Delegate;
 			if (delegateAsDelegate == null && del != null)
 			{
-				throw new ArgumentException("del", "Parameter must be a delegate");
+				throw new ArgumentException("Parameter must be a delegate", "del");
 			}
 
 			if (del == null)
@@ -49,7 +49,7 @@ namespace VirtualInfrastructure.Utils
 			}
 			else if (remaining != delegateList.Length)
 			{
-				Array.Resize(ref delegateList, remaining);
+				System.Array.Resize(ref delegateList, remaining);
 				// Rebuilds the delegate from the kept handlers only, which gives a new combined
 				// instance.
 				del = Delegate.Combine(delegateList) as Del;

@@ -10,6 +10,10 @@ namespace VirtualInfrastructure.Utils
    public class Diagnostics
    {
       public static readonly Diagnostics Unknown = new Diagnostics(Logger.Unknown);
+      /// <summary>
+      /// For asserts in code that has no service at hand; reports through the shared logger.
+      /// </summary>
+      public static Diagnostics Debug { get { return Unknown; } }
       public static bool SuppressAssert
       {
          get { return mSuppressAssert; }

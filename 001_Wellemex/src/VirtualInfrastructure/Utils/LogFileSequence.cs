@@ -11,7 +11,7 @@ namespace VirtualInfrastructure.Utils
 /// </summary>
 public class LogFileSequence
 {
-    private static string LOG_DIRECTORY = Diagnostics.Log.LOG_DIRECTORY;
+    private static string LOG_DIRECTORY = Log.LOG_DIRECTORY;
 
     public LogFileSequence()
     {

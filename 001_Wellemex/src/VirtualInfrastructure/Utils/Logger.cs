@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using IO = System.IO;
 
-using VirtualInfrastructure.Diagnostics;
 
 namespace VirtualInfrastructure.Utils
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Wellemex.Core.PropertyCollector;
+using static Wellemex.Core.PropertyCollector;
 
 using VirtualInfrastructure.Utils;
 
@@ -66,7 +66,7 @@ namespace VirtualInfrastructure.Utils
 
       public static void Merge2ndInto1st( PropertySpecArray toSpecs, PropertyPathSet props )
       {
-         foreach ( var pp in props ) { Merge2ndInto1st( toSpecs, pp ); }
+         foreach ( PropertyPath pp in props ) { Merge2ndInto1st( toSpecs, pp ); }
       }
 
       /// <summary>
@@ -81,11 +81,11 @@ namespace VirtualInfrastructure.Utils
          // then shared with the caller, not copied.
          bool merged = false;
 
-         foreach ( var dst in toSpecs )
+         foreach ( PropertySpec dst in toSpecs )
          {
             if ( srcSpec.Type == dst.Type )
             {
-               foreach ( var pp in srcSpec.PathSet ) { dst.PathSet.Append( pp ); }
+               foreach ( PropertyPath pp in srcSpec.PathSet ) { dst.PathSet.Append( pp ); }
 
                merged = true;
 
@@ -210,14 +210,14 @@ namespace VirtualInfrastructure.Utils
       {
          var updates = new ObjectUpdateArray( contents.Count );
 
-         foreach ( var oc in contents )
+         foreach ( ObjectContent oc in contents )
          {
             var ou = ObjectUpdate.NewInstance();
             ou.Obj = oc.Obj;
             ou.Kind_ = ObjectUpdate.Kind.Enter;
             ou.MissingSet = oc.MissingSet;
 
-            foreach ( var dynProp in oc.PropSet )
+            foreach ( Wellemex.DynamicProperty dynProp in oc.PropSet )
             {
                var ch = new Change();
                ch.Name = dynProp.Name;

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Linq;
 
-using Wellemex.Core.PropertyCollector;
+using static Wellemex.Core.PropertyCollector;
 
 using VirtualInfrastructure.Utils;
 

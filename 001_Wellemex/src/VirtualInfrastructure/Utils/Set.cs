@@ -82,7 +82,7 @@ namespace VirtualInfrastructure.Utils
          this.mHashtable.Remove(item);
       }
 
-      protected Array ToArray(Type type)
+      protected System.Array ToArray(Type type)
       {
          return new ArrayList(this.mHashtable.Keys).ToArray(type);
       }

@@ -332,7 +332,7 @@ namespace VirtualInfrastructure.Utils
             words.Append( s.Substring( pos0, end - pos0 + 1 ) );
          }
 
-         return words.ToArray();
+         return (string[])words.ToArray();
       }
 
 

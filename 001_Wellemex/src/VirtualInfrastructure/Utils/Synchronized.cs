@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using VirtualInfrastructure.Diagnostics;
 using VirtualInfrastructure.Utils;
 
 using SimpleMap = System.Collections.IDictionary;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using VirtualInfrastructure.Diagnostics;
 
 using SimpleMap = System.Collections.IDictionary;
 using SimpleList = System.Collections.IList;

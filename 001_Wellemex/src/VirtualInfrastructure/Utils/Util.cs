@@ -6,7 +6,6 @@ using Diag = System.Diagnostics;
 
 using System.Xml.Serialization;
 
-using VirtualInfrastructure.Diagnostics;
 using Array           = VirtualInfrastructure.Utils.Array;
 using Queue           = VirtualInfrastructure.Utils.Queue;
 using Map             = VirtualInfrastructure.Utils.Map;

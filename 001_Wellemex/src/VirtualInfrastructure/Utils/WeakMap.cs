@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Threading = System.Threading;
 
-using Logs = VirtualInfrastructure.Diagnostics.Log;
+using Logs = VirtualInfrastructure.Utils.Log;
 
 namespace VirtualInfrastructure.Utils 
 {

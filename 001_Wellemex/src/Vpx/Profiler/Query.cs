@@ -1,5 +1,6 @@
 using System;
 using WellemexSupport;
+using MetaTypes = WellemexSupport.MetaTypes;
 using VirtualInfrastructure;
 
 namespace Vpx.Profiler {

@@ -1,9 +1,6 @@
 using System;
 
 namespace Wellemex.Cluster {
-   using DasVmConfigSpecArray = Wellemex.Cluster.DasVmConfigSpecArray;
-   using DrsVmConfigSpecArray = Wellemex.Cluster.DrsVmConfigSpecArray;
-   using RuleSpecArray = Wellemex.Cluster.RuleSpecArray;
 
 /// <summary>
 /// Change request for a whole group; each part is optional, so a spec with only DrsConfig set

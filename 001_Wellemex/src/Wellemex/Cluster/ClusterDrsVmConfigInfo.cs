@@ -2,7 +2,6 @@ using System;
 
 namespace Wellemex.Cluster {
    using BoolOptional = VirtualInfrastructure.BoolOptional;
-   using DrsConfigInfo = Wellemex.Cluster.DrsConfigInfo;
 
 /// <summary>
 /// Per-virtual-machine load-balancing override; Key names the virtual machine and has no Optional

@@ -3,9 +3,6 @@ namespace Wellemex.Cluster {
     using System.Collections.Generic;
     using System.ComponentModel;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Collections;
-    using VirtualInfrastructure.Collections.Specialized;
-    using VirtualInfrastructure.Attributes;
     
     
     /// <summary>
@@ -307,13 +304,13 @@ namespace Wellemex.Cluster {
         /// applies.</para>
         /// </summary>
         [PropertyAccessor("managedCluster")]
-        public Wellemex.Cluster.ClusterComputeResource GetManagedCluster() {
+        public Wellemex.ClusterComputeResource GetManagedCluster() {
             // Fetches the property from the service on each call rather than from a local copy, so
             // two calls can return different values.
             object value = this.InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Cluster.TransitionalEVCManager.PropertyPath.ManagedCluster);
             // The cast fails if the service returns an object of another type; a null value passes
             // through as null.
-            return ((Wellemex.Cluster.ClusterComputeResource)(value));
+            return ((Wellemex.ClusterComputeResource)(value));
         }
 
         /// <summary>

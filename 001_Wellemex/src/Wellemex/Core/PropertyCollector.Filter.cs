@@ -17,12 +17,12 @@ namespace Wellemex.Core
 			[PropertyAccessor("spec")]
 			public FilterSpec GetSpec()
 			{
-				object ret = InvokePropertyGet((PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.Spec);
+				object ret = InvokePropertyGet((PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.Spec);
 				return (FilterSpec)ret;
 			}
 			[PropertyAccessor("spec"), Async]
 			public PropertyInvocation GetSpec(PropertyInvocationReturnHandler h)
-				{ return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.Spec); }
+				{ return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.Spec); }
 			/// <summary>
 			/// This value is fixed when the filter is created through CreateFilter's partialUpdates
 			/// argument.
@@ -32,12 +32,12 @@ namespace Wellemex.Core
 			{
 				// No PropertyContainer cast is needed here, since this overload accepts the
 				// metadata entry as it is.
-				object ret = InvokePropertyGet(MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.PartialUpdates);
+				object ret = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.PartialUpdates);
 				return (Boolean)ret;
 			}
 			[PropertyAccessor("partialUpdates"), Async]
 			public PropertyInvocation IsPartialUpdates(PropertyInvocationReturnHandler h)
-				{ return InvokePropertyGet(h, MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.PartialUpdates); }
+				{ return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.Filter.PropertyPath.PartialUpdates); }
 			/// <summary>
 			/// Removes the filter on the server; once gone, it no longer contributes to update
 			/// sets.
@@ -45,14 +45,14 @@ namespace Wellemex.Core
 			public void Destroy()
 			{
 				object[] _pa = new object[] {};
-				InvokeMethod(MetaTypes.Wellemex.Core.PropertyCollector.Filter.Destroy, _pa);
+				InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.Filter.Destroy, _pa);
 				return;
 			}
 			[Async]
 			public MethodInvocation Destroy(MethodInvocationReturnHandler h)
 			{
 				object[] _pa = new object[] {};
-				return InvokeMethod(h, MetaTypes.Wellemex.Core.PropertyCollector.Filter.Destroy, _pa);
+				return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.Filter.Destroy, _pa);
 			}
 			protected internal Filter()
 				: base()

@@ -18,7 +18,7 @@ namespace Wellemex.Core
 		{
 			// The double cast turns the metadata path entry into a PropertyPath, the type
 			// InvokePropertyGet takes here.
-			object ret = InvokePropertyGet((PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Core.PropertyCollector.PropertyPath.Filter_);
+			object ret = InvokePropertyGet((PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.PropertyPath.Filter_);
 			return (FilterArray)ret;
 		}
 		/// <summary>
@@ -27,7 +27,7 @@ namespace Wellemex.Core
 		/// </summary>
 		[Optional, RequiresPrivilege("System.View"), Async, PropertyAccessor("filter")]
 		public PropertyInvocation GetFilter(PropertyInvocationReturnHandler h)
-			{ return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Core.PropertyCollector.PropertyPath.Filter_); }
+			{ return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.PropertyPath.Filter_); }
 		/// <summary>
 		/// Registers a server-side filter from spec; the returned Filter is what later update sets
 		/// name in FilterUpdate.Filter.
@@ -38,14 +38,14 @@ namespace Wellemex.Core
 			// Argument order must match the remote method's parameter order: spec first, then
 			// partialUpdates.
 			object[] _pa = new object[] {spec, partialUpdates};
-			object ret = InvokeMethod(MetaTypes.Wellemex.Core.PropertyCollector.CreateFilter, _pa);
+			object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.CreateFilter, _pa);
 			return (Filter)ret;
 		}
 		[RequiresPrivilege("System.View"), Async]
 		public MethodInvocation CreateFilter(FilterSpec spec, Boolean partialUpdates, MethodInvocationReturnHandler h)
 		{
 			object[] _pa = new object[] {spec, partialUpdates};
-			return InvokeMethod(h, MetaTypes.Wellemex.Core.PropertyCollector.CreateFilter, _pa);
+			return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.CreateFilter, _pa);
 		}
 		/// <summary>
 		/// This is a one-time fetch that leaves no filter behind, and it needs only the
@@ -55,14 +55,14 @@ namespace Wellemex.Core
 		public ObjectContentArray RetrieveContents(FilterSpecArray specSet)
 		{
 			object[] _pa = new object[] {specSet};
-			object ret = InvokeMethod(MetaTypes.Wellemex.Core.PropertyCollector.RetrieveContents, _pa);
+			object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.RetrieveContents, _pa);
 			return (ObjectContentArray)ret;
 		}
 		[RequiresPrivilege("System.Anonymous"), Async]
 		public MethodInvocation RetrieveContents(FilterSpecArray specSet, MethodInvocationReturnHandler h)
 		{
 			object[] _pa = new object[] {specSet};
-			return InvokeMethod(h, MetaTypes.Wellemex.Core.PropertyCollector.RetrieveContents, _pa);
+			return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.RetrieveContents, _pa);
 		}
 		/// <summary>
 		/// Pass the Version from the previous UpdateSet to receive only the changes made since
@@ -72,14 +72,14 @@ namespace Wellemex.Core
 		public UpdateSet CheckForUpdates([Optional] string version)
 		{
 			object[] _pa = new object[] {version};
-			object ret = InvokeMethod(MetaTypes.Wellemex.Core.PropertyCollector.CheckForUpdates, _pa);
+			object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.CheckForUpdates, _pa);
 			return (UpdateSet)ret;
 		}
 		[RequiresPrivilege("System.View"), Async]
 		public MethodInvocation CheckForUpdates([Optional] string version, MethodInvocationReturnHandler h)
 		{
 			object[] _pa = new object[] {version};
-			return InvokeMethod(h, MetaTypes.Wellemex.Core.PropertyCollector.CheckForUpdates, _pa);
+			return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.CheckForUpdates, _pa);
 		}
 		/// <summary>
 		/// Same as CheckForUpdates, except the call blocks until changes exist or it is cancelled.
@@ -88,14 +88,14 @@ namespace Wellemex.Core
 		public UpdateSet WaitForUpdates([Optional] string version)
 		{
 			object[] _pa = new object[] {version};
-			object ret = InvokeMethod(MetaTypes.Wellemex.Core.PropertyCollector.WaitForUpdates, _pa);
+			object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.WaitForUpdates, _pa);
 			return (UpdateSet)ret;
 		}
 		[RequiresPrivilege("System.View"), Async]
 		public MethodInvocation WaitForUpdates([Optional] string version, MethodInvocationReturnHandler h)
 		{
 			object[] _pa = new object[] {version};
-			return InvokeMethod(h, MetaTypes.Wellemex.Core.PropertyCollector.WaitForUpdates, _pa);
+			return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.WaitForUpdates, _pa);
 		}
 		/// <summary>
 		/// Ends a WaitForUpdates that is blocked on this collector.
@@ -104,14 +104,14 @@ namespace Wellemex.Core
 		public void CancelWaitForUpdates()
 		{
 			object[] _pa = new object[] {};
-			InvokeMethod(MetaTypes.Wellemex.Core.PropertyCollector.CancelWaitForUpdates, _pa);
+			InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.CancelWaitForUpdates, _pa);
 			return;
 		}
 		[RequiresPrivilege("System.View"), Async]
 		public MethodInvocation CancelWaitForUpdates(MethodInvocationReturnHandler h)
 		{
 			object[] _pa = new object[] {};
-			return InvokeMethod(h, MetaTypes.Wellemex.Core.PropertyCollector.CancelWaitForUpdates, _pa);
+			return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Core.PropertyCollector.CancelWaitForUpdates, _pa);
 		}
 		protected internal PropertyCollector()
 			: base()

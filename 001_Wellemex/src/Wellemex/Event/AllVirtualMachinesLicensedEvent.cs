@@ -12,7 +12,7 @@ public class AllVirtualMachinesLicensedEvent : Wellemex.Event.LicenseEvent {
     /// <summary>
     /// Shadows the base factory so it returns this exact type.
     /// </summary>
-    public static new Wellemex.Event.AllVirtualMachinesLicensedEvent NewInstance() { return (AllVirtualMachinesLicensedEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(AllVirtualMachinesLicensedEvent)); }
+    public static new Wellemex.Event.AllVirtualMachinesLicensedEvent NewInstance() { return (AllVirtualMachinesLicensedEvent)VirtualInfrastructure.DataObject.New(typeof(AllVirtualMachinesLicensedEvent)); }
     
 
 
@@ -21,7 +21,7 @@ public class AllVirtualMachinesLicensedEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class AllVirtualMachinesLicensedEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class AllVirtualMachinesLicensedEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -16,7 +16,7 @@ public class ClusterEvent : Wellemex.Event.Event {
     /// <summary>
     /// Shadowed by each subclass factory.
     /// </summary>
-    public static new Wellemex.Event.ClusterEvent NewInstance() { return (ClusterEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(ClusterEvent)); }
+    public static new Wellemex.Event.ClusterEvent NewInstance() { return (ClusterEvent)VirtualInfrastructure.DataObject.New(typeof(ClusterEvent)); }
     
 
 
@@ -25,7 +25,7 @@ public class ClusterEvent : Wellemex.Event.Event {
 }
 
 [System.Serializable]
-public class ClusterEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class ClusterEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// The list can hold subclass events too.

@@ -16,7 +16,7 @@ public class DasAdmissionControlDisabledEvent : Wellemex.Event.ClusterEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.DasAdmissionControlDisabledEvent NewInstance() { return (DasAdmissionControlDisabledEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(DasAdmissionControlDisabledEvent)); }
+    public static new Wellemex.Event.DasAdmissionControlDisabledEvent NewInstance() { return (DasAdmissionControlDisabledEvent)VirtualInfrastructure.DataObject.New(typeof(DasAdmissionControlDisabledEvent)); }
     
 
 
@@ -28,7 +28,7 @@ public class DasAdmissionControlDisabledEvent : Wellemex.Event.ClusterEvent {
 }
 
 [System.Serializable]
-public class DasAdmissionControlDisabledEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class DasAdmissionControlDisabledEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -15,7 +15,7 @@ public class DasAdmissionControlEnabledEvent : Wellemex.Event.ClusterEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.DasAdmissionControlEnabledEvent NewInstance() { return (DasAdmissionControlEnabledEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(DasAdmissionControlEnabledEvent)); }
+    public static new Wellemex.Event.DasAdmissionControlEnabledEvent NewInstance() { return (DasAdmissionControlEnabledEvent)VirtualInfrastructure.DataObject.New(typeof(DasAdmissionControlEnabledEvent)); }
     
 
 
@@ -27,7 +27,7 @@ public class DasAdmissionControlEnabledEvent : Wellemex.Event.ClusterEvent {
 }
 
 [System.Serializable]
-public class DasAdmissionControlEnabledEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class DasAdmissionControlEnabledEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -13,7 +13,7 @@ public class DasDisabledEvent : Wellemex.Event.ClusterEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.DasDisabledEvent NewInstance() { return (DasDisabledEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(DasDisabledEvent)); }
+    public static new Wellemex.Event.DasDisabledEvent NewInstance() { return (DasDisabledEvent)VirtualInfrastructure.DataObject.New(typeof(DasDisabledEvent)); }
     
 
 
@@ -22,7 +22,7 @@ public class DasDisabledEvent : Wellemex.Event.ClusterEvent {
 }
 
 [System.Serializable]
-public class DasDisabledEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class DasDisabledEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -12,7 +12,7 @@ public class DasEnabledEvent : Wellemex.Event.ClusterEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.DasEnabledEvent NewInstance() { return (DasEnabledEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(DasEnabledEvent)); }
+    public static new Wellemex.Event.DasEnabledEvent NewInstance() { return (DasEnabledEvent)VirtualInfrastructure.DataObject.New(typeof(DasEnabledEvent)); }
     
 
 
@@ -21,7 +21,7 @@ public class DasEnabledEvent : Wellemex.Event.ClusterEvent {
 }
 
 [System.Serializable]
-public class DasEnabledEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class DasEnabledEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -3,9 +3,6 @@ namespace Wellemex.Event {
     using System.Collections.Generic;
     using System.ComponentModel;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Collections;
-    using VirtualInfrastructure.Collections.Specialized;
-    using VirtualInfrastructure.Attributes;
     
     
     /// <summary>

@@ -12,12 +12,12 @@ public class HostInventoryFullEvent : Wellemex.Event.LicenseEvent {
     /// <summary>
     /// Goes through DataObject.New; the cast assumes that factory returns this type.
     /// </summary>
-    public static new Wellemex.Event.HostInventoryFullEvent NewInstance() { return (HostInventoryFullEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(HostInventoryFullEvent)); }
+    public static new Wellemex.Event.HostInventoryFullEvent NewInstance() { return (HostInventoryFullEvent)VirtualInfrastructure.DataObject.New(typeof(HostInventoryFullEvent)); }
     
     /// <summary>
     /// The filter key is the wire name.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("capacity")]
+    [VirtualInfrastructure.FilteredAs("capacity")]
     public int Capacity {
             get { return mCapacity; }
             protected internal set { mCapacity = value; }
@@ -32,7 +32,7 @@ public class HostInventoryFullEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class HostInventoryFullEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class HostInventoryFullEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of inventory-full events.

@@ -12,7 +12,7 @@ public class IncorrectHostInformationEvent : Wellemex.Event.LicenseEvent {
     /// <summary>
     /// Built through the shared DataObject factory so the result has this exact type.
     /// </summary>
-    public static new Wellemex.Event.IncorrectHostInformationEvent NewInstance() { return (IncorrectHostInformationEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(IncorrectHostInformationEvent)); }
+    public static new Wellemex.Event.IncorrectHostInformationEvent NewInstance() { return (IncorrectHostInformationEvent)VirtualInfrastructure.DataObject.New(typeof(IncorrectHostInformationEvent)); }
     
 
 
@@ -24,7 +24,7 @@ public class IncorrectHostInformationEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class IncorrectHostInformationEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class IncorrectHostInformationEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

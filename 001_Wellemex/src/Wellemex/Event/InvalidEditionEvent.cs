@@ -13,9 +13,9 @@ public class InvalidEditionEvent : Wellemex.Event.LicenseEvent {
     /// Created through the shared DataObject factory, so the instance returned matches the
     /// requested type.
     /// </summary>
-    public static new Wellemex.Event.InvalidEditionEvent NewInstance() { return (InvalidEditionEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(InvalidEditionEvent)); }
+    public static new Wellemex.Event.InvalidEditionEvent NewInstance() { return (InvalidEditionEvent)VirtualInfrastructure.DataObject.New(typeof(InvalidEditionEvent)); }
     
-    [Wellemex.VirtualInfrastructure.FilteredAs("feature")]
+    [VirtualInfrastructure.FilteredAs("feature")]
     public string Feature {
             get { return mFeature; }
             protected internal set { mFeature = value; }
@@ -30,7 +30,7 @@ public class InvalidEditionEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class InvalidEditionEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class InvalidEditionEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of invalid-edition events.

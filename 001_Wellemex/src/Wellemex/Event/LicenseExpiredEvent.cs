@@ -13,7 +13,7 @@ public class LicenseExpiredEvent : Wellemex.Event.Event {
     /// <summary>
     /// Returns the instance made by DataObject.New for this exact type.
     /// </summary>
-    public static new Wellemex.Event.LicenseExpiredEvent NewInstance() { return (LicenseExpiredEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(LicenseExpiredEvent)); }
+    public static new Wellemex.Event.LicenseExpiredEvent NewInstance() { return (LicenseExpiredEvent)VirtualInfrastructure.DataObject.New(typeof(LicenseExpiredEvent)); }
     
     /// <summary>
     /// No initializer, so Feature stays null until it is set; callers must check before using it.
@@ -23,7 +23,7 @@ public class LicenseExpiredEvent : Wellemex.Event.Event {
     /// <summary>
     /// Filter key is the wire name used by the server.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("feature")]
+    [VirtualInfrastructure.FilteredAs("feature")]
     public Wellemex.LicenseManager.FeatureInfo Feature {
             get { return mFeature; }
             protected internal set { mFeature = value; }
@@ -34,7 +34,7 @@ public class LicenseExpiredEvent : Wellemex.Event.Event {
 }
 
 [System.Serializable]
-public class LicenseExpiredEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class LicenseExpiredEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of expired-licence events.

@@ -12,7 +12,7 @@ public class LicenseRestrictedEvent : Wellemex.Event.LicenseEvent {
     /// <summary>
     /// Shadows the base factory so callers get this exact type without casting.
     /// </summary>
-    public static new Wellemex.Event.LicenseRestrictedEvent NewInstance() { return (LicenseRestrictedEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(LicenseRestrictedEvent)); }
+    public static new Wellemex.Event.LicenseRestrictedEvent NewInstance() { return (LicenseRestrictedEvent)VirtualInfrastructure.DataObject.New(typeof(LicenseRestrictedEvent)); }
     
 
 
@@ -24,7 +24,7 @@ public class LicenseRestrictedEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class LicenseRestrictedEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class LicenseRestrictedEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of restricted-licence events.

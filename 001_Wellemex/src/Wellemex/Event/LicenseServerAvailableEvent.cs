@@ -13,12 +13,12 @@ public class LicenseServerAvailableEvent : Wellemex.Event.LicenseEvent {
     /// <summary>
     /// Relies on DataObject.New returning the requested type, otherwise the cast throws.
     /// </summary>
-    public static new Wellemex.Event.LicenseServerAvailableEvent NewInstance() { return (LicenseServerAvailableEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(LicenseServerAvailableEvent)); }
+    public static new Wellemex.Event.LicenseServerAvailableEvent NewInstance() { return (LicenseServerAvailableEvent)VirtualInfrastructure.DataObject.New(typeof(LicenseServerAvailableEvent)); }
     
     /// <summary>
     /// The filter key is the wire name, not the C# property name.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("licenseServer")]
+    [VirtualInfrastructure.FilteredAs("licenseServer")]
     public string LicenseServer {
             get { return mLicenseServer; }
             protected internal set { mLicenseServer = value; }
@@ -33,7 +33,7 @@ public class LicenseServerAvailableEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class LicenseServerAvailableEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class LicenseServerAvailableEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

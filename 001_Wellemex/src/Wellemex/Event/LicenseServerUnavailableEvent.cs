@@ -14,13 +14,13 @@ public class LicenseServerUnavailableEvent : Wellemex.Event.LicenseEvent {
     /// Goes through DataObject.New rather than the constructor, and the cast holds only if that
     /// factory returns an object of the requested type.
     /// </summary>
-    public static new Wellemex.Event.LicenseServerUnavailableEvent NewInstance() { return (LicenseServerUnavailableEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(LicenseServerUnavailableEvent)); }
+    public static new Wellemex.Event.LicenseServerUnavailableEvent NewInstance() { return (LicenseServerUnavailableEvent)VirtualInfrastructure.DataObject.New(typeof(LicenseServerUnavailableEvent)); }
     
     /// <summary>
     /// The FilteredAs name is the lower-camel wire name, so renaming the property does not change
     /// how the event is filtered.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("licenseServer")]
+    [VirtualInfrastructure.FilteredAs("licenseServer")]
     public string LicenseServer {
             get { return mLicenseServer; }
             protected internal set { mLicenseServer = value; }
@@ -36,7 +36,7 @@ public class LicenseServerUnavailableEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class LicenseServerUnavailableEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class LicenseServerUnavailableEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events; the indexer and the Append, Insert and Remove members only

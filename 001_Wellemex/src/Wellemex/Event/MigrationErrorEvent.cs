@@ -12,7 +12,7 @@ public class MigrationErrorEvent : Wellemex.Event.MigrationEvent {
     /// <summary>
     /// Shadowing factory that returns this exact type.
     /// </summary>
-    public static new Wellemex.Event.MigrationErrorEvent NewInstance() { return (MigrationErrorEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(MigrationErrorEvent)); }
+    public static new Wellemex.Event.MigrationErrorEvent NewInstance() { return (MigrationErrorEvent)VirtualInfrastructure.DataObject.New(typeof(MigrationErrorEvent)); }
     
 
 
@@ -21,7 +21,7 @@ public class MigrationErrorEvent : Wellemex.Event.MigrationEvent {
 }
 
 [System.Serializable]
-public class MigrationErrorEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class MigrationErrorEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -12,18 +12,18 @@ public class MigrationEvent : Wellemex.Event.VmEvent {
     /// <summary>
     /// Each subclass shadows this with its own NewInstance, so call it on the exact type wanted.
     /// </summary>
-    public static new Wellemex.Event.MigrationEvent NewInstance() { return (MigrationEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(MigrationEvent)); }
+    public static new Wellemex.Event.MigrationEvent NewInstance() { return (MigrationEvent)VirtualInfrastructure.DataObject.New(typeof(MigrationEvent)); }
     
     /// <summary>
     /// Null until set.
     /// </summary>
-    protected Wellemex.VirtualInfrastructure.MethodFault mFault;
+    protected VirtualInfrastructure.MethodFault mFault;
     
     /// <summary>
     /// Unlike the other events here, the setter is public.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("fault")]
-    public Wellemex.VirtualInfrastructure.MethodFault Fault {
+    [VirtualInfrastructure.FilteredAs("fault")]
+    public VirtualInfrastructure.MethodFault Fault {
             get { return mFault; }
             set { mFault = value; }
     }
@@ -33,7 +33,7 @@ public class MigrationEvent : Wellemex.Event.VmEvent {
 }
 
 [System.Serializable]
-public class MigrationEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class MigrationEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events; it can also hold subclasses such as warnings and errors.

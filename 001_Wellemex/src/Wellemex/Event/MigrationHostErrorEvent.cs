@@ -12,18 +12,18 @@ public class MigrationHostErrorEvent : Wellemex.Event.MigrationEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.MigrationHostErrorEvent NewInstance() { return (MigrationHostErrorEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(MigrationHostErrorEvent)); }
+    public static new Wellemex.Event.MigrationHostErrorEvent NewInstance() { return (MigrationHostErrorEvent)VirtualInfrastructure.DataObject.New(typeof(MigrationHostErrorEvent)); }
     
     /// <summary>
     /// Null until set.
     /// </summary>
-    protected Wellemex.HostEventArgument mDstHost;
+    protected Wellemex.Event.HostEventArgument mDstHost;
     
     /// <summary>
     /// Same filter key as on the other destination-host events.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("dstHost")]
-    public Wellemex.HostEventArgument DstHost {
+    [VirtualInfrastructure.FilteredAs("dstHost")]
+    public Wellemex.Event.HostEventArgument DstHost {
             get { return mDstHost; }
             protected internal set { mDstHost = value; }
     }
@@ -33,7 +33,7 @@ public class MigrationHostErrorEvent : Wellemex.Event.MigrationEvent {
 }
 
 [System.Serializable]
-public class MigrationHostErrorEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class MigrationHostErrorEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -12,18 +12,18 @@ public class MigrationHostWarningEvent : Wellemex.Event.MigrationEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.MigrationHostWarningEvent NewInstance() { return (MigrationHostWarningEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(MigrationHostWarningEvent)); }
+    public static new Wellemex.Event.MigrationHostWarningEvent NewInstance() { return (MigrationHostWarningEvent)VirtualInfrastructure.DataObject.New(typeof(MigrationHostWarningEvent)); }
     
     /// <summary>
     /// Null until set, so check it before reading host details.
     /// </summary>
-    protected Wellemex.HostEventArgument mDstHost;
+    protected Wellemex.Event.HostEventArgument mDstHost;
     
     /// <summary>
     /// The wire key is shared with the other migration events that carry a destination host.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("dstHost")]
-    public Wellemex.HostEventArgument DstHost {
+    [VirtualInfrastructure.FilteredAs("dstHost")]
+    public Wellemex.Event.HostEventArgument DstHost {
             get { return mDstHost; }
             protected internal set { mDstHost = value; }
     }
@@ -33,7 +33,7 @@ public class MigrationHostWarningEvent : Wellemex.Event.MigrationEvent {
 }
 
 [System.Serializable]
-public class MigrationHostWarningEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class MigrationHostWarningEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

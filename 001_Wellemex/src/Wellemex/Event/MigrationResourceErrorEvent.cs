@@ -12,28 +12,28 @@ public class MigrationResourceErrorEvent : Wellemex.Event.MigrationEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.MigrationResourceErrorEvent NewInstance() { return (MigrationResourceErrorEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(MigrationResourceErrorEvent)); }
+    public static new Wellemex.Event.MigrationResourceErrorEvent NewInstance() { return (MigrationResourceErrorEvent)VirtualInfrastructure.DataObject.New(typeof(MigrationResourceErrorEvent)); }
     
     /// <summary>
     /// Null until set, so check it before use.
     /// </summary>
-    protected Wellemex.ResourcePoolEventArgument mDstPool;
+    protected Wellemex.Event.ResourcePoolEventArgument mDstPool;
     
     /// <summary>
     /// Wire key for filtering on the destination pool.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("dstPool")]
-    public Wellemex.ResourcePoolEventArgument DstPool {
+    [VirtualInfrastructure.FilteredAs("dstPool")]
+    public Wellemex.Event.ResourcePoolEventArgument DstPool {
             get { return mDstPool; }
             protected internal set { mDstPool = value; }
     }
     /// <summary>
     /// Starts null, apart from the pool.
     /// </summary>
-    protected Wellemex.HostEventArgument mDstHost;
+    protected Wellemex.Event.HostEventArgument mDstHost;
     
-    [Wellemex.VirtualInfrastructure.FilteredAs("dstHost")]
-    public Wellemex.HostEventArgument DstHost {
+    [VirtualInfrastructure.FilteredAs("dstHost")]
+    public Wellemex.Event.HostEventArgument DstHost {
             get { return mDstHost; }
             protected internal set { mDstHost = value; }
     }
@@ -43,7 +43,7 @@ public class MigrationResourceErrorEvent : Wellemex.Event.MigrationEvent {
 }
 
 [System.Serializable]
-public class MigrationResourceErrorEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class MigrationResourceErrorEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -12,28 +12,28 @@ public class MigrationResourceWarningEvent : Wellemex.Event.MigrationEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.MigrationResourceWarningEvent NewInstance() { return (MigrationResourceWarningEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(MigrationResourceWarningEvent)); }
+    public static new Wellemex.Event.MigrationResourceWarningEvent NewInstance() { return (MigrationResourceWarningEvent)VirtualInfrastructure.DataObject.New(typeof(MigrationResourceWarningEvent)); }
     
     /// <summary>
     /// Null until set; each of the two destination fields may be missing on its own.
     /// </summary>
-    protected Wellemex.ResourcePoolEventArgument mDstPool;
+    protected Wellemex.Event.ResourcePoolEventArgument mDstPool;
     
     /// <summary>
     /// The filter key for the pool is "dstPool".
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("dstPool")]
-    public Wellemex.ResourcePoolEventArgument DstPool {
+    [VirtualInfrastructure.FilteredAs("dstPool")]
+    public Wellemex.Event.ResourcePoolEventArgument DstPool {
             get { return mDstPool; }
             protected internal set { mDstPool = value; }
     }
     /// <summary>
     /// Also starts null, set apart from DstPool.
     /// </summary>
-    protected Wellemex.HostEventArgument mDstHost;
+    protected Wellemex.Event.HostEventArgument mDstHost;
     
-    [Wellemex.VirtualInfrastructure.FilteredAs("dstHost")]
-    public Wellemex.HostEventArgument DstHost {
+    [VirtualInfrastructure.FilteredAs("dstHost")]
+    public Wellemex.Event.HostEventArgument DstHost {
             get { return mDstHost; }
             protected internal set { mDstHost = value; }
     }
@@ -43,7 +43,7 @@ public class MigrationResourceWarningEvent : Wellemex.Event.MigrationEvent {
 }
 
 [System.Serializable]
-public class MigrationResourceWarningEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class MigrationResourceWarningEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

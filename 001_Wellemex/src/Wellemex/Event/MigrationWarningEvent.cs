@@ -12,7 +12,7 @@ public class MigrationWarningEvent : Wellemex.Event.MigrationEvent {
     /// <summary>
     /// Without this shadowing factory, NewInstance would return the base MigrationEvent type.
     /// </summary>
-    public static new Wellemex.Event.MigrationWarningEvent NewInstance() { return (MigrationWarningEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(MigrationWarningEvent)); }
+    public static new Wellemex.Event.MigrationWarningEvent NewInstance() { return (MigrationWarningEvent)VirtualInfrastructure.DataObject.New(typeof(MigrationWarningEvent)); }
     
 
 
@@ -21,7 +21,7 @@ public class MigrationWarningEvent : Wellemex.Event.MigrationEvent {
 }
 
 [System.Serializable]
-public class MigrationWarningEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class MigrationWarningEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -12,9 +12,9 @@ public class UnlicensedVirtualMachinesEvent : Wellemex.Event.LicenseEvent {
     /// <summary>
     /// Returns this exact type made by DataObject.New.
     /// </summary>
-    public static new Wellemex.Event.UnlicensedVirtualMachinesEvent NewInstance() { return (UnlicensedVirtualMachinesEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(UnlicensedVirtualMachinesEvent)); }
+    public static new Wellemex.Event.UnlicensedVirtualMachinesEvent NewInstance() { return (UnlicensedVirtualMachinesEvent)VirtualInfrastructure.DataObject.New(typeof(UnlicensedVirtualMachinesEvent)); }
     
-    [Wellemex.VirtualInfrastructure.FilteredAs("unlicensed")]
+    [VirtualInfrastructure.FilteredAs("unlicensed")]
     public int Unlicensed {
             get { return mUnlicensed; }
             protected internal set { mUnlicensed = value; }
@@ -24,7 +24,7 @@ public class UnlicensedVirtualMachinesEvent : Wellemex.Event.LicenseEvent {
     /// </summary>
     protected int mUnlicensed = -1;
     
-    [Wellemex.VirtualInfrastructure.FilteredAs("available")]
+    [VirtualInfrastructure.FilteredAs("available")]
     public int Available {
             get { return mAvailable; }
             protected internal set { mAvailable = value; }
@@ -39,7 +39,7 @@ public class UnlicensedVirtualMachinesEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class UnlicensedVirtualMachinesEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class UnlicensedVirtualMachinesEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of unlicensed-machine events.

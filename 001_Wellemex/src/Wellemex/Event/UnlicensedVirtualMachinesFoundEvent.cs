@@ -12,12 +12,12 @@ public class UnlicensedVirtualMachinesFoundEvent : Wellemex.Event.LicenseEvent {
     /// <summary>
     /// Factory instance of this exact type.
     /// </summary>
-    public static new Wellemex.Event.UnlicensedVirtualMachinesFoundEvent NewInstance() { return (UnlicensedVirtualMachinesFoundEvent)Wellemex.VirtualInfrastructure.DataObject.New(typeof(UnlicensedVirtualMachinesFoundEvent)); }
+    public static new Wellemex.Event.UnlicensedVirtualMachinesFoundEvent NewInstance() { return (UnlicensedVirtualMachinesFoundEvent)VirtualInfrastructure.DataObject.New(typeof(UnlicensedVirtualMachinesFoundEvent)); }
     
     /// <summary>
     /// Same wire key as the Available count on the unlicensed-machines event.
     /// </summary>
-    [Wellemex.VirtualInfrastructure.FilteredAs("available")]
+    [VirtualInfrastructure.FilteredAs("available")]
     public int Available {
             get { return mAvailable; }
             protected internal set { mAvailable = value; }
@@ -32,7 +32,7 @@ public class UnlicensedVirtualMachinesFoundEvent : Wellemex.Event.LicenseEvent {
 }
 
 [System.Serializable]
-public class UnlicensedVirtualMachinesFoundEventArray : Wellemex.VirtualInfrastructure.ArrayObject { 
+public class UnlicensedVirtualMachinesFoundEventArray : VirtualInfrastructure.ArrayObject { 
                 
     /// <summary>
     /// Typed list of these events.

@@ -19,7 +19,7 @@ namespace Wellemex.Event
       {
          // The double cast picks the PropertyPath form of the overload. The result comes back as
          // object and is cast, so a server value of another type throws InvalidCastException here.
-         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Event.EventManager.PropertyPath.Description);
+         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PropertyPath.Description);
          return (EventDescription)obj;
       }
 
@@ -32,7 +32,7 @@ namespace Wellemex.Event
       [Async]
       public PropertyInvocation GetDescription(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Event.EventManager.PropertyPath.Description);
+         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PropertyPath.Description);
       }
 
       /// <summary>
@@ -43,7 +43,7 @@ namespace Wellemex.Event
       [RequiresPrivilege("System.View")]
       public Wellemex.Event.Event GetLatestEvent()
       {
-         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Event.EventManager.PropertyPath.LatestEvent);
+         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PropertyPath.LatestEvent);
          return (Wellemex.Event.Event)obj;
       }
 
@@ -53,7 +53,7 @@ namespace Wellemex.Event
       [Async]
       public PropertyInvocation GetLatestEvent(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)MetaTypes.Wellemex.Event.EventManager.PropertyPath.LatestEvent);
+         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PropertyPath.LatestEvent);
       }
 
       [PropertyAccessor("maxCollector")]
@@ -62,7 +62,7 @@ namespace Wellemex.Event
       {
          // Unlike the other getters, this passes the property path without the double cast. The
          // unboxing cast to int throws if the server returns null or a non-int.
-         object obj = InvokePropertyGet(MetaTypes.Wellemex.Event.EventManager.PropertyPath.MaxCollector);
+         object obj = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PropertyPath.MaxCollector);
          return (int)obj;
       }
 
@@ -71,7 +71,7 @@ namespace Wellemex.Event
       [Async]
       public PropertyInvocation GetMaxCollector(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, MetaTypes.Wellemex.Event.EventManager.PropertyPath.MaxCollector);
+         return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PropertyPath.MaxCollector);
       }
 
       /// <summary>
@@ -86,7 +86,7 @@ namespace Wellemex.Event
             object[] args = new object[] {
                filter 
             };
-            object ret = InvokeMethod(MetaTypes.Wellemex.Event.EventManager.CreateCollector, args);
+            object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Event.EventManager.CreateCollector, args);
             return (EventHistoryCollector)ret;
          }
 
@@ -99,7 +99,7 @@ namespace Wellemex.Event
          object[] args = new object[] {
             filter 
          };
-         return InvokeMethod(h, MetaTypes.Wellemex.Event.EventManager.CreateCollector, args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Event.EventManager.CreateCollector, args);
       }
 
       /// <summary>
@@ -114,7 +114,7 @@ namespace Wellemex.Event
             entity,
             msg 
          };
-         InvokeMethod(MetaTypes.Wellemex.Event.EventManager.LogUserEvent, args);
+         InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Event.EventManager.LogUserEvent, args);
       }
 
       [Async]
@@ -127,7 +127,7 @@ namespace Wellemex.Event
             entity,
             msg 
          };
-         return InvokeMethod(h, MetaTypes.Wellemex.Event.EventManager.LogUserEvent, args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Event.EventManager.LogUserEvent, args);
       }
 
       /// <summary>
@@ -140,7 +140,7 @@ namespace Wellemex.Event
             object[] args = new object[] {
                filter 
             };
-            object ret = InvokeMethod(MetaTypes.Wellemex.Event.EventManager.QueryEvent, args);
+            object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Event.EventManager.QueryEvent, args);
             return (EventArray)ret;
          }
 
@@ -153,7 +153,7 @@ namespace Wellemex.Event
          object[] args = new object[] {
             filter 
          };
-         return InvokeMethod(h, MetaTypes.Wellemex.Event.EventManager.QueryEvent, args);
+         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Event.EventManager.QueryEvent, args);
       }
 
          /// <summary>
@@ -169,7 +169,7 @@ namespace Wellemex.Event
                eventToPost, 
                taskInfo 
             };
-            InvokeMethod(MetaTypes.Wellemex.Event.EventManager.PostEvent, args);
+            InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PostEvent, args);
          }
 
          [RequiresPrivilege("Global.LogEvent")]
@@ -183,7 +183,7 @@ namespace Wellemex.Event
                eventToPost, 
                taskInfo 
             };
-            return InvokeMethod(h, MetaTypes.Wellemex.Event.EventManager.PostEvent, args);
+            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Event.EventManager.PostEvent, args);
          }
 
       /// <summary>

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using VirtualInfrastructure;
 
-using VirtualInfrastructure.ManagedObject; 
+using static VirtualInfrastructure.ManagedObject; 
 
 
 

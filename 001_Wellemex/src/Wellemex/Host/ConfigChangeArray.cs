@@ -1,47 +1,10 @@
 namespace Wellemex.Host {
    using System;
    using VirtualInfrastructure;
-   using VirtualInfrastructure.Authorization;
-   using VirtualInfrastructure.OptAuth;
-   using VirtualInfrastructure.Schedule;
-   using VirtualInfrastructure.Compliance;
-   using VirtualInfrastructure.Device;
-   using VirtualInfrastructure.Event;
    using Wellemex.Option;
-   using Wellemex.Sms.Provider;
-   using Wellemex.Sms.Storage;
-   using Wellemex.Vim;
-   using VirtualInfrastructure.Version;
    using Wellemex.Cluster;
-   using Wellemex.Comp;
-   using Wellemex.Compute;
-   using Wellemex.Dvs;
-   using Wellemex.Dvs.PortGroup;
    using Wellemex.Event;
-   using VirtualInfrastructure.Host;
    using Wellemex.Host;
-   using Wellemex.Crypto.Keymgmt;
-   using VirtualInfrastructure.Message;
-   using VirtualInfrastructure.Migration;
-   using VirtualInfrastructure.Option;
-   using Wellemex.Profile;
-   using Wellemex.Profile.Host;
-   using VirtualInfrastructure.Proxy;
-   using VirtualInfrastructure.Recovery;
-   using Wellemex.Storage;
-   using VirtualInfrastructure.Storage;
-   using VirtualInfrastructure.Compute;
-   using Wellemex.Crypto;
-   using VirtualInfrastructure.Host.Storage;
-   using Wellemex.Host.Account;
-   using Wellemex.Host.DataStore;
-   using Wellemex.Host.Graphics;
-   using Wellemex.Host.Network;
-   using VirtualInfrastructure.Fault;
-   using VirtualInfrastructure.Strings;
-   using Wellemex.Fault.Usf;
-   using VirtualInfrastructure.Reflection;
-   using VirtualInfrastructure.Threading;
    
    #region Array
    /// <summary>

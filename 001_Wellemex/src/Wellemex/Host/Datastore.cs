@@ -1,6 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using ManagedObjectReference = Wellemex.Vim.ManagedObjectReference;
 namespace Wellemex.Host
 {
 /// <summary>

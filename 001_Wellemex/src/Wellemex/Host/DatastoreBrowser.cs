@@ -16,7 +16,7 @@ namespace Wellemex.Host {
         public DatastoreArray GetDatastore() {
             // The string path names the server-side property. The cast assumes the server returns
             // a DatastoreArray, so any other payload throws InvalidCastException here.
-            object ret = this.InvokePropertyGet(MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.Datastore);
+            object ret = this.InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.Datastore);
             return (DatastoreArray)ret;
         }
         
@@ -28,7 +28,7 @@ namespace Wellemex.Host {
         [Optional]
         [Async]
         public PropertyInvocation GetDatastore(PropertyInvocationReturnHandler h) {
-            return this.InvokePropertyGet(h, MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.Datastore);
+            return this.InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.Datastore);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Wellemex.Host {
         public Host.DatastoreBrowser.QueryArray GetSupportedType() {
             // Uses the same fetch-and-cast pattern as GetDatastore. A mismatch between the path
             // and the expected array type shows up only at runtime.
-            object ret = this.InvokePropertyGet(MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.SupportedType);
+            object ret = this.InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.SupportedType);
             return (Host.DatastoreBrowser.QueryArray)ret;
         }
         
@@ -51,7 +51,7 @@ namespace Wellemex.Host {
         [Optional]
         [Async]
         public PropertyInvocation GetSupportedType(PropertyInvocationReturnHandler h) {
-            return this.InvokePropertyGet(h, MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.SupportedType);
+            return this.InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.PropertyPath.SupportedType);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Wellemex.Host {
             object[] args = new object[] { datastorePath, searchSpec };
             // The cast assumes the server answers with a Task reference. Any other reply throws
             // InvalidCastException.
-            object ret = this.InvokeMethod(MetaTypes.Wellemex.Host.DatastoreBrowser.Search, args);
+            object ret = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.Search, args);
             return (Task)ret;
         }
         
@@ -77,7 +77,7 @@ namespace Wellemex.Host {
         [Async]
         public MethodInvocation Search(string datastorePath, [Optional] global::Wellemex.Host.DatastoreBrowser.SearchSpec searchSpec, MethodInvocationReturnHandler h) {
             object[] args = new object[] { datastorePath, searchSpec };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DatastoreBrowser.Search, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.Search, args);
         }
         
         /// <summary>
@@ -89,7 +89,7 @@ namespace Wellemex.Host {
             // Keep this in step with Search. Both methods send the same two positional arguments,
             // so a change to one signature must be applied to both.
             object[] args = new object[] { datastorePath, searchSpec };
-            object ret = this.InvokeMethod(MetaTypes.Wellemex.Host.DatastoreBrowser.SearchSubFolders, args);
+            object ret = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.SearchSubFolders, args);
             return (Task)ret;
         }
         
@@ -100,7 +100,7 @@ namespace Wellemex.Host {
         [Async]
         public MethodInvocation SearchSubFolders(string datastorePath, [Optional] global::Wellemex.Host.DatastoreBrowser.SearchSpec searchSpec, MethodInvocationReturnHandler h) {
             object[] args = new object[] { datastorePath, searchSpec };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DatastoreBrowser.SearchSubFolders, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.SearchSubFolders, args);
         }
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace Wellemex.Host {
             object[] args = new object[] { datastorePath };
             // Unlike the search methods, this call returns nothing and no Task. Any failure on the
             // server side surfaces as an exception from InvokeMethod.
-            this.InvokeMethod(MetaTypes.Wellemex.Host.DatastoreBrowser.DeleteFile, args);
+            this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.DeleteFile, args);
         }
         
         /// <summary>
@@ -124,7 +124,7 @@ namespace Wellemex.Host {
         [Async]
         public MethodInvocation DeleteFile(string datastorePath, MethodInvocationReturnHandler h) {
             object[] args = new object[] { datastorePath };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DatastoreBrowser.DeleteFile, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DatastoreBrowser.DeleteFile, args);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Wellemex.Host
             // The arguments array must match the remote method's parameter list in count and
             // order, even when it is empty.
             object[] args = new object[] { };
-            this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.Lease.Renew, args);
+            this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.Renew, args);
          }
 
          // Asynchronous methods
@@ -36,7 +36,7 @@ namespace Wellemex.Host
             // Asynchronous form: returns at once and reports completion or failure through the
             // handler h.
             object[] args = new object[] { };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.Lease.Renew, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.Renew, args);
          }
 
 
@@ -46,7 +46,7 @@ namespace Wellemex.Host
             // Ends the lease on the host; later calls on this lease object go to a lease the
             // server no longer holds.
             object[] args = new object[] { };
-            this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.Lease.Release, args);
+            this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.Release, args);
          }
 
          // Asynchronous methods
@@ -54,7 +54,7 @@ namespace Wellemex.Host
          public MethodInvocation Release(MethodInvocationReturnHandler h)
          {
             object[] args = new object[] { };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.Lease.Release, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.Release, args);
          }
 
 
@@ -68,7 +68,7 @@ namespace Wellemex.Host
             object[] args = new object[] { startBlock,
                                            numBlocks,
                                            assureValid };
-            object result = this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.Lease.AllocateBlocks, args);
+            object result = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.AllocateBlocks, args);
             // The result comes back untyped and is cast; a reply of another type throws
             // InvalidCastException.
             return (DiskBlockInfo)result;
@@ -84,7 +84,7 @@ namespace Wellemex.Host
             object[] args = new object[] { startBlock,
                                            numBlocks,
                                            assureValid };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.Lease.AllocateBlocks, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.AllocateBlocks, args);
          }
 
 
@@ -97,7 +97,7 @@ namespace Wellemex.Host
             object[] args = new object[] { startBlock,
                                            numBlocks,
                                            fillZero };
-            this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.Lease.ClearLazyZero, args);
+            this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.ClearLazyZero, args);
          }
 
          // Asynchronous methods
@@ -110,7 +110,7 @@ namespace Wellemex.Host
             object[] args = new object[] { startBlock,
                                            numBlocks,
                                            fillZero };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.Lease.ClearLazyZero, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.ClearLazyZero, args);
          }
 
 
@@ -122,7 +122,7 @@ namespace Wellemex.Host
             // compiles silently.
             object[] args = new object[] { mapStart,
                                            mapLength };
-            object result = this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.Lease.MapDiskRegion, args);
+            object result = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.MapDiskRegion, args);
             return (DiskBlockInfo)result;
          }
 
@@ -134,7 +134,7 @@ namespace Wellemex.Host
          {
             object[] args = new object[] { mapStart,
                                            mapLength };
-            return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.Lease.MapDiskRegion, args);
+            return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.Lease.MapDiskRegion, args);
          }
 
 
@@ -202,7 +202,7 @@ namespace Wellemex.Host
          // The snapshot comes first, then the disk path, matching the remote signature.
          object[] args = new object[] { snapshot,
                                         diskPath };
-         object result = this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.AcquireLease, args);
+         object result = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.AcquireLease, args);
          return (LeaseInfo)result;
       }
       // Asynchronous methods
@@ -217,7 +217,7 @@ namespace Wellemex.Host
                                         diskPath };
          // The privilege attribute on the snapshot parameter also applies to this asynchronous
          // form.
-         return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.AcquireLease, args);
+         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.AcquireLease, args);
       }
 
 
@@ -232,7 +232,7 @@ namespace Wellemex.Host
          object[] args = new object[] { snapshot,
                                         diskPath,
                                         readOnly };
-         object result = this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.AcquireLeaseExt, args);
+         object result = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.AcquireLeaseExt, args);
          return (LeaseInfo)result;
       }
       // Asynchronous methods
@@ -247,7 +247,7 @@ namespace Wellemex.Host
          object[] args = new object[] { snapshot,
                                         diskPath,
                                         readOnly };
-         return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.AcquireLeaseExt, args);
+         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.AcquireLeaseExt, args);
       }
 
 
@@ -385,7 +385,7 @@ namespace Wellemex.Host
          // Renews every lease held through this manager in one call instead of calling Renew on
          // each lease.
          object[] args = new object[] { };
-         this.InvokeMethod(MetaTypes.Wellemex.Host.DiskManager.RenewAllLeases, args);
+         this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.RenewAllLeases, args);
       }
       // Asynchronous methods
       [Async()]
@@ -394,7 +394,7 @@ namespace Wellemex.Host
                                     MethodInvocationReturnHandler h)
       {
          object[] args = new object[] { };
-         return this.InvokeMethod(h, MetaTypes.Wellemex.Host.DiskManager.RenewAllLeases, args);
+         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.DiskManager.RenewAllLeases, args);
       }
 
 

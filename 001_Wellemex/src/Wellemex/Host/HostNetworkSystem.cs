@@ -1,9 +1,7 @@
 using System;
 using VirtualInfrastructure;
-using ManagedObjectReference = Wellemex.Vim.ManagedObjectReference;
 namespace Wellemex.Host
 {
-using Wellemex.Vim;
 	[System.SerializableAttribute]
 public class NetworkConfig : DynamicData
    {

@@ -1,5 +1,4 @@
 using System;
-using WellemexSupport = Wellemex.WellemexSupport;
 namespace Wellemex.Host {
 /// <summary>
 /// Client-side proxy for the server's memory manager; every getter and method forwards to the

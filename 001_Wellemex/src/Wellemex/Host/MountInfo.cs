@@ -1,5 +1,4 @@
 using System;
-using WellemexSupport = Wellemex.WellemexSupport;
 namespace Wellemex.Host {
 /// <summary>
 /// Describes how a host sees a mounted volume: its path, access mode and whether it can be reached.

@@ -1,5 +1,4 @@
 using System;
-using WellemexSupport = Wellemex.WellemexSupport;
 namespace Wellemex.Host {
 /// <summary>
 /// Storage units on a host, each with its access paths and the policy that chooses among them.

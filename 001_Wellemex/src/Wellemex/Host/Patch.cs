@@ -10,24 +10,24 @@ namespace Wellemex.Host {
 		[RequiresPrivilege("System.Read")]
 		public Task Scan(PatchManager.Locator repository, [Optional]StringArray updateID) {
 			object[] _args = new object[]{repository,updateID};
-			object _retVal = InvokeMethod(MetaTypes.Wellemex.Host.PatchManager.Scan,_args);
+			object _retVal = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.PatchManager.Scan,_args);
 			return (Task) _retVal;
 		}
 		[Async, RequiresPrivilege("System.Read")]
 		public MethodInvocation Scan(PatchManager.Locator repository, [Optional]StringArray updateID, MethodInvocationReturnHandler h) {
 			object[] _args = new object[]{repository,updateID};
-			return InvokeMethod(h,MetaTypes.Wellemex.Host.PatchManager.Scan,_args);
+			return InvokeMethod(h,WellemexSupport.MetaTypes.Wellemex.Host.PatchManager.Scan,_args);
 		}
 		[RequiresPrivilege("Host.Config.Patch")]
 		public Task Install(PatchManager.Locator repository, System.String updateID, [Optional]BoolOptional force) {
 			object[] _args = new object[]{repository,updateID,force};
-			object _retVal = InvokeMethod(MetaTypes.Wellemex.Host.PatchManager.Install,_args);
+			object _retVal = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.PatchManager.Install,_args);
 			return (Task) _retVal;
 		}
 		[Async, RequiresPrivilege("Host.Config.Patch")]
 		public MethodInvocation Install(PatchManager.Locator repository, System.String updateID, [Optional]BoolOptional force, MethodInvocationReturnHandler h) {
 			object[] _args = new object[]{repository,updateID,force};
-			return InvokeMethod(h,MetaTypes.Wellemex.Host.PatchManager.Install,_args);
+			return InvokeMethod(h,WellemexSupport.MetaTypes.Wellemex.Host.PatchManager.Install,_args);
 		}
 		/// <summary>
 		/// Instances are only created inside the library, for managed object references the server

@@ -14,7 +14,7 @@ namespace Wellemex.Host {  using System;
       /// Optional, so Host, Hardware and Runtime may each be null in a summary.
       /// </summary>
       [VirtualInfrastructure.FilteredAs("host"), VirtualInfrastructure.Optional]
-      public Wellemex.Host.HostSystem Host {
+      public Wellemex.HostSystem Host {
          get {
             return mHost;
          }
@@ -22,7 +22,7 @@ namespace Wellemex.Host {  using System;
             mHost = value;
          }
       }
-      protected Wellemex.Host.HostSystem mHost;
+      protected Wellemex.HostSystem mHost;
       [VirtualInfrastructure.FilteredAs("hardware"), VirtualInfrastructure.Optional]
       public Wellemex.Host.Summary.HardwareSummary Hardware {
          get {

@@ -24,7 +24,7 @@ namespace Wellemex.Host {  using System;
       /// </summary>
       protected string mKey = "";
       [VirtualInfrastructure.FilteredAs("config"), VirtualInfrastructure.Optional]
-      public Wellemex.Host.ResourceConfigSpec Config {
+      public Wellemex.ResourceConfigSpec Config {
          get {
             return mConfig;
          }
@@ -34,7 +34,7 @@ namespace Wellemex.Host {  using System;
             mConfig = value;
          }
       }
-      protected Wellemex.Host.ResourceConfigSpec mConfig;
+      protected Wellemex.ResourceConfigSpec mConfig;
       /// <summary>
       /// Child makes this a tree of resource info; a null Child marks a leaf.
       /// </summary>

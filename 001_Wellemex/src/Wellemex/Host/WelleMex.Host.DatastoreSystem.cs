@@ -14,11 +14,11 @@ namespace Wellemex.Host
         /// <summary> Retrieve the datastore accessible from this host.</summary>
         [VirtualInfrastructure.PropertyAccessor("datastore")]
         [VirtualInfrastructure.Optional]
-        public Host.DatastoreArray GetDatastore() {
+        public Wellemex.DatastoreArray GetDatastore() {
             // Makes a blocking property read through the managed-object base; the result can be
             // null because the property is optional.
             object returnValue = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreSystem.PropertyPath.Datastore);
-            return (Host.DatastoreArray)returnValue;
+            return (Wellemex.DatastoreArray)returnValue;
         }
 
         /// <summary> Retrieve the datastore accessible from this host.</summary>
@@ -52,7 +52,7 @@ namespace Wellemex.Host
 
         /// <summary> Update the local swap datastore preference for the host.</summary>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public void UpdateLocalSwapDatastore([VirtualInfrastructure.Optional] Host.Datastore datastore) {
+        public void UpdateLocalSwapDatastore([VirtualInfrastructure.Optional] Wellemex.Datastore datastore) {
             // datastore is optional, so a null element is sent in the argument array and the
             // server decides what an absent datastore means.
             object[] args = {datastore};
@@ -62,7 +62,7 @@ namespace Wellemex.Host
         /// <summary> Update the local swap datastore preference for the host.</summary>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
         [VirtualInfrastructure.Async]
-        public VirtualInfrastructure.MethodInvocation UpdateLocalSwapDatastore([VirtualInfrastructure.Optional] Host.Datastore datastore, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+        public VirtualInfrastructure.MethodInvocation UpdateLocalSwapDatastore([VirtualInfrastructure.Optional] Wellemex.Datastore datastore, VirtualInfrastructure.MethodInvocationReturnHandler h) {
             // Argument order must match the method's metadata; this async form hands completion to
             // h.
             object[] args = {datastore};
@@ -79,7 +79,7 @@ namespace Wellemex.Host
         /// as NAS are not returned. Only disks with type 'disk' or unknown are returned.</para></summary>
         /// <returns>List\&lt;ScsiDisk&gt;</returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public Host.ScsiDiskArray QueryAvailableDisksForVmfs([VirtualInfrastructure.Optional] Host.Datastore datastore) {
+        public Host.ScsiDiskArray QueryAvailableDisksForVmfs([VirtualInfrastructure.Optional] Wellemex.Datastore datastore) {
             // Null asks for disks usable for a new datastore; a datastore asks for disks that can
             // extend it.
             object[] args = {datastore};
@@ -96,7 +96,7 @@ namespace Wellemex.Host
         /// <returns>List\&lt;ScsiDisk&gt;</returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
         [VirtualInfrastructure.Async]
-        public VirtualInfrastructure.MethodInvocation QueryAvailableDisksForVmfs([VirtualInfrastructure.Optional] Host.Datastore datastore, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+        public VirtualInfrastructure.MethodInvocation QueryAvailableDisksForVmfs([VirtualInfrastructure.Optional] Wellemex.Datastore datastore, VirtualInfrastructure.MethodInvocationReturnHandler h) {
             // Same null rule as the blocking overload; results go to h.
             object[] args = {datastore};
             return InvokeMethod(h,
@@ -178,12 +178,12 @@ namespace Wellemex.Host
         /// datastore.</para></summary>
         /// <returns><code>VmfsDatastore</code></returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public Host.Datastore CreateVmfsDatastore(Host.VmfsDatastoreCreateSpec spec) {
+        public Wellemex.Datastore CreateVmfsDatastore(Host.VmfsDatastoreCreateSpec spec) {
             // Pass a spec taken from QueryVmfsDatastoreCreateOptions; other specs can fail with
             // InvalidArgument.
             object[] args = {spec};
             object returnValue = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreSystem.CreateVmfsDatastore, args);
-            return (Host.Datastore)returnValue;
+            return (Wellemex.Datastore)returnValue;
         }
 
         /// <summary> Creates a new VMFS datastore backed by the specified device. The device can also
@@ -234,7 +234,7 @@ namespace Wellemex.Host
         /// datastore.</summary>
         /// <returns>List\&lt;VmfsDatastoreOption&gt;</returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public Host.VmfsDatastoreOptionArray QueryVmfsDatastoreExtendOptions(Host.Datastore datastore, System.String devicePath) {
+        public Host.VmfsDatastoreOptionArray QueryVmfsDatastoreExtendOptions(Wellemex.Datastore datastore, System.String devicePath) {
             // The args order, datastore then devicePath, must follow the parameter order in the
             // method metadata.
             object[] args = {datastore, devicePath};
@@ -247,7 +247,7 @@ namespace Wellemex.Host
         /// <returns>List\&lt;VmfsDatastoreOption&gt;</returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
         [VirtualInfrastructure.Async]
-        public VirtualInfrastructure.MethodInvocation QueryVmfsDatastoreExtendOptions(Host.Datastore datastore, System.String devicePath, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+        public VirtualInfrastructure.MethodInvocation QueryVmfsDatastoreExtendOptions(Wellemex.Datastore datastore, System.String devicePath, VirtualInfrastructure.MethodInvocationReturnHandler h) {
             // Async query; the extend options are delivered to h.
             object[] args = {datastore, devicePath};
             return InvokeMethod(h,
@@ -278,11 +278,11 @@ namespace Wellemex.Host
         /// Not only they are preserved but also extented to the new datastore referene.</para></summary>
         /// <returns>Host.Vim.Datastore</returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public Host.Datastore ExtendVmfsDatastore(Host.Datastore datastore, Host.VmfsDatastoreExtendSpec spec) {
+        public Wellemex.Datastore ExtendVmfsDatastore(Wellemex.Datastore datastore, Host.VmfsDatastoreExtendSpec spec) {
             // The spec should come from QueryVmfsDatastoreExtendOptions for the same datastore.
             object[] args = {datastore, spec};
             object returnValue = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreSystem.ExtendVmfsDatastore, args);
-            return (Host.Datastore)returnValue;
+            return (Wellemex.Datastore)returnValue;
         }
 
         /// <summary> Extends an existing VMFS datastore. After successful expansion, the configuration
@@ -309,7 +309,7 @@ namespace Wellemex.Host
         /// <returns>Host.Vim.Datastore</returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
         [VirtualInfrastructure.Async]
-        public VirtualInfrastructure.MethodInvocation ExtendVmfsDatastore(Host.Datastore datastore, Host.VmfsDatastoreExtendSpec spec, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+        public VirtualInfrastructure.MethodInvocation ExtendVmfsDatastore(Wellemex.Datastore datastore, Host.VmfsDatastoreExtendSpec spec, VirtualInfrastructure.MethodInvocationReturnHandler h) {
             // Async extend; the changed datastore or a fault reaches h.
             object[] args = {datastore, spec};
             return InvokeMethod(h,
@@ -329,12 +329,12 @@ namespace Wellemex.Host
         /// </list></para></summary>
         /// <returns><code>NasDatastore</code></returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public Host.Datastore CreateNasDatastore(Host.NasVolume.Specification spec) {
+        public Wellemex.Datastore CreateNasDatastore(Host.NasVolume.Specification spec) {
             // Fails with DuplicateName when the name is taken, or InvalidHostName when the remote
             // host cannot be resolved.
             object[] args = {spec};
             object returnValue = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreSystem.CreateNasDatastore, args);
-            return (Host.Datastore)returnValue;
+            return (Wellemex.Datastore)returnValue;
         }
 
         /// <summary> Creates a NAS datastore. After successful creation, local configuration is refreshed
@@ -361,11 +361,11 @@ namespace Wellemex.Host
         /// <summary> Create a new local datastore.</summary>
         /// <returns><code>LocalDatastore</code></returns>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public Host.Datastore CreateLocalDatastore(System.String name, System.String path) {
+        public Wellemex.Datastore CreateLocalDatastore(System.String name, System.String path) {
             // Both name and path are required, in this order.
             object[] args = {name, path};
             object returnValue = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreSystem.CreateLocalDatastore, args);
-            return (Host.Datastore)returnValue;
+            return (Wellemex.Datastore)returnValue;
         }
 
         /// <summary> Create a new local datastore.</summary>
@@ -382,7 +382,7 @@ namespace Wellemex.Host
 
         /// <summary> Unmount a datastore.</summary>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
-        public void RemoveDatastore(Host.Datastore datastore) {
+        public void RemoveDatastore(Wellemex.Datastore datastore) {
             // Returns nothing; failures surface as exceptions from InvokeMethod.
             object[] args = {datastore};
             InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.DatastoreSystem.RemoveDatastore, args);
@@ -391,7 +391,7 @@ namespace Wellemex.Host
         /// <summary> Unmount a datastore.</summary>
         [VirtualInfrastructure.RequiresPrivilege("Host.Config.Storage")]
         [VirtualInfrastructure.Async]
-        public VirtualInfrastructure.MethodInvocation RemoveDatastore(Host.Datastore datastore, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+        public VirtualInfrastructure.MethodInvocation RemoveDatastore(Wellemex.Datastore datastore, VirtualInfrastructure.MethodInvocationReturnHandler h) {
             // Async unmount; completion and any fault are reported to h.
             object[] args = {datastore};
             return InvokeMethod(h,

@@ -7,7 +7,7 @@ namespace Wellemex.Host
 {
     /// <summary>The NasDatastoreInfo data type contains information about the Nfs-backed datastore.</summary>
     [Serializable]
-    public class NasDatastoreInfo : Host.Datastore.Info
+    public class NasDatastoreInfo : Wellemex.Datastore.Info
     {
         protected Host.NasVolume mNas;
 

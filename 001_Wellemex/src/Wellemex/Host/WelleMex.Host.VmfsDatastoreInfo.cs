@@ -7,7 +7,7 @@ namespace Wellemex.Host
 {
     /// <summary>The VmfsDatastoreInfo data type contains information about the VMFS-backed datastore.</summary>
     [Serializable]
-    public class VmfsDatastoreInfo : Host.Datastore.Info
+    public class VmfsDatastoreInfo : Wellemex.Datastore.Info
     {
         protected Host.VmfsVolume mVmfs;
 

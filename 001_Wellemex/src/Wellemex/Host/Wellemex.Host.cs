@@ -13,7 +13,7 @@ namespace Wellemex.Host
       // The array order must match the parameter order declared for PrepareSource in MetaTypes,
       // because arguments are passed by position rather than by name.
       object[] @params = { spec, vm };
-      InvokeMethod(MetaTypes.Wellemex.Host.VMotionManager.PrepareSource, @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.PrepareSource, @params);
     }
 
     /// <summary>
@@ -25,14 +25,14 @@ namespace Wellemex.Host
     public MethodInvocation PrepareSource(VMotionManager.Spec spec, VirtualMachine vm, MethodInvocationReturnHandler h)
     {
       object[] @params = { spec, vm };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionManager.PrepareSource, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.PrepareSource, @params);
     }
 
     [RequiresPrivilege("Global.VCServer")]
     public void PrepareDestination(VMotionManager.Spec spec, ResourcePool pool)
     {
       object[] @params = { spec, pool };
-      InvokeMethod(MetaTypes.Wellemex.Host.VMotionManager.PrepareDestination, @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.PrepareDestination, @params);
     }
 
     [Async]
@@ -40,7 +40,7 @@ namespace Wellemex.Host
     public MethodInvocation PrepareDestination(VMotionManager.Spec spec, ResourcePool pool, MethodInvocationReturnHandler h)
     {
       object[] @params = { spec, pool };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionManager.PrepareDestination, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.PrepareDestination, @params);
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ namespace Wellemex.Host
     public VMotionManager.DestinationState InitiateDestination(long migrationId, string dstConfigPath)
     {
       object[] @params = { migrationId, dstConfigPath };
-      object returnValue = InvokeMethod(MetaTypes.Wellemex.Host.VMotionManager.InitiateDestination, @params);
+      object returnValue = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.InitiateDestination, @params);
       // The cast throws InvalidCastException if the reply is not a DestinationState. A null reply
       // passes through as null.
       return (VMotionManager.DestinationState) returnValue;
@@ -62,7 +62,7 @@ namespace Wellemex.Host
     public MethodInvocation InitiateDestination(long migrationId, string dstConfigPath, MethodInvocationReturnHandler h)
     {
       object[] @params = { migrationId, dstConfigPath };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionManager.InitiateDestination, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.InitiateDestination, @params);
     }
 
     /// <summary>
@@ -73,7 +73,7 @@ namespace Wellemex.Host
     public Task InitiateSource(long migrationId, int dstId)
     {
       object[] @params = { migrationId, dstId };
-      object returnValue = InvokeMethod(MetaTypes.Wellemex.Host.VMotionManager.InitiateSource, @params);
+      object returnValue = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.InitiateSource, @params);
       return (Task) returnValue;
     }
 
@@ -82,7 +82,7 @@ namespace Wellemex.Host
     public MethodInvocation InitiateSource(long migrationId, int dstId, MethodInvocationReturnHandler h)
     {
       object[] @params = { migrationId, dstId };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionManager.InitiateSource, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.InitiateSource, @params);
     }
 
     /// <summary>
@@ -93,7 +93,7 @@ namespace Wellemex.Host
     public void CompleteSource(long migrationId)
     {
       object[] @params = { migrationId };
-      InvokeMethod(MetaTypes.Wellemex.Host.VMotionManager.CompleteSource, @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.CompleteSource, @params);
     }
 
     [Async]
@@ -101,14 +101,14 @@ namespace Wellemex.Host
     public MethodInvocation CompleteSource(long migrationId, MethodInvocationReturnHandler h)
     {
       object[] @params = { migrationId };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionManager.CompleteSource, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.CompleteSource, @params);
     }
 
     [RequiresPrivilege("Global.VCServer")]
     public void CompleteDestination(long migrationId)
     {
       object[] @params = { migrationId };
-      InvokeMethod(MetaTypes.Wellemex.Host.VMotionManager.CompleteDestination, @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.CompleteDestination, @params);
     }
 
     [Async]
@@ -116,7 +116,7 @@ namespace Wellemex.Host
     public MethodInvocation CompleteDestination(long migrationId, MethodInvocationReturnHandler h)
     {
       object[] @params = { migrationId };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionManager.CompleteDestination, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.CompleteDestination, @params);
     }
 
     /// <summary>
@@ -127,7 +127,7 @@ namespace Wellemex.Host
     public Task UpgradeDestination(VirtualMachine vm, VMotionManager.ReparentSpecArray reparentSpec)
     {
       object[] @params = { vm, reparentSpec };
-      object returnValue = InvokeMethod(MetaTypes.Wellemex.Host.VMotionManager.UpgradeDestination, @params);
+      object returnValue = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.UpgradeDestination, @params);
       return (Task) returnValue;
     }
 
@@ -136,7 +136,7 @@ namespace Wellemex.Host
     public MethodInvocation UpgradeDestination(VirtualMachine vm, VMotionManager.ReparentSpecArray reparentSpec, MethodInvocationReturnHandler h)
     {
       object[] @params = { vm, reparentSpec };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionManager.UpgradeDestination, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionManager.UpgradeDestination, @params);
     }
 
     /// <summary>
@@ -455,7 +455,7 @@ namespace Wellemex.Host
       object returnValue;
       // The property path ends in an underscore (NetConfig_). It is kept distinct from the nested
       // NetConfig type name and must be used exactly as defined in MetaTypes.
-      returnValue = InvokePropertyGet(MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.NetConfig_);
+      returnValue = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.NetConfig_);
       return (VMotionSystem.NetConfig) returnValue;
     }
 
@@ -464,7 +464,7 @@ namespace Wellemex.Host
     [PropertyAccessor("netConfig")]
     public PropertyInvocation GetNetConfig(PropertyInvocationReturnHandler h)
     {
-      return InvokePropertyGet(h, MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.NetConfig_);
+      return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.NetConfig_);
     }
 
     /// <summary>
@@ -475,7 +475,7 @@ namespace Wellemex.Host
     public IpConfig GetIpConfig()
     {
       object returnValue;
-      returnValue = InvokePropertyGet(MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.IpConfig);
+      returnValue = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.IpConfig);
       return (IpConfig) returnValue;
     }
 
@@ -484,7 +484,7 @@ namespace Wellemex.Host
     [PropertyAccessor("ipConfig")]
     public PropertyInvocation GetIpConfig(PropertyInvocationReturnHandler h)
     {
-      return InvokePropertyGet(h, MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.IpConfig);
+      return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.PropertyPath.IpConfig);
     }
 
     /// <summary>
@@ -495,7 +495,7 @@ namespace Wellemex.Host
     public void UpdateIpConfig(IpConfig ipConfig)
     {
       object[] @params = { ipConfig };
-      InvokeMethod(MetaTypes.Wellemex.Host.VMotionSystem.UpdateIpConfig, @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.UpdateIpConfig, @params);
     }
 
     [Async]
@@ -503,7 +503,7 @@ namespace Wellemex.Host
     public MethodInvocation UpdateIpConfig(IpConfig ipConfig, MethodInvocationReturnHandler h)
     {
       object[] @params = { ipConfig };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionSystem.UpdateIpConfig, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.UpdateIpConfig, @params);
     }
 
     /// <summary>
@@ -514,7 +514,7 @@ namespace Wellemex.Host
     public void SelectVnic(string device)
     {
       object[] @params = { device };
-      InvokeMethod(MetaTypes.Wellemex.Host.VMotionSystem.SelectVnic, @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.SelectVnic, @params);
     }
 
     [Async]
@@ -522,7 +522,7 @@ namespace Wellemex.Host
     public MethodInvocation SelectVnic(string device, MethodInvocationReturnHandler h)
     {
       object[] @params = { device };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionSystem.SelectVnic, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.SelectVnic, @params);
     }
 
     [RequiresPrivilege("Host.Config.Network")]
@@ -531,7 +531,7 @@ namespace Wellemex.Host
       // The method takes no arguments, so an empty array is still passed. InvokeMethod is always
       // given an array here, never null.
       object[] @params = {  };
-      InvokeMethod(MetaTypes.Wellemex.Host.VMotionSystem.DeselectVnic, @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.DeselectVnic, @params);
     }
 
     [Async]
@@ -539,7 +539,7 @@ namespace Wellemex.Host
     public MethodInvocation DeselectVnic(MethodInvocationReturnHandler h)
     {
       object[] @params = {  };
-      return InvokeMethod(h, MetaTypes.Wellemex.Host.VMotionSystem.DeselectVnic, @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.VMotionSystem.DeselectVnic, @params);
     }
 
     protected internal VMotionSystem() : base () {}

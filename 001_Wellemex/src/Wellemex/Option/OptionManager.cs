@@ -26,7 +26,7 @@ public class OptionManager : ManagedObject
    {
       // Reads the supportedOption property from the server on every call; the result is not
       // cached.
-      object obj1 = InvokePropertyGet((VirtualInfrastructure.PropertyPath)MetaTypes.Wellemex.Option.OptionManager.PropertyPath.SupportedOption);
+      object obj1 = InvokePropertyGet((VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.SupportedOption);
       // The cast yields null when the optional property is absent on the server.
       return (OptionDefArray)obj1;
    }
@@ -37,7 +37,7 @@ public class OptionManager : ManagedObject
    {
       // Asynchronous form: the handler receives the value and the call returns at once with the
       // pending invocation.
-      return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath)MetaTypes.Wellemex.Option.OptionManager.PropertyPath.SupportedOption);
+      return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.SupportedOption);
    }
    /// <summary>
    /// Gets the value for one or more options.
@@ -48,7 +48,7 @@ public class OptionManager : ManagedObject
    public OptionValueArray GetSetting()
    {
       // Fetches the current setting values from the server each time it is called.
-      object obj1 = InvokePropertyGet((VirtualInfrastructure.PropertyPath)MetaTypes.Wellemex.Option.OptionManager.PropertyPath.Setting);
+      object obj1 = InvokePropertyGet((VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.Setting);
       return (OptionValueArray)obj1;
    }
    [Async]
@@ -56,7 +56,7 @@ public class OptionManager : ManagedObject
    [PropertyAccessor("setting")]
    public PropertyInvocation GetSetting(PropertyInvocationReturnHandler h)
    {
-      return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath)MetaTypes.Wellemex.Option.OptionManager.PropertyPath.Setting);
+      return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.Setting);
    }
    /// <summary>
    /// Exact same as Option::query.
@@ -71,7 +71,7 @@ public class OptionManager : ManagedObject
       // The optional name is passed even when null; a null name is sent as an omitted argument.
       Object[] @params = new Object[] { name };
 
-      Object ret = InvokeMethod(MetaTypes.Wellemex.Option.OptionManager.QueryView , @params);
+      Object ret = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.QueryView , @params);
       return (Wellemex.Option.OptionValueArray)ret;
    }
    [RequiresPrivilege("System.View")]
@@ -81,7 +81,7 @@ public class OptionManager : ManagedObject
       // Same argument packing as the synchronous QueryView, with the result delivered to the
       // handler.
       Object[] @params = new Object[] { name };
-      return InvokeMethod(h, MetaTypes.Wellemex.Option.OptionManager.QueryView , @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.QueryView , @params);
    }
    /// <summary>
    /// The ESX control plane will automatically update many OptionValue
@@ -106,7 +106,7 @@ public class OptionManager : ManagedObject
       Object[] @params = new Object[] { changedValue };
 
       // Returns nothing; a server-side failure surfaces as an exception from InvokeMethod.
-      InvokeMethod(MetaTypes.Wellemex.Option.OptionManager.UpdateValues , @params);
+      InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.UpdateValues , @params);
       return ;
    }
    [Async]
@@ -114,6 +114,6 @@ public class OptionManager : ManagedObject
    {
       // Asynchronous form; completion or failure is reported through the handler.
       Object[] @params = new Object[] { changedValue };
-      return InvokeMethod(h, MetaTypes.Wellemex.Option.OptionManager.UpdateValues , @params);
+      return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.UpdateValues , @params);
    }
 }

@@ -23,6 +23,7 @@ namespace Wellemex.Vm
 
 namespace Wellemex.Vm
 {
+   using System;
    /// <summary>
    /// Typed list of NetworkInfo; the indexer casts each stored element back to NetworkInfo.
    /// </summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Security;
-using System.Windows.Forms;
 using VirtualInfrastructure;
 
 namespace Wellemex.Vm {

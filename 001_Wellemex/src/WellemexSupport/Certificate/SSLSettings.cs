@@ -1,6 +1,5 @@
 using Wellemex.Option;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.WSManagement;
 
 namespace WellemexSupport.Certificate
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Utils.Diagnostics;
+using static VirtualInfrastructure.Utils.Diagnostics;
 
 using Wellemex.Core;
 
@@ -32,8 +32,8 @@ namespace WellemexSupport.Inventory {
         internal static VirtualInfrastructure.PropertyPathSet InventoryRetrievalProperties {
             get {
                 return new VirtualInfrastructure.PropertyPathSet() {
-                    PropertyPath.Datacenter.Datastore,
-                    PropertyPath.Datacenter.Network
+                    MetaTypes.Wellemex.Datacenter.PropertyPath.Datastore,
+                    MetaTypes.Wellemex.Datacenter.PropertyPath.Network
                 };
             }
         }
@@ -54,9 +54,9 @@ namespace WellemexSupport.Inventory {
 
             PropSpec highLevelProperities = PropSpec.NewInstance();
             highLevelProperities.Type = typeof(Wellemex.ManagedEntity);
-            highLevelProperities.PathSet.Append(PropertyPath.ManagedEntity.Name);
-            highLevelProperities.PathSet.Append(PropertyPath.ManagedEntity.Parent);
-            highLevelProperities.PathSet.Append(PropertyPath.ManagedEntity.OverallStatus);
+            highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ManagedEntity.PropertyPath.Name);
+            highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ManagedEntity.PropertyPath.Parent);
+            highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ManagedEntity.PropertyPath.OverallStatus);
             inventoryProperties.Append(highLevelProperities);
 
             // Child type is always requested for folders because ApplyPropertyDataToNode uses it
@@ -64,10 +64,10 @@ namespace WellemexSupport.Inventory {
             if (types == null || types.Contains(typeof(Wellemex.Folder))) {
                 highLevelProperities = PropSpec.NewInstance();
                 highLevelProperities.Type = typeof(Wellemex.Folder);
-                highLevelProperities.PathSet.Append(PropertyPath.Folder.ChildType);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.Folder.PropertyPath.ChildType);
                 
                 if (includeLengthProperties) {
-                    highLevelProperities.PathSet.Append(PropertyPath.Folder.ChildEntity.Length);
+                    highLevelProperities.PathSet.Append(MetaTypes.Wellemex.Folder.PropertyPath.ChildEntity.Length);
                 }
                 inventoryProperties.Append(highLevelProperities);
             }
@@ -76,7 +76,7 @@ namespace WellemexSupport.Inventory {
                 if (includeLengthProperties) {
                     highLevelProperities = PropSpec.NewInstance();
                     highLevelProperities.Type = typeof(Wellemex.ComputeResource);
-                    highLevelProperities.PathSet.Append(PropertyPath.ComputeResource.Host.Length);
+                    highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ComputeResource.PropertyPath.Host.Length);
                     inventoryProperties.Append(highLevelProperities);
                 }
             }
@@ -85,8 +85,8 @@ namespace WellemexSupport.Inventory {
                 if (includeLengthProperties) {
                     highLevelProperities = PropSpec.NewInstance();
                     highLevelProperities.Type = typeof(Wellemex.ResourcePool);
-                    highLevelProperities.PathSet.Append(PropertyPath.ResourcePool.ResourcePool_.Length);
-                    highLevelProperities.PathSet.Append(PropertyPath.ResourcePool.Vm.Length);
+                    highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ResourcePool.PropertyPath.ResourcePool_.Length);
+                    highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ResourcePool.PropertyPath.Vm.Length);
                     inventoryProperties.Append(highLevelProperities);
                 }
             }
@@ -94,13 +94,13 @@ namespace WellemexSupport.Inventory {
             if (types == null || types.Contains(typeof(Wellemex.HostSystem))) {
                 highLevelProperities = PropSpec.NewInstance();
                 highLevelProperities.Type = typeof(Wellemex.HostSystem);
-                highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Summary.Runtime.ConnectionState);
-                highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Summary.Runtime.PowerState);
-                highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Summary.Config.VmotionEnabled);
-                highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Capability);
-                highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Summary.Runtime.InMaintenanceMode);
-                highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Summary.Config.Product);
-                highLevelProperities.PathSet.Append(PropertyPath.HostSystem.ConfigIssue);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Runtime.ConnectionState);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Runtime.PowerState);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Config.VmotionEnabled);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Capability);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Runtime.InMaintenanceMode);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Config.Product);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.ConfigIssue);
                 inventoryProperties.Append(highLevelProperities);
                 
                 // Host datastores and networks each get their own spec, and only when the matching
@@ -109,14 +109,14 @@ namespace WellemexSupport.Inventory {
                     if (Convert.ToBoolean(options & InventoryRetrievingOptions.HostDatastores)) {
                         highLevelProperities = PropSpec.NewInstance();
                         highLevelProperities.Type = typeof(Wellemex.HostSystem);
-                        highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Datastore);
+                        highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore);
                         inventoryProperties.Append(highLevelProperities);
                     }
                     
                     if (Convert.ToBoolean(options & InventoryRetrievingOptions.HostNetworks)) {
                         highLevelProperities = PropSpec.NewInstance();
                         highLevelProperities.Type = typeof(Wellemex.HostSystem);
-                        highLevelProperities.PathSet.Append(PropertyPath.HostSystem.Network);
+                        highLevelProperities.PathSet.Append(MetaTypes.Wellemex.HostSystem.PropertyPath.Network);
                         inventoryProperties.Append(highLevelProperities);
                     }
                 }
@@ -125,33 +125,33 @@ namespace WellemexSupport.Inventory {
             if (types == null || types.Contains(typeof(Wellemex.VirtualMachine))) {
                 highLevelProperities = PropSpec.NewInstance();
                 highLevelProperities.Type = typeof(Wellemex.VirtualMachine);
-                highLevelProperities.PathSet.Append(PropertyPath.VirtualMachine.ResourcePool);
-                highLevelProperities.PathSet.Append(PropertyPath.VirtualMachine.Runtime);
-                highLevelProperities.PathSet.Append(PropertyPath.VirtualMachine.Summary.Config.Template);
-                highLevelProperities.PathSet.Append(PropertyPath.VirtualMachine.Capability.MultipleSnapshotsSupported);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.VirtualMachine.PropertyPath.ResourcePool);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.VirtualMachine.PropertyPath.Runtime);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.VirtualMachine.PropertyPath.Summary.Config.Template);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.VirtualMachine.PropertyPath.Capability.MultipleSnapshotsSupported);
                 inventoryProperties.Append(highLevelProperities);
             }
 
             if (types == null || types.Contains(typeof(Wellemex.Datastore))) {
                 highLevelProperities = PropSpec.NewInstance();
                 highLevelProperities.Type = typeof(Wellemex.Datastore);
-                highLevelProperities.PathSet.Append(PropertyPath.Datastore.Summary_.Name);
-                highLevelProperities.PathSet.Append(PropertyPath.Datastore.Summary_.Accessible);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.Datastore.PropertyPath.Summary_.Name);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.Datastore.PropertyPath.Summary_.Accessible);
                 inventoryProperties.Append(highLevelProperities);
             }
 
             if (types == null || types.Contains(typeof(Wellemex.Network))) {
                 highLevelProperities = PropSpec.NewInstance();
                 highLevelProperities.Type = typeof(Wellemex.Network);
-                highLevelProperities.PathSet.Append(PropertyPath.Network.Name);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.Network.PropertyPath.Name);
                 inventoryProperties.Append(highLevelProperities);
             }
 
             if (types == null || types.Contains(typeof(Wellemex.ClusterComputeResource))) {
                 highLevelProperities = PropSpec.NewInstance();
                 highLevelProperities.Type = typeof(Wellemex.ClusterComputeResource);
-                highLevelProperities.PathSet.Append(PropertyPath.ClusterComputeResource.Configuration.DrsConfig);
-                highLevelProperities.PathSet.Append(PropertyPath.ClusterComputeResource.Configuration.DasConfig);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DrsConfig);
+                highLevelProperities.PathSet.Append(MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DasConfig);
                 inventoryProperties.Append(highLevelProperities);
             }
 
@@ -183,18 +183,18 @@ namespace WellemexSupport.Inventory {
         internal static bool ApplyPropertyDataToNode(
             PropertyPath propName, object propVal, InventoryTreeNode node, Change.Op changeOp
         ) {
-            if (propName == PropertyPath.ManagedEntity.Name
-                || propName == PropertyPath.Datastore.Summary_.Name
-                || propName == PropertyPath.Network.Name
+            if (propName == MetaTypes.Wellemex.ManagedEntity.PropertyPath.Name
+                || propName == MetaTypes.Wellemex.Datastore.PropertyPath.Summary_.Name
+                || propName == MetaTypes.Wellemex.Network.PropertyPath.Name
             ) {
                 node.Name = (string)propVal;
-            } else if (propName == PropertyPath.ManagedEntity.OverallStatus) {
+            } else if (propName == MetaTypes.Wellemex.ManagedEntity.PropertyPath.OverallStatus) {
                 node.OverallStatus = (Wellemex.ManagedEntity.Status)propVal;
-            } else if (propName == PropertyPath.ManagedEntity.Parent) {
+            } else if (propName == MetaTypes.Wellemex.ManagedEntity.PropertyPath.Parent) {
                 node.Parent = (MO)propVal;
-            } else if (propName == PropertyPath.VirtualMachine.ResourcePool) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.ResourcePool) {
                 ((VirtualMachineNode)node).ResourcePool = (Wellemex.ResourcePool)propVal;
-            } else if (propName == PropertyPath.Folder.ChildType) {
+            } else if (propName == MetaTypes.Wellemex.Folder.PropertyPath.ChildType) {
                 // A null child-type value, or a node that is not a FolderNode, leaves the node
                 // untouched but still counts as handled.
                 if (node is FolderNode && propVal != null) {
@@ -209,16 +209,16 @@ namespace WellemexSupport.Inventory {
                     } while (newType == typeof(Wellemex.Folder));
                     ((FolderNode)node).FolderType = (Type)newType;
                 }
-            } else if (propName == PropertyPath.Datacenter.Datastore
-                || propName == PropertyPath.HostSystem.Datastore
+            } else if (propName == MetaTypes.Wellemex.Datacenter.PropertyPath.Datastore
+                || propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore
             ) {
                 if (node is DatacenterNode) {
                     ((DatacenterNode)node).Datastores = (Wellemex.DatastoreArray)propVal;
                 } else if (node is HostSystemNode) {
                     ((HostSystemNode)node).Datastores = (Wellemex.DatastoreArray)propVal;
                 }
-            } else if (propName.Super == PropertyPath.Datacenter.Datastore
-                || propName.Super == PropertyPath.HostSystem.Datastore
+            } else if (propName.Super == MetaTypes.Wellemex.Datacenter.PropertyPath.Datastore
+                || propName.Super == MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore
             ) {
                 // Append assumes the array was already set by an earlier whole-array assignment.
                 // Nothing here creates it when it is missing.
@@ -237,16 +237,16 @@ namespace WellemexSupport.Inventory {
                         ((HostSystemNode)node).Datastores.Remove(deadObj);
                     }
                 }
-            } else if (propName == PropertyPath.Datacenter.Network
-                || propName == PropertyPath.HostSystem.Network
+            } else if (propName == MetaTypes.Wellemex.Datacenter.PropertyPath.Network
+                || propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Network
             ) {
                 if (node is DatacenterNode) {
                     ((DatacenterNode)node).Networks = (Wellemex.NetworkArray)propVal;
                 } else if (node is HostSystemNode) {
                     ((HostSystemNode)node).Networks = (Wellemex.NetworkArray)propVal;
                 }
-            } else if (propName.Super == PropertyPath.Datacenter.Network
-                || propName.Super == PropertyPath.HostSystem.Network
+            } else if (propName.Super == MetaTypes.Wellemex.Datacenter.PropertyPath.Network
+                || propName.Super == MetaTypes.Wellemex.HostSystem.PropertyPath.Network
             ) {
                 if (changeOp == Change.Op.Add) {
                     if (node is DatacenterNode) {
@@ -263,32 +263,32 @@ namespace WellemexSupport.Inventory {
                         ((HostSystemNode)node).Networks.Remove(deadObj);
                     }
                 }
-            } else if (propName == PropertyPath.HostSystem.Summary.Runtime.ConnectionState) {
+            } else if (propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Runtime.ConnectionState) {
                 ((HostSystemNode)node).ConnectionState = (Wellemex.HostSystem.ConnectionState)propVal;
-            } else if (propName == PropertyPath.HostSystem.Summary.Runtime.PowerState) {
+            } else if (propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Runtime.PowerState) {
                 ((HostSystemNode)node).PowerState = (Wellemex.HostSystem.PowerState)propVal;
-            } else if (propName == PropertyPath.VirtualMachine.Runtime) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Runtime) {
                 Wellemex.Vm.RuntimeInfo rt = (Wellemex.Vm.RuntimeInfo)propVal;
                 ((VirtualMachineNode)node).ConnectionState = rt.ConnectionState;
                 ((VirtualMachineNode)node).PowerState = rt.PowerState;
                 ((VirtualMachineNode)node).Host = rt.Host;
                 ((VirtualMachineNode)node).Question = rt.Question;
-            } else if (propName == PropertyPath.VirtualMachine.Runtime.ConnectionState) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Runtime.ConnectionState) {
                 ((VirtualMachineNode)node).ConnectionState = (Wellemex.VirtualMachine.ConnectionState)propVal;
-            } else if (propName == PropertyPath.VirtualMachine.Runtime.PowerState) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Runtime.PowerState) {
                 ((VirtualMachineNode)node).PowerState = (Wellemex.VirtualMachine.PowerState)propVal;
-            } else if (propName == PropertyPath.VirtualMachine.Runtime.Host) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Runtime.Host) {
                 ((VirtualMachineNode)node).Host = (Wellemex.HostSystem)propVal;
-            } else if (propName == PropertyPath.VirtualMachine.Summary.Config.Template) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Summary.Config.Template) {
                 // A null template flag is treated as "not a template".
                 if (propVal != null) {
                     ((VirtualMachineNode)node).IsTemplate = (bool)propVal;
                 } else {
                     ((VirtualMachineNode)node).IsTemplate = false;
                 }
-            } else if (propName == PropertyPath.VirtualMachine.Runtime.Question) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Runtime.Question) {
                 ((VirtualMachineNode)node).Question = (Wellemex.Vm.QuestionInfo)propVal;
-            } else if (propName == PropertyPath.VirtualMachine.Capability.MultipleSnapshotsSupported) {
+            } else if (propName == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Capability.MultipleSnapshotsSupported) {
                 // Returning true here marks the property as recognised even though nothing
                 // changed, so callers do not treat it as unknown.
                 if (propVal == null) {
@@ -296,47 +296,47 @@ namespace WellemexSupport.Inventory {
                     return true;
                 }
                 ((VirtualMachineNode)node).MultipleSnapshotsSupported = (bool)propVal;
-            } else if (propName == PropertyPath.Datastore.Summary_.Accessible) {
+            } else if (propName == MetaTypes.Wellemex.Datastore.PropertyPath.Summary_.Accessible) {
                 ((DatastoreNode)node).Accessible = (bool)propVal;
-            } else if (propName == PropertyPath.HostSystem.Summary.Config.VmotionEnabled) {
+            } else if (propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Config.VmotionEnabled) {
                 ((HostSystemNode)node).VMotionEnabled = (bool)propVal;
-            } else if (propName == PropertyPath.HostSystem.ConfigIssue) {
+            } else if (propName == MetaTypes.Wellemex.HostSystem.PropertyPath.ConfigIssue) {
                 ((HostSystemNode)node).ConfigIssues = (Wellemex.Event.EventArray)propVal;
-            } else if (propName == PropertyPath.HostSystem.Summary.Runtime.InMaintenanceMode) {
+            } else if (propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Runtime.InMaintenanceMode) {
                 ((HostSystemNode)node).InMaintenanceMode = (bool)propVal;
-            } else if (propName == PropertyPath.HostSystem.Summary.Config.Product) {
+            } else if (propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Summary.Config.Product) {
                 ((HostSystemNode)node).AboutInfo = propVal as Wellemex.AboutInfo;
-            } else if (propName == PropertyPath.HostSystem.Capability) {
+            } else if (propName == MetaTypes.Wellemex.HostSystem.PropertyPath.Capability) {
                 ((HostSystemNode)node).Capability = (Wellemex.Host.Capability)propVal;
-            } else if (propName.Top == PropertyPath.HostSystem.Capability) {
+            } else if (propName.Top == MetaTypes.Wellemex.HostSystem.PropertyPath.Capability) {
                 PropertyCollectorOps.ApplyChangeToDataObject(
                     propName.NestedProperty, propVal, ((HostSystemNode)node).Capability
                 );
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DrsConfig) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DrsConfig) {
                 ((ClusterNode)node).DrsConfig = (Wellemex.Cluster.DrsConfigInfo)propVal;
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DrsConfig.DefaultVmBehavior) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DrsConfig.DefaultVmBehavior) {
                 ((ClusterNode)node).DrsConfig.DefaultVmBehavior = (Wellemex.Cluster.DrsConfigInfo.DrsBehaviorOptional)(Wellemex.Cluster.DrsConfigInfo.DrsBehavior)propVal;
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DrsConfig.Enabled) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DrsConfig.Enabled) {
                 ((ClusterNode)node).DrsConfig.Enabled = (bool)propVal;
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DrsConfig.VmotionRate) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DrsConfig.VmotionRate) {
                 ((ClusterNode)node).DrsConfig.VmotionRate = (int)propVal;
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DasConfig) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DasConfig) {
                 ((ClusterNode)node).DasConfig = (Wellemex.Cluster.DasConfigInfo)propVal;
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DasConfig.AdmissionControlEnabled) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DasConfig.AdmissionControlEnabled) {
                 ((ClusterNode)node).DasConfig.AdmissionControlEnabled = (bool)propVal;
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DasConfig.Enabled) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DasConfig.Enabled) {
                 ((ClusterNode)node).DasConfig.Enabled = (bool)propVal;
-            } else if (propName == PropertyPath.ClusterComputeResource.Configuration.DasConfig.FailoverLevel) {
+            } else if (propName == MetaTypes.Wellemex.ClusterComputeResource.PropertyPath.Configuration.DasConfig.FailoverLevel) {
                 ((ClusterNode)node).DasConfig.FailoverLevel = (int)propVal;
-            } else if (propName == PropertyPath.Folder.ChildEntity.Length) {
+            } else if (propName == MetaTypes.Wellemex.Folder.PropertyPath.ChildEntity.Length) {
                 node.ChildCount = (int)propVal;
-            } else if(propName == PropertyPath.ComputeResource.Host.Length) {
+            } else if(propName == MetaTypes.Wellemex.ComputeResource.PropertyPath.Host.Length) {
                 if(node is ClusterNode) {
                     (node as ClusterNode).NumHosts = (int)propVal;
                 }
-            } else if (propName == PropertyPath.ResourcePool.ResourcePool_.Length) {
+            } else if (propName == MetaTypes.Wellemex.ResourcePool.PropertyPath.ResourcePool_.Length) {
                 (node as ResourcePoolNode).NumRPs = (int)propVal;
-            } else if (propName == PropertyPath.ResourcePool.Vm.Length) {
+            } else if (propName == MetaTypes.Wellemex.ResourcePool.PropertyPath.Vm.Length) {
                 (node as ResourcePoolNode).NumVMs = (int)propVal;
             } else {
                 return false;
@@ -384,7 +384,7 @@ namespace WellemexSupport.Inventory {
             // name the parent traversal so we can 'hop' off of it
             TraversalSpec tSpec = TraversalSpec.NewInstance();
             tSpec.Type = typeof(Wellemex.ManagedEntity);
-            tSpec.Path = PropertyPath.ManagedEntity.Parent;
+            tSpec.Path = MetaTypes.Wellemex.ManagedEntity.PropertyPath.Parent;
             tSpec.Name = "parent-node";
             objectSpec.SelectSet.Append(tSpec);
 
@@ -397,7 +397,7 @@ namespace WellemexSupport.Inventory {
 
             // find vms that may be off the tree
             TraversalSpec childSpec = PropertyCollectorOps.ToTraversalSpec(
-                PropertyPath.VirtualMachine.ResourcePool
+                MetaTypes.Wellemex.VirtualMachine.PropertyPath.ResourcePool
             );
             // A VM reaches its resource pool through this traversal, so the pool and its ancestors
             // are collected even when the VM's parent chain does not lead there.
@@ -405,7 +405,7 @@ namespace WellemexSupport.Inventory {
 
             // find childEntity of hostfolder
             childSpec = PropertyCollectorOps.ToTraversalSpec(
-                PropertyPath.Datacenter.HostFolder    
+                MetaTypes.Wellemex.Datacenter.PropertyPath.HostFolder    
             );
             childSpec.Name = "hostFolder"; // name it so we know how to descend from the top-level parent
             objectSpec.SelectSet.Append(childSpec);
@@ -418,7 +418,7 @@ namespace WellemexSupport.Inventory {
 
             // find childEntity of vmfolder
             childSpec = PropertyCollectorOps.ToTraversalSpec(
-                PropertyPath.Datacenter.VmFolder
+                MetaTypes.Wellemex.Datacenter.PropertyPath.VmFolder
             );
             childSpec.Name = "vmFolder"; // name it so we know how to descend from the top-level parent
             objectSpec.SelectSet.Append(childSpec);
@@ -488,21 +488,21 @@ namespace WellemexSupport.Inventory {
             SelectionSpecArray selectSpecArr = objectSpec.SelectSet;
 
             if (entity is Wellemex.Folder) {
-                selectSpecArr = PropertyCollectorOps.ToSelectSpecs(PropertyPath.Folder.ChildEntity);
+                selectSpecArr = PropertyCollectorOps.ToSelectSpecs(MetaTypes.Wellemex.Folder.PropertyPath.ChildEntity);
             } else if (entity is Wellemex.ComputeResource) {
                 selectSpecArr = PropertyCollectorOps.ToSelectSpecs(new PropertyPath[] {
-                    PropertyPath.ComputeResource.Host,
-                    PropertyPath.ComputeResource.ResourcePool
+                    MetaTypes.Wellemex.ComputeResource.PropertyPath.Host,
+                    MetaTypes.Wellemex.ComputeResource.PropertyPath.ResourcePool
                 });
             } else if (entity is Wellemex.Datacenter) {
                 selectSpecArr = PropertyCollectorOps.ToSelectSpecs(new PropertyPath[] {
-                    PropertyPath.Datacenter.HostFolder,
-                    PropertyPath.Datacenter.VmFolder
+                    MetaTypes.Wellemex.Datacenter.PropertyPath.HostFolder,
+                    MetaTypes.Wellemex.Datacenter.PropertyPath.VmFolder
                 });
             } else if (entity is Wellemex.ResourcePool) {
                 selectSpecArr = PropertyCollectorOps.ToSelectSpecs(new PropertyPath[] {
-                    PropertyPath.ResourcePool.Vm,
-                    PropertyPath.ResourcePool.ResourcePool_
+                    MetaTypes.Wellemex.ResourcePool.PropertyPath.Vm,
+                    MetaTypes.Wellemex.ResourcePool.PropertyPath.ResourcePool_
                 });
             }
 
@@ -542,7 +542,7 @@ namespace WellemexSupport.Inventory {
             filterSpec.ObjectSet.Append(objectSpec);
 
             // only ask for a minimal set of properties
-            filterSpec.PropSet = PropertyCollectorOps.ToPropSpecs(new PropertyPath[] { PropertyPath.ManagedEntity.Parent, PropertyPath.VirtualMachine.ResourcePool });
+            filterSpec.PropSet = PropertyCollectorOps.ToPropSpecs(new PropertyPath[] { MetaTypes.Wellemex.ManagedEntity.PropertyPath.Parent, MetaTypes.Wellemex.VirtualMachine.PropertyPath.ResourcePool });
 
             return filterSpec;
         }
@@ -566,7 +566,7 @@ namespace WellemexSupport.Inventory {
             VirtualInfrastructure.ManagedObject parentMo = node.Parent;
 
             // For VMs we can,currently, choose between a real parent (./parent) or the resource pool
-            if (mo is Wellemex.VirtualMachine && parentPathToUse == PropertyPath.VirtualMachine.ResourcePool) {
+            if (mo is Wellemex.VirtualMachine && parentPathToUse == MetaTypes.Wellemex.VirtualMachine.PropertyPath.ResourcePool) {
                 parentMo = ((VirtualMachineNode)node).ResourcePool;
             }
 
@@ -690,7 +690,7 @@ namespace WellemexSupport.Inventory {
             spec.Obj = containerView;
 
             TraversalSpec t = PropertyCollectorOps.ToTraversalSpec(
-                PropertyPath.ContainerView.View
+                MetaTypes.Wellemex.View.ContainerView.PropertyPath.View
             );
             spec.SelectSet.Append(t);
 
@@ -698,8 +698,8 @@ namespace WellemexSupport.Inventory {
             // reached from each datacenter only when asked.
             if (includeNonMngdEntities) {
                 t.SelectSet = PropertyCollectorOps.ToSelectSpecs(new PropertyPath[]{
-                    PropertyPath.Datacenter.Datastore,
-                    PropertyPath.Datacenter.Network
+                    MetaTypes.Wellemex.Datacenter.PropertyPath.Datastore,
+                    MetaTypes.Wellemex.Datacenter.PropertyPath.Network
                 });
             }
 

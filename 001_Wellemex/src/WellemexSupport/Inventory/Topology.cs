@@ -5,5 +5,4 @@ namespace WellemexSupport.Inventory {
    using VirtualInfrastructure;
    using VirtualInfrastructure.Utils;
    using Change = Wellemex.Core.PropertyCollector.Change;
-   using MORefWrapper = Wellemex.Core.ManagedObjectReferenceWrapper;
 }

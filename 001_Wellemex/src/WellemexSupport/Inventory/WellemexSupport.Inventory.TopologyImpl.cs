@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using Wellemex.Core;
-using Wellemex.Core.PropertyCollector;
+using static Wellemex.Core.PropertyCollector;
 using Wellemex.Fault;
 using Wellemex.View;
 using FilterSpec = Wellemex.Core.PropertyCollector.FilterSpec;
@@ -12,7 +12,6 @@ using Folder = Wellemex.Folder;
 using HostSystem = Wellemex.HostSystem;
 using ManagedEntity = Wellemex.ManagedEntity;
 using ManagedEntityArray = Wellemex.ManagedEntityArray;
-using ManagedObjectReference = Wellemex.ManagedObjectReference;
 using ObjectUpdate = Wellemex.Core.PropertyCollector.ObjectUpdate;
 using ObjectUpdateArray = Wellemex.Core.PropertyCollector.ObjectUpdateArray;
 using ResourcePool = Wellemex.ResourcePool;
@@ -340,7 +339,7 @@ namespace WellemexSupport.Inventory {
             }
 
             if (_service.Inventory.Contains(entity))
-                return _service.Inventory.GetNode(entity).Parent;
+                return (ManagedEntity)_service.Inventory.GetNode(entity).Parent;
 
             ManagedEntity parent = null;
             try
@@ -810,14 +809,14 @@ namespace WellemexSupport.Inventory {
             fSpec.ObjectSet.Append(containerSpec);
             // Root is added explicitly because the container view holds only items beneath it, so
             // Root's own name and parent would otherwise be missed.
-            fSpec.ObjectSet.Append(_root.ToObjectSpec());
-            fSpec.PropSet = new PropertyPath[]
+            fSpec.ObjectSet.Append(PropertyCollectorOps.ToObjectSpec(_root));
+            fSpec.PropSet = PropertyCollectorOps.ToPropSpecs(new PropertyPath[]
             {
                 MetaTypes.Wellemex.ManagedEntity.PropertyPath.Name,
                 MetaTypes.Wellemex.ManagedEntity.PropertyPath.Parent,
                 MetaTypes.Wellemex.VirtualMachine.PropertyPath.ResourcePool,
                 MetaTypes.Wellemex.Folder.PropertyPath.ChildType,
-            }.ToPropSpecs();
+            });
 
             UpdatesManager um = _service.UpdatesManager;
             lock (this)

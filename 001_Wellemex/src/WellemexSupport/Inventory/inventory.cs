@@ -325,11 +325,11 @@ namespace WellemexSupport
             }
         }
 
-        private void OnUpdates(gs::FilterUpdateArray fUpdates)
+        private void OnUpdates(gs.FilterUpdateArray fUpdates)
         {
-            foreach(gs::FilterUpdate fu in fUpdates)
+            foreach(gs.FilterUpdate fu in fUpdates)
             {
-                foreach(gs::ObjectUpdate ot in fu.ObjectSet)
+                foreach(gs.ObjectUpdate ot in fu.ObjectSet)
                 {
                     if (!(ot.Obj is Wellemex.Alarm.Alarm))
                     {
@@ -340,7 +340,7 @@ namespace WellemexSupport
                     // A Leave update means the alarm is out of scope: monitoring stops and the
                     // method returns without calling the definition listeners or reading later
                     // updates in the batch.
-                    if (ot.Kind_ == gs::ObjectUpdate.Kind.Leave)
+                    if (ot.Kind_ == gs.ObjectUpdate.Kind.Leave)
                     {
                         // The alarm has gone out of scope. Stop all monitoring state 
                         OnRemovingAlarmData();
@@ -352,7 +352,7 @@ namespace WellemexSupport
                         continue;
 
                     // Obtain the alarm info
-                    gs::Change ch = ot.ChangeSet[0];
+                    gs.Change ch = ot.ChangeSet[0];
                     // Only the first change in the set is read, and its value is taken as the
                     // whole AlarmInfo; the filter watches just the Info property.
                     AlarmInfo = (Wellemex.Alarm.AlarmInfo) ch.Val;

@@ -1,13 +1,13 @@
 using System.Collections;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Utils.Diagnostics;
+using static VirtualInfrastructure.Utils.Diagnostics;
 
 namespace WellemexSupport.Permissions {
    /// <summary>
    /// Queue of FilterUpdates.
    /// </summary>
-   internal class FilterUpdateQueue : Queue {
+   internal class FilterUpdateQueue : VirtualInfrastructure.Utils.Queue {
       /// <summary>
       /// Items go into the inherited mQueue field, so Enqueue and Dequeue must both use it to keep
       /// order first in, first out.

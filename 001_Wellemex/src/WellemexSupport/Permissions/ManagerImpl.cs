@@ -4,7 +4,6 @@ using System.Threading;
 
 using VirtualInfrastructure;
 using Utils = VirtualInfrastructure.Utils;
-using Wellemex = WellemexSupport.MetaTypes.Wellemex;
 
 namespace WellemexSupport.Permissions {
    /// <summary>
@@ -552,16 +551,16 @@ namespace WellemexSupport.Permissions {
                      continue;
 
                   foreach (Wellemex.Core.PropertyCollector.Change change in objectUpdate.ChangeSet) {
-                     if (change.Name == Wellemex.ManagedEntity.PropertyPath.EffectiveRole) {
+                     if (change.Name == MetaTypes.Wellemex.ManagedEntity.PropertyPath.EffectiveRole) {
                         SetupEntityPrivileges(objectUpdate.Obj as Wellemex.ManagedEntity, change.Val as VirtualInfrastructure.IntArray);
                      }
-                     else if (change.Name.IsSubPropertyOf(Wellemex.ManagedEntity.PropertyPath.EffectiveRole)) {
+                     else if (change.Name.IsSubPropertyOf(MetaTypes.Wellemex.ManagedEntity.PropertyPath.EffectiveRole)) {
                         ProcessRoleEffectivenessChange(objectUpdate.Obj as Wellemex.ManagedEntity, change);
                      }
-                     else if (change.Name == Wellemex.ManagedEntity.PropertyPath.DisabledMethod) {
+                     else if (change.Name == MetaTypes.Wellemex.ManagedEntity.PropertyPath.DisabledMethod) {
                         SetupMethodPermissions(objectUpdate.Obj as Wellemex.ManagedEntity, change.Val as VirtualInfrastructure.MethodNameArray);
                      }
-                     else if (change.Name.IsSubPropertyOf(Wellemex.ManagedEntity.PropertyPath.DisabledMethod)) {
+                     else if (change.Name.IsSubPropertyOf(MetaTypes.Wellemex.ManagedEntity.PropertyPath.DisabledMethod)) {
                         ProcessMethodDisabilityChange(objectUpdate.Obj as Wellemex.ManagedEntity, change);
                      }
                   }
@@ -578,7 +577,7 @@ namespace WellemexSupport.Permissions {
          Wellemex.Core.PropertyCollector.ObjectUpdateArray objectSet = filterUpdate.ObjectSet;
          foreach (Wellemex.Core.PropertyCollector.ObjectUpdate objectUpdate in objectSet) {
             foreach (Wellemex.Core.PropertyCollector.Change change in objectUpdate.ChangeSet) {
-               if (change.Name == Wellemex.AuthorizationManager.PropertyPath.RoleList) {
+               if (change.Name == MetaTypes.Wellemex.AuthorizationManager.PropertyPath.RoleList) {
                   lock (mRoleForId.SyncRoot) {
                      SetupRolesMap(change.Val as Wellemex.AuthorizationManager.RoleArray);
                   }
@@ -792,7 +791,7 @@ namespace WellemexSupport.Permissions {
          Wellemex.Core.PropertyCollector.ObjectSpec objectSpec = Wellemex.Core.PropertyCollector.ObjectSpec.NewInstance();
          objectSpec.Obj = authMgr;
          filterSpec.ObjectSet.Append(objectSpec);
-         filterSpec.PropSet = Utils.PropertyCollectorOps.ToPropSpecs(Wellemex.AuthorizationManager.PropertyPath.RoleList);
+         filterSpec.PropSet = Utils.PropertyCollectorOps.ToPropSpecs(MetaTypes.Wellemex.AuthorizationManager.PropertyPath.RoleList);
          updatesMgr.CreateFilter((FilterCreationHandler)null, filterSpec, false, OnRoleUpdates);
       }
       #endregion
@@ -803,8 +802,8 @@ namespace WellemexSupport.Permissions {
          get {
             Wellemex.Core.PropertyCollector.PropertySpec ps = Wellemex.Core.PropertyCollector.PropertySpec.NewInstance();
             ps.Type = typeof(Wellemex.ManagedEntity);
-            ps.PathSet.Append(Wellemex.ManagedEntity.PropertyPath.EffectiveRole);
-            ps.PathSet.Append(Wellemex.ManagedEntity.PropertyPath.DisabledMethod);
+            ps.PathSet.Append(MetaTypes.Wellemex.ManagedEntity.PropertyPath.EffectiveRole);
+            ps.PathSet.Append(MetaTypes.Wellemex.ManagedEntity.PropertyPath.DisabledMethod);
             return ps;
          }
       }

@@ -1,7 +1,7 @@
 using VirtualInfrastructure;
 
 using Wellemex.Core;
-using Wellemex.AuthorizationManager;
+using static Wellemex.AuthorizationManager;
 
 
 

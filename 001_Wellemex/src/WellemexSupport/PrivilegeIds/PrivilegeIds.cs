@@ -1,6 +1,5 @@
 using System;
 
-using VirtualInfrastructure.Authz;
 using VirtualInfrastructure.Utils;
 
 namespace WellemexSupport.PrivilegeIds

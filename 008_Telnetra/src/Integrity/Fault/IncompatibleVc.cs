@@ -1,6 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using TransportInterfaces;
 
 
 namespace Integrity.Fault {

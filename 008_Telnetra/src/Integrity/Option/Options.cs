@@ -1,5 +1,6 @@
 using System;
 using VirtualInfrastructure;
+using Wellemex.Option;
 
 namespace Integrity.Option
 {

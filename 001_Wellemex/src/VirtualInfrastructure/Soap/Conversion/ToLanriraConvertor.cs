@@ -8,7 +8,7 @@ using System.Web.Services.Protocols;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
 using Wellemex;
-using Wellemex.Core.PropertyCollector;
+using static Wellemex.Core.PropertyCollector;
 
 using VirtualInfrastructure.Utils;
 

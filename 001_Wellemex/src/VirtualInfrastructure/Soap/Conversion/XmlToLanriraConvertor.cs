@@ -94,9 +94,8 @@ namespace VirtualInfrastructure.Soap.Conversion
             }
             _context.VIDebug.Assert(typeof(string).IsAssignableFrom(soapType)
                 || soapType.IsValueType);
-            // ChangeType uses the current culture, so numbers and dates in the text follow its
-            // formatting.
-            return System.Convert.ChangeType(val, soapType);
+            // XML text is culture-neutral, so it is read with the invariant culture.
+            return System.Convert.ChangeType(val, soapType, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private object ConvertToSoap(XmlNode node, Type soapType)

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using VirtualInfrastructure.Diagnostics;
 using VirtualInfrastructure.Utils;
 
 namespace VirtualInfrastructure.Utils.Internal

@@ -1,5 +1,4 @@
 using System;
-using Wellemex.Xml;
 using System.Xml.XPath;
 using VirtualInfrastructure;
 

@@ -17,21 +17,21 @@ namespace Wellemex.Vm.Device
       /// <summary>
       /// FilteredAs gives the wire name this property maps to.
       /// </summary>
-      [Wellemex.VirtualInfrastructure.FilteredAs("supportedOUI")]
+      [VirtualInfrastructure.FilteredAs("supportedOUI")]
       public Wellemex.Option.ChoiceOption SupportedOUI {
          get { return this.mSupportedOUI; }
          protected internal set { this.mSupportedOUI = value; }
       }
 
       protected Wellemex.Option.ChoiceOption mMacType;
-      [Wellemex.VirtualInfrastructure.FilteredAs("macType")]
+      [VirtualInfrastructure.FilteredAs("macType")]
       public Wellemex.Option.ChoiceOption MacType {
          get { return this.mMacType; }
          protected internal set { this.mMacType = value; }
       }
 
       protected Wellemex.Option.BoolOption mWakeOnLanEnabled;
-      [Wellemex.VirtualInfrastructure.FilteredAs("wakeOnLanEnabled")]
+      [VirtualInfrastructure.FilteredAs("wakeOnLanEnabled")]
       public Wellemex.Option.BoolOption WakeOnLanEnabled {
          get { return this.mWakeOnLanEnabled; }
          protected internal set { this.mWakeOnLanEnabled = value; }
@@ -47,7 +47,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class NetworkBackingOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class NetworkBackingOptionArray : VirtualInfrastructure.ArrayObject
       {
          public NetworkBackingOptionArray()
          { }
@@ -99,7 +99,7 @@ namespace Wellemex.Vm.Device
             Hostonly
          }
          [Serializable]
-         public class LegacyNetworkDeviceNameOptional : Wellemex.VirtualInfrastructure.OptionalValue
+         public class LegacyNetworkDeviceNameOptional : VirtualInfrastructure.OptionalValue
          {
             /// <summary>
             /// Throws NullReferenceException when obj is null, and InvalidCastException if mValue
@@ -148,7 +148,7 @@ namespace Wellemex.Vm.Device
          }
 
          [Serializable]
-         public class LegacyNetworkDeviceNameArray : Wellemex.VirtualInfrastructure.ArrayObject
+         public class LegacyNetworkDeviceNameArray : VirtualInfrastructure.ArrayObject
          {
             public LegacyNetworkDeviceNameArray()
             { }
@@ -195,7 +195,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class LegacyNetworkBackingOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class LegacyNetworkBackingOptionArray : VirtualInfrastructure.ArrayObject
       {
          public LegacyNetworkBackingOptionArray()
          { }
@@ -241,7 +241,7 @@ namespace Wellemex.Vm.Device
       /// default.
       /// </summary>
       [Serializable]
-      public class MacTypesOptional : Wellemex.VirtualInfrastructure.OptionalValue
+      public class MacTypesOptional : VirtualInfrastructure.OptionalValue
       {
          public static implicit operator MacTypes(MacTypesOptional obj)
          {
@@ -280,7 +280,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class MacTypesArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class MacTypesArray : VirtualInfrastructure.ArrayObject
       {
          public MacTypesArray()
          { }
@@ -323,7 +323,7 @@ namespace Wellemex.Vm.Device
    /// Typed list of VirtualEthernetCardOption; reads cast each element back to that type.
    /// </summary>
    [Serializable]
-   public class VirtualEthernetCardOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+   public class VirtualEthernetCardOptionArray : VirtualInfrastructure.ArrayObject
    {
       public VirtualEthernetCardOptionArray()
       { }

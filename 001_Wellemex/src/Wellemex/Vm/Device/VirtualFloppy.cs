@@ -23,7 +23,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class ImageBackingInfoArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class ImageBackingInfoArray : VirtualInfrastructure.ArrayObject
       {
          public ImageBackingInfoArray()
          { }
@@ -78,7 +78,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class DeviceBackingInfoArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class DeviceBackingInfoArray : VirtualInfrastructure.ArrayObject
       {
          public DeviceBackingInfoArray()
          { }
@@ -128,7 +128,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class RemoteDeviceBackingInfoArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class RemoteDeviceBackingInfoArray : VirtualInfrastructure.ArrayObject
       {
          public RemoteDeviceBackingInfoArray()
          { }
@@ -171,7 +171,7 @@ namespace Wellemex.Vm.Device
    /// Typed list of VirtualFloppy; the implicit conversion lets a VirtualFloppy[] be used directly.
    /// </summary>
    [Serializable]
-   public class VirtualFloppyArray : Wellemex.VirtualInfrastructure.ArrayObject
+   public class VirtualFloppyArray : VirtualInfrastructure.ArrayObject
    {
       public VirtualFloppyArray()
       { }

@@ -23,7 +23,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class ImageBackingOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class ImageBackingOptionArray : VirtualInfrastructure.ArrayObject
       {
          public ImageBackingOptionArray()
          { }
@@ -78,7 +78,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class DeviceBackingOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class DeviceBackingOptionArray : VirtualInfrastructure.ArrayObject
       {
          public DeviceBackingOptionArray()
          { }
@@ -129,7 +129,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class RemoteDeviceBackingOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class RemoteDeviceBackingOptionArray : VirtualInfrastructure.ArrayObject
       {
          public RemoteDeviceBackingOptionArray()
          { }
@@ -172,7 +172,7 @@ namespace Wellemex.Vm.Device
    /// Typed list of VirtualFloppyOption; an array of that type converts to it implicitly.
    /// </summary>
    [Serializable]
-   public class VirtualFloppyOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+   public class VirtualFloppyOptionArray : VirtualInfrastructure.ArrayObject
    {
       public VirtualFloppyOptionArray()
       { }

@@ -15,7 +15,7 @@ namespace Wellemex.Vm.Device
    }
 
    [Serializable]
-   public class VirtualKeyboardArray : Wellemex.VirtualInfrastructure.ArrayObject
+   public class VirtualKeyboardArray : VirtualInfrastructure.ArrayObject
    {
       public VirtualKeyboardArray()
       { }

@@ -15,7 +15,7 @@ namespace Wellemex.Vm.Device
    }
 
    [Serializable]
-   public class VirtualKeyboardOptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+   public class VirtualKeyboardOptionArray : VirtualInfrastructure.ArrayObject
    {
       public VirtualKeyboardOptionArray()
       { }

@@ -15,7 +15,7 @@ namespace Wellemex.Vm.Device
    }
 
    [Serializable]
-   public class VirtualPCNet32Array : Wellemex.VirtualInfrastructure.ArrayObject
+   public class VirtualPCNet32Array : VirtualInfrastructure.ArrayObject
    {
       public VirtualPCNet32Array()
       { }

@@ -14,7 +14,7 @@ namespace Wellemex.Vm.Device
       /// record that it was absent.
       /// </summary>
       protected bool mSupportsMorphing;
-      [Wellemex.VirtualInfrastructure.FilteredAs("supportsMorphing")]
+      [VirtualInfrastructure.FilteredAs("supportsMorphing")]
       public bool SupportsMorphing {
          get { return this.mSupportsMorphing; }
          // Only code in this assembly or in subclasses can assign this value.
@@ -24,7 +24,7 @@ namespace Wellemex.Vm.Device
    }
 
    [Serializable]
-   public class VirtualPCNet32OptionArray : Wellemex.VirtualInfrastructure.ArrayObject
+   public class VirtualPCNet32OptionArray : VirtualInfrastructure.ArrayObject
    {
       public VirtualPCNet32OptionArray()
       { }

@@ -23,7 +23,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class FileBackingInfoArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class FileBackingInfoArray : VirtualInfrastructure.ArrayObject
       {
          public FileBackingInfoArray()
          { }
@@ -78,7 +78,7 @@ namespace Wellemex.Vm.Device
       }
 
       [Serializable]
-      public class DeviceBackingInfoArray : Wellemex.VirtualInfrastructure.ArrayObject
+      public class DeviceBackingInfoArray : VirtualInfrastructure.ArrayObject
       {
          public DeviceBackingInfoArray()
          { }

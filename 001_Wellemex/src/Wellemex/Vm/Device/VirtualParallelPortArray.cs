@@ -1,4 +1,3 @@
-using Wellemex.STD;
 
 namespace Wellemex.Vm.Device {
 	/// <summary>

@@ -1,4 +1,3 @@
-using Wellemex.STD;
 using Wellemex.Option;
 
 namespace Wellemex.Vm.Device {

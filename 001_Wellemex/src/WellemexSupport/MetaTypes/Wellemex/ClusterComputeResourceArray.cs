@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
   /// <summary>
   /// Path descriptor for an array of clusters.
   /// </summary>
-  public class ClusterComputeResourceArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+  public class ClusterComputeResourceArray : WellemexSupport.PropertyContainer
   {
     public ClusterComputeResourceArray(System.Type pt, string pp) : base(pt, pp) {}
     /// <summary>

@@ -1,10 +1,6 @@
 using System;
 using VirtualInfrastructure;
 using Wellemex;
-using VirtualInfrastructure.CommonServices;
-using VirtualInfrastructure.Specification;
-using VirtualInfrastructure.Specification.Thunks;
-using VirtualInfrastructure.Specification.Proxies;
 
 namespace WellemexSupport.MetaTypes.Wellemex {
    /// <summary>

@@ -1,10 +1,6 @@
 using System;
 using VirtualInfrastructure;
 using Wellemex;
-using VirtualInfrastructure.CommonServices;
-using VirtualInfrastructure.Specification;
-using VirtualInfrastructure.Specification.Thunks;
-using VirtualInfrastructure.Specification.Proxies;
 using WellemexSupport.MetaTypes.Wellemex;
 
 namespace WellemexSupport.MetaTypes.Wellemex {

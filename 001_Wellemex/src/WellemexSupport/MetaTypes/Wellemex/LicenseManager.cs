@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Fault;
 using WellemexSupport;
 
 namespace WellemexSupport.MetaTypes.Wellemex {

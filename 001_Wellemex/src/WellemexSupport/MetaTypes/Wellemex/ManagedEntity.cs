@@ -2,7 +2,6 @@ using System;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Fault;
 using WellemexSupport;
 
 namespace WellemexSupport.MetaTypes.Wellemex {

@@ -87,9 +87,9 @@ namespace WellemexSupport.MetaTypes.Wellemex
       /// Error returns a MethodFault builder rather than a leaf, so fault fields can be chained
       /// onto the path.
       /// </summary>
-      public MethodFault Error
+      public global::WellemexSupport.MetaTypes.MethodFault Error
       {
-         get { return new MethodFault(this._Provider, _Path + _Resolver + "error"); }
+         get { return new global::WellemexSupport.MetaTypes.MethodFault(this._Provider, _Path + _Resolver + "error"); }
       }
       
       public PropertyPath Result

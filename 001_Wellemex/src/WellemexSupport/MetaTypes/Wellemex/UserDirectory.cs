@@ -44,9 +44,9 @@ namespace WellemexSupport.MetaTypes.Wellemex
          GetDomainList = methods["GetDomainList", "GetDomainList"];
       }
       
-      public StringArray DomainList
+      public global::WellemexSupport.MetaTypes.StringArray DomainList
       {
-         get { return new StringArray(this._Provider, _Path + _Resolver + "domainList"); }
+         get { return new global::WellemexSupport.MetaTypes.StringArray(this._Provider, _Path + _Resolver + "domainList"); }
       }
    }
 }

@@ -867,9 +867,9 @@ namespace WellemexSupport.MetaTypes.Wellemex {
                   _Path + _Resolver + "lineEnd"));
             }
          }
-         public WellemexSupport.MetaTypes.Wellemex.StringArray LineText {
+         public WellemexSupport.MetaTypes.StringArray LineText {
             get {
-               return (new WellemexSupport.MetaTypes.Wellemex.StringArray(_Provider,
+               return (new WellemexSupport.MetaTypes.StringArray(_Provider,
                   _Path + _Resolver + "lineText"));
             }
          }

@@ -1,6 +1,4 @@
 using System;
-using Metanet.Reflection;
-using Serialization;
 using Wellemex;
 using VirtualInfrastructure;
 
@@ -10,7 +8,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
 /// Typed property paths and method names for the VirtualizationManager managed object, so callers
 /// avoid raw property strings.
 /// </summary>
-public class VirtualizationManager : WellemexSupport.MetaTypes.Wellemex.PropertyContainer {
+public class VirtualizationManager : WellemexSupport.PropertyContainer {
 
    public VirtualizationManager(Type pt, string pp) : base(pt,pp) { }
    

@@ -329,7 +329,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// <summary>
     /// Typed access to a collection of pools. Elements are addressed by key and not by position.
     /// </summary>
-    public class ResourcePoolArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class ResourcePoolArray : WellemexSupport.PropertyContainer
     {
         public ResourcePoolArray(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -364,7 +364,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// Holds only method names and no property paths, so every query on it goes through the
     /// operations listed below.
     /// </summary>
-    public class SearchIndex : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class SearchIndex : WellemexSupport.PropertyContainer
     {
         public SearchIndex(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -404,7 +404,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// <summary>
     /// Same keyed access as ResourcePoolArray. The key is the whole SearchIndex object.
     /// </summary>
-    public class SearchIndexArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class SearchIndexArray : WellemexSupport.PropertyContainer
     {
         public SearchIndexArray(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -701,7 +701,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// The service manager has one operation and one field. GetService reads the same field that
     /// the Service property addresses.
     /// </summary>
-    public class ServiceManager : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class ServiceManager : WellemexSupport.PropertyContainer
     {
         public ServiceManager(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -769,11 +769,11 @@ namespace WellemexSupport.MetaTypes.Wellemex
             /// Location is a string array, so its elements and its length are reached through
             /// StringArray.
             /// </summary>
-            public WellemexSupport.MetaTypes.Wellemex.StringArray Location
+            public WellemexSupport.MetaTypes.StringArray Location
             {
                 get
                 {
-                    return new WellemexSupport.MetaTypes.Wellemex.StringArray(_Provider, _Path + _Resolver + "location");
+                    return new WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "location");
                 }
             }
             public VirtualInfrastructure.PropertyPath Service
@@ -796,7 +796,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// <summary>
     /// Keyed collection of service managers. The whole manager object is the key.
     /// </summary>
-    public class ServiceManagerArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class ServiceManagerArray : WellemexSupport.PropertyContainer
     {
         public ServiceManagerArray(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -823,7 +823,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// Session operations and session fields. Login and ticket operations are only named here, and
     /// nothing is sent when these names are looked up.
     /// </summary>
-    public class SessionManager : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class SessionManager : WellemexSupport.PropertyContainer
     {
         public SessionManager(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -912,18 +912,18 @@ namespace WellemexSupport.MetaTypes.Wellemex
                 return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "message");
             }
         }
-        public WellemexSupport.MetaTypes.Wellemex.StringArray MessageLocaleList
+        public WellemexSupport.MetaTypes.StringArray MessageLocaleList
         {
             get
             {
-                return new WellemexSupport.MetaTypes.Wellemex.StringArray(_Provider, _Path + _Resolver + "messageLocaleList");
+                return new WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "messageLocaleList");
             }
         }
-        public WellemexSupport.MetaTypes.Wellemex.StringArray SupportedLocaleList
+        public WellemexSupport.MetaTypes.StringArray SupportedLocaleList
         {
             get
             {
-                return new WellemexSupport.MetaTypes.Wellemex.StringArray(_Provider, _Path + _Resolver + "supportedLocaleList");
+                return new WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "supportedLocaleList");
             }
         }
         public VirtualInfrastructure.PropertyPath DefaultLocale
@@ -972,7 +972,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// <summary>
     /// Keyed collection of session managers. The whole object is the key.
     /// </summary>
-    public class SessionManagerArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class SessionManagerArray : WellemexSupport.PropertyContainer
     {
         public SessionManagerArray(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -1068,7 +1068,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// Unlike the other arrays, elements here are keyed by a field of the element and not by the
     /// element itself.
     /// </summary>
-    public class UserSessionArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class UserSessionArray : WellemexSupport.PropertyContainer
     {
         public UserSessionArray(System.Type pt, System.String pp) :
             base(pt, pp)
@@ -1135,7 +1135,7 @@ namespace WellemexSupport.MetaTypes.Wellemex
     /// Command object whose operations all repeat the same name in both slots, the pattern used
     /// elsewhere for accessors.
     /// </summary>
-    public class SimpleCommand : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+    public class SimpleCommand : WellemexSupport.PropertyContainer
     {
         public SimpleCommand(System.Type pt, System.String pp) :
             base(pt, pp)

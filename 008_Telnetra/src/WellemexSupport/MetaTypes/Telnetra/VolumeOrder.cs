@@ -18,11 +18,11 @@ namespace WellemexSupport.MetaTypes.Telnetra
                         get { return new VolumeOrder(MirroredType, ""); }
                 }
 
-                public WellemexSupport.MetaTypes.Telnetra.IntArray Mapping
+                public WellemexSupport.MetaTypes.IntArray Mapping
                 {
                         // Joins the current path, the resolver separator and "mapping"; from the
                         // root the path starts with the separator.
-                        get { return new WellemexSupport.MetaTypes.Telnetra.IntArray(_Provider, _Path + _Resolver + "mapping"); }
+                        get { return new WellemexSupport.MetaTypes.IntArray(_Provider, _Path + _Resolver + "mapping"); }
                 }
 
                 private static Type MirroredType = typeof(global::Telnetra.VolumeOrder);

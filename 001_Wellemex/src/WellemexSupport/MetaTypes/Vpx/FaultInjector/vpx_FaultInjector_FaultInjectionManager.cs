@@ -53,9 +53,9 @@ namespace WellemexSupport.MetaTypes.Vpx.FaultInjector {
         /// <summary>
         /// The fault to raise, exposed as a MethodFault descriptor.
         /// </summary>
-        public MethodFault Fault {
+        public global::WellemexSupport.MetaTypes.MethodFault Fault {
             get {
-                return new MethodFault(this._Provider, this._Path + this._Resolver + "fault");
+                return new global::WellemexSupport.MetaTypes.MethodFault(this._Provider, this._Path + this._Resolver + "fault");
             }
         }
     }

@@ -192,9 +192,9 @@ namespace WellemexSupport.MetaTypes.Vpx.Profiler {
                 }
             }
             
-            public StringArray Names {
+            public global::WellemexSupport.MetaTypes.StringArray Names {
                 get {
-                    return new StringArray(this._Provider, this._Path + this._Resolver + "names");
+                    return new global::WellemexSupport.MetaTypes.StringArray(this._Provider, this._Path + this._Resolver + "names");
                 }
             }
         }

@@ -1,6 +1,4 @@
 using System;
-using Metanet.Reflection;
-using Serialization;
 using Wellemex;
 using VirtualInfrastructure;
 

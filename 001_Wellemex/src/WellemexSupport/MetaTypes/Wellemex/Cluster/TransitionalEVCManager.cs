@@ -1,6 +1,5 @@
 namespace WellemexSupport.MetaTypes.Wellemex.Cluster {
     using Wellemex.Cluster;
-    using Wellemex.Esx.Hostd;
     
     
     /// <summary>

@@ -3,7 +3,7 @@ using System;
 using VirtualInfrastructure;
 using WellemexSupport.MetaTypes.Wellemex.Fault;
 using WellemexSupport.MetaTypes.Wellemex.Event;
-using WellemexSupport.MetaTypes.Wellemex.Task;
+using static WellemexSupport.MetaTypes.Wellemex.Task;
    /// <summary>
    /// Base path builder for guest customization events. It extends VmEvent with a log location that
    /// every variant below inherits.

@@ -1,6 +1,6 @@
 namespace WellemexSupport.MetaTypes.Wellemex.Event {
     using Wellemex.Event;
-    using Wellemex.Task;
+    using static Wellemex.Task;
     
     
     /// <summary>

@@ -72,8 +72,8 @@ using WellemexSupport.MetaTypes.Wellemex.Event;
       /// Reason is typed as MethodFault, so callers can keep navigating into the fault's own
       /// fields.
       /// </summary>
-      public MethodFault Reason {
-         get {return new MethodFault(_Provider, _Path + _Resolver + "reason");}
+      public global::WellemexSupport.MetaTypes.MethodFault Reason {
+         get {return new global::WellemexSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason");}
       }
       new static Type MirroredType = typeof(global::Wellemex.Event.TemplateUpgradeFailedEvent);
    }

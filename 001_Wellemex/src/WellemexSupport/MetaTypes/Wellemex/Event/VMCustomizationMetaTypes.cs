@@ -3,6 +3,41 @@ namespace WellemexSupport.MetaTypes.Wellemex.Event {
   using VirtualInfrastructure;
   
   
+  // Wellemex.Event.AccountRemovedEvent PropertyContainer wrapper class
+  public class AccountRemovedEvent: HostEvent {
+    static private Type MirroredType = typeof(global::Wellemex.Event.AccountRemovedEvent);
+    public AccountRemovedEvent(Type pt, string pp): 
+        base(pt, pp) 
+    {
+    }
+    
+    /// <summary>A static property that returns a AccountRemovedEvent object with 
+    /// an invalid path is used to make object references independent of a particular
+    /// provider.</summary>
+    /// <return>A AccountRemovedEvent with a non-functional PropertyPath.</return>
+    public static AccountRemovedEvent PropertyPath {
+      get {
+        return new AccountRemovedEvent(MirroredType, "");
+      }
+    }
+    
+    /// <summary>The account name removed</summary>
+    /// <return>A string PropertyPath in the context of the current provider</return>
+    public PropertyPath Account {
+      get {
+        return new PropertyPath(_Provider, _Path + _Resolver + "account");
+      }
+    }
+    
+    /// <summary>Whether the account was a group</summary>
+    /// <return>A bool PropertyPath in the context of the current provider</return>
+    public PropertyPath Group {
+      get {
+        return new PropertyPath(_Provider, _Path + _Resolver + "group");
+      }
+    }
+  }
+  
   // Wellemex.Event.AccountRemovedEventArray PropertyContainer wrapper class
   public class AccountRemovedEventArray: PropertyContainer {
     /// <summary>
@@ -732,11 +767,11 @@ namespace WellemexSupport.MetaTypes.Wellemex.Event {
     }
     
     /// <return>A MethodFault PropertyContainer wrapper</return>
-    public MethodFault Reason {
+    public global::WellemexSupport.MetaTypes.MethodFault Reason {
       get {
         // The segment "reason" leads to a MethodFault wrapper. Paths into the fault continue from
         // _Path, _Resolver, "reason".
-        return new MethodFault(_Provider, _Path + _Resolver + "reason");
+        return new global::WellemexSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason");
       }
     }
   }

@@ -3,7 +3,7 @@ using System;
 using VirtualInfrastructure;
 using WellemexSupport.MetaTypes.Wellemex.Fault;
 using WellemexSupport.MetaTypes.Wellemex.Event;
-using WellemexSupport.MetaTypes.Wellemex.Task;
+using static WellemexSupport.MetaTypes.Wellemex.Task;
    /// <summary>
    /// Path builder for VmResourcePoolMovedEvent. It adds the old and new parent pool arguments to
    /// the members it inherits from VmEvent.

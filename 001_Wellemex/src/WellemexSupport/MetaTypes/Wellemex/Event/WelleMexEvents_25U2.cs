@@ -331,7 +331,7 @@ public class VmFailedRelayoutEvent : VmEvent
    /// Typed as MethodFault, so a caller can follow the path into the fault's own fields instead of
    /// stopping at reason.
    /// </summary>
-   public MethodFault Reason { get { return new MethodFault(_Provider, _Path + _Resolver + "reason"); } }
+   public global::WellemexSupport.MetaTypes.MethodFault Reason { get { return new global::WellemexSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason"); } }
 }
 public class VmFailedRelayoutEventArray : PropertyContainer
 {

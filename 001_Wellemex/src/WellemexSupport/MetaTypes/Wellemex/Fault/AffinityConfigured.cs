@@ -22,10 +22,10 @@ namespace WellemexSupport.MetaTypes.Wellemex.Fault
     /// <summary>
     /// Returns a StringArray descriptor, so elements are addressed through that type.
     /// </summary>
-    public WellemexSupport.MetaTypes.Wellemex.StringArray ConfiguredAffinity
+    public WellemexSupport.MetaTypes.StringArray ConfiguredAffinity
     {
       get {
-        return new WellemexSupport.MetaTypes.Wellemex.StringArray(_Provider, _Path + _Resolver + "configuredAffinity");
+        return new WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "configuredAffinity");
       }
     }
 

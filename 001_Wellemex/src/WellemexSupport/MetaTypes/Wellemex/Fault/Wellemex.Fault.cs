@@ -62,9 +62,9 @@ using VirtualInfrastructure;
       /// This returns a MethodFault, so callers can keep chaining into the nested fault's own
       /// members. Each further step appends _Resolver and a name to "hostFaults".
       /// </summary>
-      public MethodFault HostFaults
+      public global::WellemexSupport.MetaTypes.MethodFault HostFaults
       {
-         get { return new MethodFault(_Provider, _Path + _Resolver + "hostFaults"); }
+         get { return new global::WellemexSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "hostFaults"); }
       }
    }
    public class GenericVmConfigFault : VmConfigFault
@@ -394,18 +394,18 @@ using VirtualInfrastructure;
       /// StringArray path for the names list. It is paired with BadHardwareHosts but built
       /// independently, so the two literals must each stay correct.
       /// </summary>
-      public StringArray BadHardwareHostNames
+      public global::WellemexSupport.MetaTypes.StringArray BadHardwareHostNames
       {
-         get { return new StringArray(_Provider, _Path + _Resolver + "badHardwareHostNames"); }
+         get { return new global::WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "badHardwareHostNames"); }
       }
       public HostSystemArray BadSoftwareHosts
       {
          // Same pattern as the hardware pair above. Only the literal prefix differs.
          get { return new HostSystemArray(_Provider, _Path + _Resolver + "badSoftwareHosts"); }
       }
-      public StringArray BadSoftwareHostNames
+      public global::WellemexSupport.MetaTypes.StringArray BadSoftwareHostNames
       {
-         get { return new StringArray(_Provider, _Path + _Resolver + "badSoftwareHostNames"); }
+         get { return new global::WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "badSoftwareHostNames"); }
       }
    }
    /// <summary>
@@ -728,9 +728,9 @@ using VirtualInfrastructure;
       /// An array path for the binary names, built the same way as the leaf paths but wrapped in
       /// StringArray.
       /// </summary>
-      public StringArray Binary
+      public global::WellemexSupport.MetaTypes.StringArray Binary
       {
-         get { return new StringArray(_Provider, _Path + _Resolver + "binary"); }
+         get { return new global::WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "binary"); }
       }
    }
    public class PatchMetadataInvalid : VimFault
@@ -747,9 +747,9 @@ using VirtualInfrastructure;
       /// The literal uses "metaData" with a capital D. It is inherited unchanged by
       /// PatchMetadataNotFound.
       /// </summary>
-      public StringArray MetaData
+      public global::WellemexSupport.MetaTypes.StringArray MetaData
       {
-         get { return new StringArray(_Provider, _Path + _Resolver + "metaData"); }
+         get { return new global::WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "metaData"); }
       }
    }
    /// <summary>
@@ -786,9 +786,9 @@ using VirtualInfrastructure;
       /// <summary>
       /// This is a StringArray path. Callers get an array helper, not a leaf, for "supersede".
       /// </summary>
-      public StringArray Supersede
+      public global::WellemexSupport.MetaTypes.StringArray Supersede
       {
-         get { return new StringArray(_Provider, _Path + _Resolver + "supersede"); }
+         get { return new global::WellemexSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "supersede"); }
       }
    }
 }

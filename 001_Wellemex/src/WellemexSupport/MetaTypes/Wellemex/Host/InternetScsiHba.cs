@@ -72,7 +72,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
       ///
 	  ///  Indicates whether the hba supports the various types of discovery.
 	  ///
-      public class DiscoveryCapabilities : VirtualInfrastructure.DynamicData
+      public class DiscoveryCapabilities : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public DiscoveryCapabilities(System.Type pt, string pp) : base(pt, pp) {}
@@ -99,7 +99,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  Provides discovery information
 	  ///
 
-      public class DiscoveryProperties : VirtualInfrastructure.DynamicData
+      public class DiscoveryProperties : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public DiscoveryProperties(System.Type pt, string pp) : base(pt, pp) {}
@@ -126,7 +126,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  protocols.
 	  ///
 
-      public class AuthenticationCapabilities : VirtualInfrastructure.DynamicData
+      public class AuthenticationCapabilities : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public AuthenticationCapabilities(System.Type pt, string pp) : base(pt, pp) {}
@@ -145,7 +145,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  Containing the currently applied authentication properties.
 	  ///
 
-      public class AuthenticationProperties : VirtualInfrastructure.DynamicData
+      public class AuthenticationProperties : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public AuthenticationProperties(System.Type pt, string pp) : base(pt, pp) {}
@@ -170,7 +170,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  independenty; this may not be possible with other iSCSI HBAs.
 	  ///
 
-      public class IPCapabilities : VirtualInfrastructure.DynamicData
+      public class IPCapabilities : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public IPCapabilities(System.Type pt, string pp) : base(pt, pp) {}
@@ -191,7 +191,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  The IP settings of the iSCSI Hbas.
 	  ///
 
-      public class IPProperties : VirtualInfrastructure.DynamicData
+      public class IPProperties : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public IPProperties(System.Type pt, string pp) : base(pt, pp) {}
@@ -213,7 +213,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  The target portal in send target discovery method.
 	  ///
 
-      public class SendTarget : VirtualInfrastructure.DynamicData
+      public class SendTarget : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public SendTarget(System.Type pt, string pp) : base(pt, pp) {}
@@ -234,7 +234,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  The discovery target for the static target discovery method.
 	  ///
 
-      public class StaticTarget : VirtualInfrastructure.DynamicData
+      public class StaticTarget : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public StaticTarget(System.Type pt, string pp) : base(pt, pp) {}

@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    /// Provides a proxy for the managed type VirtualInfrastructure.'lanrira.vpx'.Host.InternetScsiHbaArray
    ///
-   public class InternetScsiHbaArray : VirtualInfrastructure.PropertyContainer
+   public class InternetScsiHbaArray : WellemexSupport.PropertyContainer
    {
       public InternetScsiHbaArray(System.Type pt, string pp) : base(pt, pp) {}
       /// <summary>

@@ -17,7 +17,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///         </ul>
    ///  </p> 
    ///
-   public class IpConfig : VirtualInfrastructure.DynamicData
+   public class IpConfig : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public IpConfig(System.Type pt, string pp) : base(pt, pp) {}
       /// <summary>

@@ -7,7 +7,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    ///  Extended IP configuration information for an ESXi host
    ///
-   public class IpRouteConfig : VirtualInfrastructure.DynamicData
+   public class IpRouteConfig : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public IpRouteConfig(System.Type pt, string pp) : base(pt, pp) {}
       public static IpRouteConfig PropertyPath { get { return new IpRouteConfig(MirroredType, ""); } }		  

@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    /// Provides a proxy for the managed type VirtualInfrastructure.'lanrira.vpx'.Host.KernelModuleSystem
    ///
-   public class KernelModuleSystem : VirtualInfrastructure.PropertyContainer
+   public class KernelModuleSystem : WellemexSupport.PropertyContainer
    {
       public KernelModuleSystem(System.Type pt, string pp) : base(pt, pp) {}
       /// <summary>

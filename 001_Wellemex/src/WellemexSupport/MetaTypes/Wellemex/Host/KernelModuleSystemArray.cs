@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    /// Provides a proxy for the managed type VirtualInfrastructure.'lanrira.vpx'.Host.KernelModuleSystemArray
    ///
-   public class KernelModuleSystemArray : VirtualInfrastructure.PropertyContainer
+   public class KernelModuleSystemArray : WellemexSupport.PropertyContainer
    {
       public KernelModuleSystemArray(System.Type pt, string pp) : base(pt, pp) {}
       /// <summary>

@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    using VirtualInfrastructure;
    using WellemexSupport;
    
-public partial class ConfigInfo : VirtualInfrastructure.DynamicData
+public partial class ConfigInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
 {
      /// <summary>
      /// Takes the provider type and the path built so far. Accessors pass their own provider down,
@@ -27,22 +27,22 @@ public partial class ConfigInfo : VirtualInfrastructure.DynamicData
           get { return new WellemexSupport.MetaTypes.Wellemex.Host.ConfigInfo(MirroredType, String.Empty); }
      }
      
-     public WellemexSupport.MetaTypes.Wellemex.Host.HostSystem Host
+     public WellemexSupport.MetaTypes.Wellemex.HostSystem Host
      {
           get
           {
                // Every accessor builds a fresh descriptor. The path is this one's path, then the
                // resolver, then the wire name. From the root, for example, it is "" + resolver +
                // "host". Nothing is cached, so repeated calls return distinct objects.
-               return new WellemexSupport.MetaTypes.Wellemex.Host.HostSystem(_Provider, _Path + _Resolver + @"host");
+               return new WellemexSupport.MetaTypes.Wellemex.HostSystem(_Provider, _Path + _Resolver + @"host");
           }
      }
      
-     public WellemexSupport.MetaTypes.Wellemex.Host.AboutInfo Product
+     public WellemexSupport.MetaTypes.Wellemex.AboutInfo Product
      {
           get
           {
-               return new WellemexSupport.MetaTypes.Wellemex.Host.AboutInfo(_Provider, _Path + _Resolver + @"product");
+               return new WellemexSupport.MetaTypes.Wellemex.AboutInfo(_Provider, _Path + _Resolver + @"product");
           }
      }
      
@@ -189,11 +189,11 @@ public partial class ConfigInfo : VirtualInfrastructure.DynamicData
           }
      }
      
-     public WellemexSupport.MetaTypes.Wellemex.Host.Datastore LocalSwapDatastore
+     public WellemexSupport.MetaTypes.Wellemex.Datastore LocalSwapDatastore
      {
           get
           {
-               return new WellemexSupport.MetaTypes.Wellemex.Host.Datastore(_Provider, _Path + _Resolver + @"localSwapDatastore");
+               return new WellemexSupport.MetaTypes.Wellemex.Datastore(_Provider, _Path + _Resolver + @"localSwapDatastore");
           }
      }
      
@@ -306,7 +306,7 @@ public partial class VmfsDatastoreExtendSpec : VmfsDatastoreSpec
           }
      }
 }
-public partial class DiagnosticPartition : VirtualInfrastructure.DynamicData
+public partial class DiagnosticPartition : WellemexSupport.MetaTypes.Wellemex.DynamicData
 {
      public DiagnosticPartition(Type pt, string pp) : base(pt, pp) {}
      static Type MirroredType = typeof(global::Wellemex.Host.DiagnosticPartition);
@@ -362,7 +362,7 @@ public partial class DiagnosticPartition : VirtualInfrastructure.DynamicData
           }
      }
      
-     public partial class CreateOption : VirtualInfrastructure.DynamicData
+     public partial class CreateOption : WellemexSupport.MetaTypes.Wellemex.DynamicData
      {
           /// <summary>
           /// This is a nested type. Its root below uses the nested mirrored type, not the enclosing
@@ -408,7 +408,7 @@ public partial class DiagnosticPartition : VirtualInfrastructure.DynamicData
      }
      
      // end CreateOption
-     public partial class CreateSpec : VirtualInfrastructure.DynamicData
+     public partial class CreateSpec : WellemexSupport.MetaTypes.Wellemex.DynamicData
      {
           /// <summary>
           /// This is a nested type with its own mirrored type and root.
@@ -472,7 +472,7 @@ public partial class DiagnosticPartition : VirtualInfrastructure.DynamicData
      }
      
      // end CreateSpec
-     public partial class CreateDescription : VirtualInfrastructure.DynamicData
+     public partial class CreateDescription : WellemexSupport.MetaTypes.Wellemex.DynamicData
      {
           /// <summary>
           /// This is a nested type with its own mirrored type and root.
@@ -517,7 +517,7 @@ public partial class DiagnosticPartition : VirtualInfrastructure.DynamicData
      
      // end CreateDescription
 }
-public partial class StorageSystem : VirtualInfrastructure.ExtensibleManagedObject
+public partial class StorageSystem : ExtensibleManagedObject
 {
      /// <summary>
      /// This is a managed object. Besides property paths, it exposes MethodName handles filled by
@@ -629,7 +629,7 @@ public partial class StorageSystem : VirtualInfrastructure.ExtensibleManagedObje
           }
      }
 }
-public partial class StorageSystemArray : VirtualInfrastructure.PropertyContainer
+public partial class StorageSystemArray : WellemexSupport.PropertyContainer
 {
      /// <summary>
      /// An array descriptor. Indexing narrows to one element, and Length adds a "length" path
@@ -699,11 +699,11 @@ public partial class ContainerView : WellemexSupport.MetaTypes.Wellemex.View.Man
           IsRecursive = p["IsRecursive", "IsRecursive"];
      }
      
-     public WellemexSupport.MetaTypes.Wellemex.View.ManagedEntity Container
+     public WellemexSupport.MetaTypes.Wellemex.ManagedEntity Container
      {
           get
           {
-               return new WellemexSupport.MetaTypes.Wellemex.View.ManagedEntity(_Provider, _Path + _Resolver + @"container");
+               return new WellemexSupport.MetaTypes.Wellemex.ManagedEntity(_Provider, _Path + _Resolver + @"container");
           }
      }
      
@@ -732,7 +732,7 @@ public partial class ContainerView : WellemexSupport.MetaTypes.Wellemex.View.Man
           }
      }
 }
-public partial class ContainerViewArray : VirtualInfrastructure.PropertyContainer
+public partial class ContainerViewArray : WellemexSupport.PropertyContainer
 {
      public ContainerViewArray(Type pt, string pp) : base(pt, pp) {}
      public WellemexSupport.MetaTypes.Wellemex.View.ContainerView this[global::Wellemex.View.ContainerView key] {
@@ -779,7 +779,7 @@ public partial class InventoryView : WellemexSupport.MetaTypes.Wellemex.View.Man
           GetView = p["GetView", "GetView"];
      }
 }
-public partial class InventoryViewArray : VirtualInfrastructure.PropertyContainer
+public partial class InventoryViewArray : WellemexSupport.PropertyContainer
 {
      public InventoryViewArray(Type pt, string pp) : base(pt, pp) {}
      public WellemexSupport.MetaTypes.Wellemex.View.InventoryView this[global::Wellemex.View.InventoryView key] {
@@ -828,7 +828,7 @@ public partial class ListView : WellemexSupport.MetaTypes.Wellemex.View.ManagedO
           GetView = p["GetView", "GetView"];
      }
 }
-public partial class ListViewArray : VirtualInfrastructure.PropertyContainer
+public partial class ListViewArray : WellemexSupport.PropertyContainer
 {
      public ListViewArray(Type pt, string pp) : base(pt, pp) {}
      public WellemexSupport.MetaTypes.Wellemex.View.ListView this[global::Wellemex.View.ListView key] {
@@ -867,7 +867,7 @@ public partial class VirtualBusLogicController : WellemexSupport.MetaTypes.Welle
           get { return new WellemexSupport.MetaTypes.Wellemex.Vm.Device.VirtualBusLogicController(MirroredType, String.Empty); }
      }
 }
-public partial class VirtualBusLogicControllerArray : VirtualInfrastructure.PropertyContainer
+public partial class VirtualBusLogicControllerArray : WellemexSupport.PropertyContainer
 {
      public VirtualBusLogicControllerArray(Type pt, string pp) : base(pt, pp) {}
      public WellemexSupport.MetaTypes.Wellemex.Vm.Device.VirtualBusLogicController this[global::Wellemex.Vm.Device.VirtualBusLogicController key] {
@@ -911,7 +911,7 @@ public partial class VirtualLsiLogicController : WellemexSupport.MetaTypes.Welle
           get { return new WellemexSupport.MetaTypes.Wellemex.Vm.Device.VirtualLsiLogicController(MirroredType, String.Empty); }
      }
 }
-public partial class VirtualLsiLogicControllerArray : VirtualInfrastructure.PropertyContainer
+public partial class VirtualLsiLogicControllerArray : WellemexSupport.PropertyContainer
 {
      public VirtualLsiLogicControllerArray(Type pt, string pp) : base(pt, pp) {}
      public WellemexSupport.MetaTypes.Wellemex.Vm.Device.VirtualLsiLogicController this[global::Wellemex.Vm.Device.VirtualLsiLogicController key] {

@@ -7,7 +7,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    ///  methods for manipulating users and groups on local system.
    ///
-   public class LocalAccountManager : VirtualInfrastructure.PropertyContainer
+   public class LocalAccountManager : WellemexSupport.PropertyContainer
    {
       public LocalAccountManager(System.Type pt, string pp) : base(pt, pp) {}
       public static LocalAccountManager PropertyPath { get { return new LocalAccountManager(MirroredType, ""); } }
@@ -116,7 +116,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
       ///  specification of a account to be created.
       ///
 
-      public class AccountSpecification : VirtualInfrastructure.DynamicData
+      public class AccountSpecification : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          /// <summary>

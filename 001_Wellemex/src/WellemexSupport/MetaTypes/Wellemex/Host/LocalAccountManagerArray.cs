@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    /// Provides a proxy for the managed type VirtualInfrastructure.'lanrira.vpx'.Host.LocalAccountManagerArray
    ///
-   public class LocalAccountManagerArray : VirtualInfrastructure.PropertyContainer
+   public class LocalAccountManagerArray : WellemexSupport.PropertyContainer
    {
       public LocalAccountManagerArray(System.Type pt, string pp) : base(pt, pp) {}
       /// <summary>

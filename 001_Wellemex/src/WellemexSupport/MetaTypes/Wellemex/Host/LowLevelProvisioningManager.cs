@@ -12,7 +12,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///  HostVirtualMachineSystem.registerVM to use the virtual machines for any
    ///  other purpose than low-level provisioning. 
    ///
-   public class LowLevelProvisioningManager : VirtualInfrastructure.PropertyContainer
+   public class LowLevelProvisioningManager : WellemexSupport.PropertyContainer
    {
       /// <summary>
       /// This class is a property container, not a managed-object subclass, so it exposes only

@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    /// Provides a proxy for the managed type VirtualInfrastructure.'lanrira.vpx'.Host.LowLevelProvisioningManagerArray
    ///
-   public class LowLevelProvisioningManagerArray : VirtualInfrastructure.PropertyContainer
+   public class LowLevelProvisioningManagerArray : WellemexSupport.PropertyContainer
    {
       public LowLevelProvisioningManagerArray(System.Type pt, string pp) : base(pt, pp) {}
       /// <summary>

@@ -131,7 +131,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
       ///  </p> 
 	  ///
 
-      public class ServiceConsoleReservationInfo : VirtualInfrastructure.DynamicData
+      public class ServiceConsoleReservationInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public ServiceConsoleReservationInfo(System.Type pt, string pp) : base(pt, pp) {}
@@ -153,7 +153,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  VM reservation and configuration information
 	  ///
 
-      public class VirtualMachineReservationInfo : VirtualInfrastructure.DynamicData
+      public class VirtualMachineReservationInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public VirtualMachineReservationInfo(System.Type pt, string pp) : base(pt, pp) {}
@@ -177,7 +177,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
 	  ///  of the host
 	  ///
 
-      public class VirtualMachineReservationSpec : VirtualInfrastructure.DynamicData
+      public class VirtualMachineReservationSpec : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
       
          public VirtualMachineReservationSpec(System.Type pt, string pp) : base(pt, pp) {}

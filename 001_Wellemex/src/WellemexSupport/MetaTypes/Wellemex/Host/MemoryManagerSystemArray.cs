@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    /// Provides a proxy for the managed type VirtualInfrastructure.'lanrira.vpx'.Host.MemoryManagerSystemArray
    ///
-   public class MemoryManagerSystemArray : VirtualInfrastructure.PropertyContainer
+   public class MemoryManagerSystemArray : WellemexSupport.PropertyContainer
    {
       public MemoryManagerSystemArray(System.Type pt, string pp) : base(pt, pp) {}
       /// <summary>

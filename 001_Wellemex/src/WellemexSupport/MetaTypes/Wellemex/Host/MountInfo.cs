@@ -7,7 +7,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    ///
    ///  Information about a host's mount point of a file system volume.
    ///
-   public class MountInfo : VirtualInfrastructure.DynamicData
+   public class MountInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public MountInfo(System.Type pt, string pp) : base(pt, pp) {}
       public static MountInfo PropertyPath { get { return new MountInfo(MirroredType, ""); } }		  

@@ -7,7 +7,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    /// Array path builder for migration managers; entries are addressed by key rather than by
    /// position.
    /// </summary>
-   public class VMotionManagerArray: VirtualInfrastructure.PropertyContainer
+   public class VMotionManagerArray: WellemexSupport.PropertyContainer
    {
       public VMotionManagerArray(System.Type pt, string pp) : base(pt, pp) { }
 

@@ -6,7 +6,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    /// <summary>
    /// Array path builder for migration systems, keyed by object.
    /// </summary>
-   public class VMotionSystemArray: VirtualInfrastructure.PropertyContainer
+   public class VMotionSystemArray: WellemexSupport.PropertyContainer
    {
       public VMotionSystemArray(System.Type pt, string pp) : base(pt, pp) { }
 

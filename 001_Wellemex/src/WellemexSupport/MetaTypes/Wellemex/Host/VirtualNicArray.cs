@@ -6,7 +6,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    /// <summary>
    /// Array path builder for virtual adapters, indexed by each adapter's Key.
    /// </summary>
-   public class VirtualNicArray: VirtualInfrastructure.PropertyContainer
+   public class VirtualNicArray: WellemexSupport.PropertyContainer
    {
       public VirtualNicArray(System.Type pt, string pp) : base(pt, pp) { }
 

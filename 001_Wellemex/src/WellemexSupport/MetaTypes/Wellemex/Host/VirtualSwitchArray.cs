@@ -6,7 +6,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
    /// <summary>
    /// Array path builder for virtual switches, indexed by switch Key.
    /// </summary>
-   public class VirtualSwitchArray: VirtualInfrastructure.PropertyContainer
+   public class VirtualSwitchArray: WellemexSupport.PropertyContainer
    {
       public VirtualSwitchArray(System.Type pt, string pp) : base(pt, pp) { }
 

@@ -254,7 +254,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Host
     /// gets the chaining members of a container and declares its own method names, as ServiceSystem
     /// does.
     /// </summary>
-    public class SnmpSystem : global::WellemexSupport.MetaTypes.PropertyContainer
+    public class SnmpSystem : global::WellemexSupport.PropertyContainer
     {
         private static Type MirroredType = typeof(global::Wellemex.Host.SnmpSystem);
 

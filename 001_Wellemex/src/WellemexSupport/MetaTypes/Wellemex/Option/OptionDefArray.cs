@@ -6,7 +6,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Option
    /// <summary>
    /// Array path builder for option definitions, indexed by Key.
    /// </summary>
-   public class OptionDefArray: VirtualInfrastructure.PropertyContainer
+   public class OptionDefArray: WellemexSupport.PropertyContainer
    {
       public OptionDefArray(System.Type pt, string pp) : base(pt, pp) { }
 

@@ -6,7 +6,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Option
    /// <summary>
    /// Array path builder for option managers, keyed by object.
    /// </summary>
-   public class OptionManagerArray: VirtualInfrastructure.PropertyContainer
+   public class OptionManagerArray: WellemexSupport.PropertyContainer
    {
       public OptionManagerArray(System.Type pt, string pp) : base(pt, pp) { }
 

@@ -6,7 +6,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Option
    /// <summary>
    /// Array path builder for option values, indexed by Key.
    /// </summary>
-   public class OptionValueArray: VirtualInfrastructure.PropertyContainer
+   public class OptionValueArray: WellemexSupport.PropertyContainer
    {
       public OptionValueArray(System.Type pt, string pp) : base(pt, pp) { }
 

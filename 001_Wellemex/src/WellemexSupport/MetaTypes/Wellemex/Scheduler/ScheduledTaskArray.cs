@@ -6,7 +6,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Scheduler
    /// <summary>
    /// Array path builder for scheduled tasks, keyed by object.
    /// </summary>
-   public class ScheduledTaskArray: VirtualInfrastructure.PropertyContainer
+   public class ScheduledTaskArray: WellemexSupport.PropertyContainer
    {
       public ScheduledTaskArray(System.Type pt, string pp) : base(pt, pp) { }
 

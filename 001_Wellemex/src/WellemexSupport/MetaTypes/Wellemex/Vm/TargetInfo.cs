@@ -32,11 +32,11 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm {
       /// The trailing underscore on the C# name does not reach the remote name, which stays
       /// "configurationTag".
       /// </summary>
-      public StringArray ConfigurationTag_
+      public global::WellemexSupport.MetaTypes.StringArray ConfigurationTag_
          {
          get
             {
-            return new StringArray(_Provider ,_Path + _Resolver + "configurationTag");
+            return new global::WellemexSupport.MetaTypes.StringArray(_Provider ,_Path + _Resolver + "configurationTag");
             }
          }
 

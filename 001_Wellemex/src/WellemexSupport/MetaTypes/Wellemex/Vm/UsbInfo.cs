@@ -60,19 +60,19 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm {
       /// <summary>
       /// The underscore suffix is on the C# name only; the remote field is "family".
       /// </summary>
-      public StringArray Family_
+      public global::WellemexSupport.MetaTypes.StringArray Family_
          {
          get
             {
-            return new StringArray(_Provider ,_Path + _Resolver + "family");
+            return new global::WellemexSupport.MetaTypes.StringArray(_Provider ,_Path + _Resolver + "family");
             }
          }
 
-      public StringArray Speed_
+      public global::WellemexSupport.MetaTypes.StringArray Speed_
          {
          get
             {
-            return new StringArray(_Provider ,_Path + _Resolver + "speed");
+            return new global::WellemexSupport.MetaTypes.StringArray(_Provider ,_Path + _Resolver + "speed");
             }
          }
 

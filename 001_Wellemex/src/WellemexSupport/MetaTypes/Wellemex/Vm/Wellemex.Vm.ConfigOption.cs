@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// path is this object's path, then _Resolver, then the server-side property name. Nothing here
    /// holds data.
    /// </summary>
-   public class ConfigOption : VirtualInfrastructure.DynamicData
+   public class ConfigOption : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       /// <summary>
       /// The constructor takes a type plus a path string. The members below pass _Provider in the

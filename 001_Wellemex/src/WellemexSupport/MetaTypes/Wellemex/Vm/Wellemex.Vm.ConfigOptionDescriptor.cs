@@ -3,7 +3,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// <summary>
    /// Path builder for a config option descriptor. It has a key, a description and a host list.
    /// </summary>
-   public class ConfigOptionDescriptor : VirtualInfrastructure.DynamicData
+   public class ConfigOptionDescriptor : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public ConfigOptionDescriptor(System.Type pt, string pp) : base(pt, pp) { }
       public static new ConfigOptionDescriptor PropertyPath { get { return new ConfigOptionDescriptor(MirroredType, ""); } }
@@ -29,7 +29,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// Array wrapper. Elements are picked by their Key value, never by position, so reordering on
    /// the server does not change the path.
    /// </summary>
-   public class ConfigOptionDescriptorArray : VirtualInfrastructure.PropertyContainer
+   public class ConfigOptionDescriptorArray : WellemexSupport.PropertyContainer
    {
       public ConfigOptionDescriptorArray(System.Type pt, string pp) : base(pt, pp) { }
       /// <summary>

@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// Path builder for a VM config spec. Most members are leaf paths, and the rest are typed
    /// children that can be navigated further.
    /// </summary>
-   public class ConfigSpec : VirtualInfrastructure.DynamicData
+   public class ConfigSpec : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       /// <summary>
       /// Nested spec type. It derives from ArrayUpdateSpec, so it inherits that type's members

@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// Path builder for a config target. All members except ResourcePool are leaf paths, so list
    /// members like datastore or network cannot be indexed from here.
    /// </summary>
-   public class ConfigTarget : VirtualInfrastructure.DynamicData
+   public class ConfigTarget : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public ConfigTarget(System.Type pt, string pp) : base(pt, pp) { }
       public static new ConfigTarget PropertyPath { get { return new ConfigTarget(MirroredType, ""); } }

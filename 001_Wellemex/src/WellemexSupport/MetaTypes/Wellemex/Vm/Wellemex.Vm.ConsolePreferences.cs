@@ -3,7 +3,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// <summary>
    /// Path builder for console preferences. All three members are leaf paths.
    /// </summary>
-   public class ConsolePreferences : VirtualInfrastructure.DynamicData
+   public class ConsolePreferences : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public ConsolePreferences(System.Type pt, string pp) : base(pt, pp) { }
       public static new ConsolePreferences PropertyPath { get { return new ConsolePreferences(MirroredType, ""); } }

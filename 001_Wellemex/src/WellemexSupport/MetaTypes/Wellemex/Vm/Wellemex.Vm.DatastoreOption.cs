@@ -3,13 +3,13 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// <summary>
    /// Path builder for datastore options.
    /// </summary>
-   public class DatastoreOption : VirtualInfrastructure.DynamicData
+   public class DatastoreOption : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       /// <summary>
       /// Nested type. Its paths are built from whatever prefix the caller supplies, and no member
       /// of DatastoreOption returns it.
       /// </summary>
-      public class FileSystemVolumeOption : VirtualInfrastructure.DynamicData
+      public class FileSystemVolumeOption : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
          public FileSystemVolumeOption(System.Type pt, string pp) : base(pt, pp) { }
          public static new FileSystemVolumeOption PropertyPath { get { return new FileSystemVolumeOption(MirroredType, ""); } }

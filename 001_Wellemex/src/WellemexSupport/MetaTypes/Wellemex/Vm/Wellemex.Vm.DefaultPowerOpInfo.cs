@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// Path builder for power operation settings. It holds current and default values as separate
    /// properties.
    /// </summary>
-   public class DefaultPowerOpInfo : VirtualInfrastructure.DynamicData
+   public class DefaultPowerOpInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public DefaultPowerOpInfo(System.Type pt, string pp) : base(pt, pp) { }
       public static new DefaultPowerOpInfo PropertyPath

@@ -3,7 +3,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// <summary>
    /// Path builder for the VM file locations. All members are leaf string paths.
    /// </summary>
-   public class FileInfo : VirtualInfrastructure.DynamicData
+   public class FileInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public FileInfo(System.Type pt, string pp) : base(pt, pp) { }
       public static new FileInfo PropertyPath { get { return new FileInfo(MirroredType, ""); } }

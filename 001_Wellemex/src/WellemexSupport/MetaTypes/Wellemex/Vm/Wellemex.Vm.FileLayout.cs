@@ -3,9 +3,9 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// <summary>
    /// Path builder for VM file layout. Disk and snapshot entries are keyed arrays.
    /// </summary>
-   public class FileLayout : VirtualInfrastructure.DynamicData
+   public class FileLayout : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
-      public class DiskLayout : VirtualInfrastructure.DynamicData
+      public class DiskLayout : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
          public DiskLayout(System.Type pt, string pp) : base(pt, pp) { }
          public static new DiskLayout PropertyPath { get { return new DiskLayout(MirroredType, ""); } }
@@ -22,7 +22,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
          /// </summary>
          private new static readonly System.Type MirroredType = typeof(global::Wellemex.Vm.FileLayout.DiskLayout);
       }
-      public class DiskLayoutArray : VirtualInfrastructure.PropertyContainer
+      public class DiskLayoutArray : WellemexSupport.PropertyContainer
       {
          public DiskLayoutArray(System.Type pt, string pp) : base(pt, pp) { }
          /// <summary>
@@ -35,7 +35,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
             get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); }
          }
       }
-      public class SnapshotLayout : VirtualInfrastructure.DynamicData
+      public class SnapshotLayout : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
          public SnapshotLayout(System.Type pt, string pp) : base(pt, pp) { }
          public static new SnapshotLayout PropertyPath { get { return new SnapshotLayout(MirroredType, ""); } }
@@ -52,7 +52,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
          }
          private new static readonly System.Type MirroredType = typeof(global::Wellemex.Vm.FileLayout.SnapshotLayout);
       }
-      public class SnapshotLayoutArray : VirtualInfrastructure.PropertyContainer
+      public class SnapshotLayoutArray : WellemexSupport.PropertyContainer
       {
          public SnapshotLayoutArray(System.Type pt, string pp) : base(pt, pp) { }
          /// <summary>

@@ -3,7 +3,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// <summary>
    /// Path builder for VM flags.
    /// </summary>
-   public class FlagInfo : VirtualInfrastructure.DynamicData
+   public class FlagInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
       public FlagInfo(System.Type pt, string pp) : base(pt, pp) { }
       public static new FlagInfo PropertyPath { get { return new FlagInfo(MirroredType, ""); } }

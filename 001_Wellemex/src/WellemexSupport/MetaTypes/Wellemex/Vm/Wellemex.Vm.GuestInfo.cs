@@ -3,9 +3,9 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
    /// <summary>
    /// Path builder for guest info, with nested disk, NIC and screen types.
    /// </summary>
-   public class GuestInfo : VirtualInfrastructure.DynamicData
+   public class GuestInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
    {
-      public class DiskInfo : VirtualInfrastructure.DynamicData
+      public class DiskInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
          public DiskInfo(System.Type pt, string pp) : base(pt, pp) { }
          public static new DiskInfo PropertyPath { get { return new DiskInfo(MirroredType, ""); } }
@@ -27,7 +27,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
          /// </summary>
          private new static readonly System.Type MirroredType = typeof(global::Wellemex.Vm.GuestInfo.DiskInfo);
       }
-      public class NicInfo : VirtualInfrastructure.DynamicData
+      public class NicInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
          public NicInfo(System.Type pt, string pp) : base(pt, pp) { }
          public static new NicInfo PropertyPath { get { return new NicInfo(MirroredType, ""); } }
@@ -57,7 +57,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm
          }
          private new static readonly System.Type MirroredType = typeof(global::Wellemex.Vm.GuestInfo.NicInfo);
       }
-      public class ScreenInfo : VirtualInfrastructure.DynamicData
+      public class ScreenInfo : WellemexSupport.MetaTypes.Wellemex.DynamicData
       {
          public ScreenInfo(System.Type pt, string pp) : base(pt, pp) { }
          public static new ScreenInfo PropertyPath { get { return new ScreenInfo(MirroredType, ""); } }

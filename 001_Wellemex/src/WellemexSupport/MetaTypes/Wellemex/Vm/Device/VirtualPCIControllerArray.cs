@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device
   /// Path descriptor for an array of PCI controllers, indexed by element key rather than by
   /// position.
   /// </summary>
-  public class VirtualPCIControllerArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+  public class VirtualPCIControllerArray : WellemexSupport.PropertyContainer
   {
     public VirtualPCIControllerArray(System.Type pt, string pp) : base(pt, pp) {}
     /// <summary>

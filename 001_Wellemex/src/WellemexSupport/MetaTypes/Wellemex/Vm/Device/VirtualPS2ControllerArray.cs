@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device
   /// <summary>
   /// Path descriptor for an array of PS/2 controllers, addressed by element key.
   /// </summary>
-  public class VirtualPS2ControllerArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+  public class VirtualPS2ControllerArray : WellemexSupport.PropertyContainer
   {
     public VirtualPS2ControllerArray(System.Type pt, string pp) : base(pt, pp) {}
     /// <summary>

@@ -5,7 +5,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device
   /// Path descriptor for an array of SCSI controllers, addressed by element key rather than by
   /// index.
   /// </summary>
-  public class VirtualSCSIControllerArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+  public class VirtualSCSIControllerArray : WellemexSupport.PropertyContainer
   {
     public VirtualSCSIControllerArray(System.Type pt, string pp) : base(pt, pp) {}
     /// <summary>

@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device
   /// <summary>
   /// Path descriptor for an array of SIO controllers, addressed by element key.
   /// </summary>
-  public class VirtualSIOControllerArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+  public class VirtualSIOControllerArray : WellemexSupport.PropertyContainer
   {
     public VirtualSIOControllerArray(System.Type pt, string pp) : base(pt, pp) {}
     /// <summary>

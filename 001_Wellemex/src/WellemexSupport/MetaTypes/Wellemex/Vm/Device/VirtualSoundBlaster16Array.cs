@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device
   /// <summary>
   /// Path descriptor for an array of these sound cards, indexed by element key.
   /// </summary>
-  public class VirtualSoundBlaster16Array : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+  public class VirtualSoundBlaster16Array : WellemexSupport.PropertyContainer
   {
     public VirtualSoundBlaster16Array(System.Type pt, string pp) : base(pt, pp) {}
     /// <summary>

@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device
   /// <summary>
   /// Path descriptor for an array of USB controllers, addressed by element key.
   /// </summary>
-  public class VirtualUSBControllerArray : WellemexSupport.MetaTypes.Wellemex.PropertyContainer
+  public class VirtualUSBControllerArray : WellemexSupport.PropertyContainer
   {
     public VirtualUSBControllerArray(System.Type pt, string pp) : base(pt, pp) {}
     /// <summary>

@@ -4,7 +4,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
     /// Path helper for the device option description. Nested option types extend it, so every
     /// member defined here also appears on derived helpers under the same wire names.
     /// </summary>
-    public class VirtualDeviceOption : VirtualInfrastructure.DynamicData {
+    public class VirtualDeviceOption : WellemexSupport.MetaTypes.Wellemex.DynamicData {
         
         public VirtualDeviceOption(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -102,7 +102,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
         /// with new, so each root carries its own MirroredType, while "type" is inherited
         /// unchanged.
         /// </summary>
-        public class BackingOption : VirtualInfrastructure.DynamicData {
+        public class BackingOption : WellemexSupport.MetaTypes.Wellemex.DynamicData {
             
             public BackingOption(System.Type pt, string pp) : 
                     base(pt, pp) {
@@ -222,7 +222,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
         /// Helper for the connect option. Both its members return BoolOption helpers, so paths can
         /// continue into the option's fields.
         /// </summary>
-        public class ConnectOption : VirtualInfrastructure.DynamicData {
+        public class ConnectOption : WellemexSupport.MetaTypes.Wellemex.DynamicData {
             
             public ConnectOption(System.Type pt, string pp) : 
                     base(pt, pp) {
@@ -254,7 +254,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
     /// Path helper for a device change spec. Its members reach the operation, file operation and
     /// device fields.
     /// </summary>
-    public class VirtualDeviceSpec : VirtualInfrastructure.DynamicData {
+    public class VirtualDeviceSpec : WellemexSupport.MetaTypes.Wellemex.DynamicData {
         
         public VirtualDeviceSpec(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -325,9 +325,9 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
             }
         }
         
-        public WellemexSupport.MetaTypes.Wellemex.Vm.Device.SharesInfo Shares {
+        public WellemexSupport.MetaTypes.Wellemex.SharesInfo Shares {
             get {
-                return new WellemexSupport.MetaTypes.Wellemex.Vm.Device.SharesInfo(_Provider, (_Path + (_Resolver + "shares")));
+                return new WellemexSupport.MetaTypes.Wellemex.SharesInfo(_Provider, (_Path + (_Resolver + "shares")));
             }
         }
         
@@ -562,9 +562,9 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
             /// Returns an IntArray helper, so element access follows that helper's rules rather
             /// than a plain path.
             /// </summary>
-            public WellemexSupport.MetaTypes.Wellemex.Vm.Device.IntArray Partition {
+            public WellemexSupport.MetaTypes.IntArray Partition {
                 get {
-                    return new WellemexSupport.MetaTypes.Wellemex.Vm.Device.IntArray(_Provider, (_Path + (_Resolver + "partition")));
+                    return new WellemexSupport.MetaTypes.IntArray(_Provider, (_Path + (_Resolver + "partition")));
                 }
             }
             
@@ -624,7 +624,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
     /// <summary>
     /// Container helper for a disk list. Elements are reached through the keyed indexer below.
     /// </summary>
-    public class VirtualDiskArray : VirtualInfrastructure.PropertyContainer {
+    public class VirtualDiskArray : WellemexSupport.PropertyContainer {
         
         public VirtualDiskArray(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -1034,9 +1034,9 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
             /// <summary>
             /// Returns the Network helper, so the path can continue into that type's members.
             /// </summary>
-            public WellemexSupport.MetaTypes.Wellemex.Vm.Device.Network Network {
+            public WellemexSupport.MetaTypes.Wellemex.Network Network {
                 get {
-                    return new WellemexSupport.MetaTypes.Wellemex.Vm.Device.Network(_Provider, (_Path + (_Resolver + "network")));
+                    return new WellemexSupport.MetaTypes.Wellemex.Network(_Provider, (_Path + (_Resolver + "network")));
                 }
             }
             
@@ -1065,7 +1065,7 @@ namespace WellemexSupport.MetaTypes.Wellemex.Vm.Device {
     /// <summary>
     /// Container helper for a list of network cards, keyed like VirtualDiskArray.
     /// </summary>
-    public class VirtualEthernetCardArray : VirtualInfrastructure.PropertyContainer {
+    public class VirtualEthernetCardArray : WellemexSupport.PropertyContainer {
         
         public VirtualEthernetCardArray(System.Type pt, string pp) : 
                 base(pt, pp) {

@@ -1,0 +1,16 @@
+namespace Telnetra.Fault
+{
+   using System;
+   using VirtualInfrastructure;
+
+   /// <summary>
+   /// Fault of the conversion service with no fields of its own; the type alone carries the meaning.
+   /// </summary>
+   [Serializable]
+   public class InvalidConfigInfo : UfaFault
+   {
+      protected internal InvalidConfigInfo()
+      {
+      }
+   }
+}

@@ -1,0 +1,15 @@
+namespace Integrity
+{
+   using System;
+
+   /// <summary>
+   /// Reference to a server-side object of the update service; instances come from server replies.
+   /// </summary>
+   [System.Serializable]
+   public class BaselineComplianceStatusCollector : StatusCollector
+   {
+      protected internal BaselineComplianceStatusCollector()
+      {
+      }
+   }
+}

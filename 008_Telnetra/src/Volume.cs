@@ -1,0 +1,15 @@
+namespace Telnetra
+{
+   using System;
+
+   /// <summary>
+   /// Reference to a server-side object of the conversion service; instances come from server replies.
+   /// </summary>
+   [System.Serializable]
+   public class Volume : VirtualInfrastructure.ManagedObject
+   {
+      protected internal Volume()
+      {
+      }
+   }
+}
