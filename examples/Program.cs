@@ -12,6 +12,8 @@ namespace Examples
             { "plugin", PluginExample.Run },
             { "graph", InteropExample.Run },
             { "console", ConsoleExample.Run },
+            { "disk", NfcExample.RunDisk },
+            { "nfc", NfcExample.RunNfc },
         };
 
         [STAThread]

@@ -267,9 +267,9 @@ namespace VirtualInfrastructure.Nfc
          }
 
          s.Write(mBuf2, 0, mBuf2.Length);
-         // When mDataLen is 0 or unset, the whole mData array is written; for an empty array this
+         // When mDataLen is unset (-1), the whole mData array is written; for an empty array this
          // writes nothing.
-         s.Write(mData, 0, mDataLen > 0 ? mDataLen : mData.Length);
+         s.Write(mData, 0, mDataLen >= 0 ? mDataLen : mData.Length);
          s.Flush();
       }
          
