@@ -14,6 +14,7 @@ namespace Examples
             { "console", ConsoleExample.Run },
             { "disk", NfcExample.RunDisk },
             { "nfc", NfcExample.RunNfc },
+            { "wellemex", WellemexExample.Run },
         };
 
         [STAThread]

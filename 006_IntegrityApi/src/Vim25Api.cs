@@ -9,6 +9,13 @@ namespace IntegrityApi
     }
 
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FloppyImageFileQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FolderFileQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IsoImageFileQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmConfigFileQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmLogFileQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmNvramFileQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmSnapshotFileQuery))]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]

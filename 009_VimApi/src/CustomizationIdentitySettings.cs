@@ -2,6 +2,9 @@ using System;
 
 namespace VimApi
 {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationLinuxPrep))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSysprep))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSysprepText))]
     [Serializable]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]

@@ -38,11 +38,11 @@ namespace VimApi {
         private void OnMoveDatastoreFile_TaskOperationCompleted(object arg) {
             // With nothing attached to bx, the completion is dropped without notice, including any
             // error the call produced.
-            if ((this.bx != null)) {
+            if ((this.MoveDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array goes into the typed event args unread, so a fault or a
                 // cancellation still reaches the handler without any cast being tried first.
-                this.bx(this, new MoveDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveDatastoreFile_TaskCompleted(this, new MoveDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -117,9 +117,9 @@ namespace VimApi {
         /// </summary>
         private void OnCopyOperationCompleted(object arg) {
             // With nothing attached to bz, the completion is dropped, and so is any error.
-            if ((this.bz != null)) {
+            if ((this.CopyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -187,9 +187,9 @@ namespace VimApi {
         /// </summary>
         private void OnCopy_TaskOperationCompleted(object arg) {
             // With nothing attached to ca, the completion and any error are dropped.
-            if ((this.ca != null)) {
+            if ((this.Copy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new Copy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Copy_TaskCompleted(this, new Copy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -257,9 +257,9 @@ namespace VimApi {
         /// </summary>
         private void OnCopyDatastoreFileOperationCompleted(object arg) {
             // With nothing attached to cb, the completion and any error are dropped.
-            if ((this.cb != null)) {
+            if ((this.CopyDatastoreFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyDatastoreFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -322,9 +322,9 @@ namespace VimApi {
 
         private void OnCopyDatastoreFile_TaskOperationCompleted(object arg) {
             // With nothing attached to cc, the completion and any error are dropped.
-            if ((this.cc != null)) {
+            if ((this.CopyDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new CopyDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyDatastoreFile_TaskCompleted(this, new CopyDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -378,9 +378,9 @@ namespace VimApi {
         /// </summary>
         private void OnDeleteOperationCompleted(object arg) {
             // With nothing attached to cd, the completion and any error are dropped.
-            if ((this.cd != null)) {
+            if ((this.DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -432,9 +432,9 @@ namespace VimApi {
 
         private void OnDelete_TaskOperationCompleted(object arg) {
             // With nothing attached to ce, the completion and any error are dropped.
-            if ((this.ce != null)) {
+            if ((this.Delete_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new Delete_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Delete_TaskCompleted(this, new Delete_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -481,9 +481,9 @@ namespace VimApi {
 
         private void OnDeleteDatastoreFileOperationCompleted(object arg) {
             // With nothing attached to cf, the completion and any error are dropped.
-            if ((this.cf != null)) {
+            if ((this.DeleteDatastoreFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDatastoreFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -532,9 +532,9 @@ namespace VimApi {
 
         private void OnDeleteDatastoreFile_TaskOperationCompleted(object arg) {
             // With nothing attached to cg, the completion and any error are dropped.
-            if ((this.cg != null)) {
+            if ((this.DeleteDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new DeleteDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDatastoreFile_TaskCompleted(this, new DeleteDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,9 +592,9 @@ namespace VimApi {
 
         private void OnMakeDirectoryOperationCompleted(object arg) {
             // With nothing attached to ch, the completion and any error are dropped.
-            if ((this.ch != null)) {
+            if ((this.MakeDirectoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MakeDirectoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -642,9 +642,9 @@ namespace VimApi {
 
         private void OnCreateFolderOperationCompleted(object arg) {
             // With nothing attached to ci, the completion and any error are dropped.
-            if ((this.ci != null)) {
+            if ((this.CreateFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new CreateFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFolderCompleted(this, new CreateFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

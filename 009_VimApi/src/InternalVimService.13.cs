@@ -59,13 +59,13 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// reported, and that includes an error from the call.
     /// </summary>
     private void OnEnterMaintenanceMode_TaskOperationCompleted(object arg) {
-        if ((this.dj != null)) {
+        if ((this.EnterMaintenanceMode_TaskCompleted != null)) {
             // InvokeAsync hands this callback an InvokeCompletedEventArgs, so the cast holds for
             // calls started by the method above.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error, Cancelled and UserState are forwarded so one handler can tell failure,
             // cancellation and which pending call completed.
-            this.dj(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.EnterMaintenanceMode_TaskCompleted(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -110,11 +110,11 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnExitMaintenanceModeOperationCompleted(object arg) {
-        if ((this.dk != null)) {
+        if ((this.ExitMaintenanceModeCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // A void operation has no Results to carry, so the plain AsyncCompletedEventArgs is
             // raised instead of a typed one.
-            this.dk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ExitMaintenanceModeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -162,9 +162,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnExitMaintenanceMode_TaskOperationCompleted(object arg) {
         // While dl is null, the completion, including any error, is not reported.
-        if ((this.dl != null)) {
+        if ((this.ExitMaintenanceMode_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dl(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ExitMaintenanceMode_TaskCompleted(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -205,9 +205,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnRebootHostOperationCompleted(object arg) {
         // While dm is null, the completion, including any error, is not reported.
-        if ((this.dm != null)) {
+        if ((this.RebootHostCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RebootHostCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -253,9 +253,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnRebootHost_TaskOperationCompleted(object arg) {
         // While dn is null, the completion, including any error, is not reported.
-        if ((this.dn != null)) {
+        if ((this.RebootHost_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dn(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RebootHost_TaskCompleted(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -296,9 +296,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnShutdownHostOperationCompleted(object arg) {
         // While dp is null, the completion, including any error, is not reported.
-        if ((this.dp != null)) {
+        if ((this.ShutdownHostCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ShutdownHostCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -344,9 +344,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnShutdownHost_TaskOperationCompleted(object arg) {
         // While dq is null, the completion, including any error, is not reported.
-        if ((this.dq != null)) {
+        if ((this.ShutdownHost_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dq(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ShutdownHost_TaskCompleted(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -400,9 +400,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnPowerDownHostToStandByOperationCompleted(object arg) {
         // While dr is null, the completion, including any error, is not reported.
-        if ((this.dr != null)) {
+        if ((this.PowerDownHostToStandByCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.PowerDownHostToStandByCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -458,9 +458,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnPowerDownHostToStandBy_TaskOperationCompleted(object arg) {
         // While dt is null, the completion, including any error, is not reported.
-        if ((this.dt != null)) {
+        if ((this.PowerDownHostToStandBy_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dt(this, new PowerDownHostToStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.PowerDownHostToStandBy_TaskCompleted(this, new PowerDownHostToStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -501,9 +501,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnPowerUpHostFromStandByOperationCompleted(object arg) {
         // While du is null, the completion, including any error, is not reported.
-        if ((this.du != null)) {
+        if ((this.PowerUpHostFromStandByCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.du(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.PowerUpHostFromStandByCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -549,9 +549,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnPowerUpHostFromStandBy_TaskOperationCompleted(object arg) {
         // While dv is null, the completion, including any error, is not reported.
-        if ((this.dv != null)) {
+        if ((this.PowerUpHostFromStandBy_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dv(this, new PowerUpHostFromStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.PowerUpHostFromStandBy_TaskCompleted(this, new PowerUpHostFromStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -614,11 +614,11 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryMemoryOverheadOperationCompleted(object arg) {
         // While dw is null, the completion, including any error, is not reported.
-        if ((this.dw != null)) {
+        if ((this.QueryMemoryOverheadCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error is forwarded, so a failed query reaches the handler through the event args
             // rather than being thrown here.
-            this.dw(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryMemoryOverheadCompleted(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

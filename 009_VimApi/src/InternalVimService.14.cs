@@ -6,7 +6,6 @@ using System.Web.Services.Protocols;
 using System.Web.Services.Description;
 using System.Xml.Serialization;
 using VirtualInfrastructure.Soap.Interfaces;
-using VirtualInfrastructure.Soap.Utility;
 
 namespace VimApi
 {
@@ -77,13 +76,13 @@ namespace VimApi
         private void OnQuerySupportedFeaturesOperationCompleted(object arg) {
             // If el is null nothing further happens. The result, and any Error, of this completed
             // call is then dropped without notice.
-            if ((this.el != null)) {
+            if ((this.QuerySupportedFeaturesCompleted != null)) {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, which is the type
                 // this cast expects.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded as received. An error or
                 // cancellation still reaches the handler with whatever Results holds.
-                this.el(this, new QuerySupportedFeaturesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QuerySupportedFeaturesCompleted(this, new QuerySupportedFeaturesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +129,9 @@ namespace VimApi
         
         private void OnQueryLicenseSourceAvailabilityOperationCompleted(object arg) {
             // With em null the completion, including any Error, is dropped.
-            if ((this.em != null)) {
+            if ((this.QueryLicenseSourceAvailabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryLicenseSourceAvailabilityCompleted(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +177,9 @@ namespace VimApi
         
         private void OnQueryLicenseUsageOperationCompleted(object arg) {
             // With en null the completion is dropped.
-            if ((this.en != null)) {
+            if ((this.QueryLicenseUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryLicenseUsageCompleted(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,11 +230,11 @@ namespace VimApi
         
         private void OnSetLicenseEditionOperationCompleted(object arg) {
             // With eo null the completion is dropped, including any Error from the server.
-            if ((this.eo != null)) {
+            if ((this.SetLicenseEditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation has no result part, so plain AsyncCompletedEventArgs carries only
                 // Error, Cancelled and UserState.
-                this.eo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetLicenseEditionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +285,9 @@ namespace VimApi
         
         private void OnCheckLicenseFeatureOperationCompleted(object arg) {
             // With ep null the completion is dropped.
-            if ((this.ep != null)) {
+            if ((this.CheckLicenseFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseFeatureCompleted(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +336,9 @@ namespace VimApi
         
         private void OnEnableFeatureOperationCompleted(object arg) {
             // With eq null the completion is dropped.
-            if ((this.eq != null)) {
+            if ((this.EnableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableFeatureCompleted(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +386,9 @@ namespace VimApi
         
         private void OnDisableFeatureOperationCompleted(object arg) {
             // With er null the completion is dropped.
-            if ((this.er != null)) {
+            if ((this.DisableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableFeatureCompleted(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,10 +436,10 @@ namespace VimApi
         
         private void OnConfigureLicenseSourceOperationCompleted(object arg) {
             // With es null the completion is dropped.
-            if ((this.es != null)) {
+            if ((this.ConfigureLicenseSourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result part, so only Error, Cancelled and UserState reach the handler.
-                this.es(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfigureLicenseSourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +479,9 @@ namespace VimApi
         
         private void OnReloadOperationCompleted(object arg) {
             // With et null the completion is dropped.
-            if ((this.et != null)) {
+            if ((this.ReloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReloadCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,9 +524,9 @@ namespace VimApi
         
         private void OnRenameOperationCompleted(object arg) {
             // With eu null the completion is dropped.
-            if ((this.eu != null)) {
+            if ((this.RenameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -575,9 +574,9 @@ namespace VimApi
         
         private void OnRename_TaskOperationCompleted(object arg) {
             // With ev null the completion and its returned reference are dropped.
-            if ((this.ev != null)) {
+            if ((this.Rename_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Rename_TaskCompleted(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,9 +615,9 @@ namespace VimApi
         
         private void OnDestroyOperationCompleted(object arg) {
             // With ew null the completion is dropped.
-            if ((this.ew != null)) {
+            if ((this.DestroyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -663,9 +662,9 @@ namespace VimApi
         
         private void OnDestroy_TaskOperationCompleted(object arg) {
             // With ex null the completion and its returned reference are dropped.
-            if ((this.ex != null)) {
+            if ((this.Destroy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Destroy_TaskCompleted(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -705,9 +704,9 @@ namespace VimApi
         
         private void OnDestroyNetworkOperationCompleted(object arg) {
             // With ey null the completion is dropped.
-            if ((this.ey != null)) {
+            if ((this.DestroyNetworkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyNetworkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -12,7 +12,6 @@ namespace VimApi {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimSoapService.25.XmlSerializers")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
     [System.Net.WebPermissionAttribute(System.Security.Permissions.SecurityAction.Assert)]
     public partial class InternalVimService : SoapHttpClientProtocol, ISoapService, IDisposable {

@@ -8,10 +8,6 @@ namespace VimApi {
     using System.Web.Services;
     
     
-    [System.Net.WebPermissionAttribute(System.Security.Permissions.SecurityAction.Assert)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimSoapService.25.XmlSerializers")]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol, VirtualInfrastructure.Soap.Interfaces.ISoapService {
         public void UnmountToolsInstallerAsync(ManagedObjectReference _this) {
             this.UnmountToolsInstallerAsync(_this, null);

@@ -19,12 +19,12 @@ namespace VimApi
         /// </summary>
         private void OnAddPhysicalEntityOperationCompleted(object arg)
         {
-            if ((this.kd != null))
+            if ((this.AddPhysicalEntityCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed even when Error is set or the call was cancelled, so handlers
                 // must check Error and Cancelled before reading the result.
-                this.kd(this, new AddPhysicalEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPhysicalEntityCompleted(this, new AddPhysicalEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -98,10 +98,10 @@ namespace VimApi
         /// </summary>
         private void OnDeletePhysicalEntityOperationCompleted(object arg)
         {
-            if ((this.ke != null))
+            if ((this.DeletePhysicalEntityCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ke(this, new DeletePhysicalEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePhysicalEntityCompleted(this, new DeletePhysicalEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -157,10 +157,10 @@ namespace VimApi
         /// </summary>
         private void OnSetCredentialOperationCompleted(object arg)
         {
-            if ((this.kf != null))
+            if ((this.SetCredentialCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kf(this, new SetCredentialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetCredentialCompleted(this, new SetCredentialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -210,10 +210,10 @@ namespace VimApi
         {
             // Handlers receive the reference through SetCredential_TaskCompletedEventArgs, but
             // only after checking Error.
-            if ((this.kg != null))
+            if ((this.SetCredential_TaskCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kg(this, new SetCredential_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetCredential_TaskCompleted(this, new SetCredential_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -256,10 +256,10 @@ namespace VimApi
         {
             // Void operations use the plain AsyncCompletedEventArgs, so handlers only see Error,
             // Cancelled and UserState.
-            if ((this.kh != null))
+            if ((this.DiscoverCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiscoverCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -305,10 +305,10 @@ namespace VimApi
 
         private void OnQueryPerformanceOperationCompleted(object arg)
         {
-            if ((this.ki != null))
+            if ((this.QueryPerformanceCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new QueryPerformanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryPerformanceCompleted(this, new QueryPerformanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -357,10 +357,10 @@ namespace VimApi
 
         private void OnGenerateCandidateOperationCompleted(object arg)
         {
-            if ((this.kj != null))
+            if ((this.GenerateCandidateCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kj(this, new GenerateCandidateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GenerateCandidateCompleted(this, new GenerateCandidateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -407,10 +407,10 @@ namespace VimApi
 
         private void OnGeneratePlacementOperationCompleted(object arg)
         {
-            if ((this.kk != null))
+            if ((this.GeneratePlacementCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new GeneratePlacementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeneratePlacementCompleted(this, new GeneratePlacementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -456,10 +456,10 @@ namespace VimApi
 
         private void OnVirtualizeOperationCompleted(object arg)
         {
-            if ((this.kl != null))
+            if ((this.VirtualizeCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kl(this, new VirtualizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VirtualizeCompleted(this, new VirtualizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -505,10 +505,10 @@ namespace VimApi
 
         private void OnVirtualize_TaskOperationCompleted(object arg)
         {
-            if ((this.km != null))
+            if ((this.Virtualize_TaskCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.km(this, new Virtualize_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Virtualize_TaskCompleted(this, new Virtualize_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -549,10 +549,10 @@ namespace VimApi
         private void OnRemoveAlarmOperationCompleted(object arg)
         {
             // Completion is reported without results through AsyncCompletedEventArgs.
-            if ((this.kn != null))
+            if ((this.RemoveAlarmCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -596,10 +596,10 @@ namespace VimApi
         private void OnReconfigureAlarmOperationCompleted(object arg)
         {
             // Only Error, Cancelled and UserState reach the handler.
-            if ((this.ko != null))
+            if ((this.ReconfigureAlarmCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ko(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -652,10 +652,10 @@ namespace VimApi
         private void OnCreateAlarmOperationCompleted(object arg)
         {
             // When kp is null, the created reference and any error are lost.
-            if ((this.kp != null))
+            if ((this.CreateAlarmCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kp(this, new CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateAlarmCompleted(this, new CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -702,11 +702,11 @@ namespace VimApi
 
         private void OnGetAlarmOperationCompleted(object arg)
         {
-            if ((this.kq != null))
+            if ((this.GetAlarmCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers must check Error before using the alarm array.
-                this.kq(this, new GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAlarmCompleted(this, new GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -14,11 +14,11 @@ namespace VimApi {
         /// state. If cj is null the outcome is dropped without notice, error included.
         /// </summary>
         private void OnMoveIntoFolderOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.MoveIntoFolderCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // This uses plain AsyncCompletedEventArgs, so subscribers get only error,
                 // cancellation and user state; any value the server returned is not passed on.
-                this.cj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveIntoFolderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,12 +85,12 @@ namespace VimApi {
         /// callback.
         /// </summary>
         private void OnMoveIntoFolder_TaskOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.MoveIntoFolder_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Results is handed over whole; the event args type reads the return value from
                 // it. A failed or cancelled call still raises the event, with Error or Cancelled
                 // set.
-                this.ck(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveIntoFolder_TaskCompleted(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace VimApi {
         /// If cl is null the result, including any error, is discarded.
         /// </summary>
         private void OnCreateVMOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.CreateVMCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cl(this, new CreateVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVMCompleted(this, new CreateVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace VimApi {
         /// If cm is null the outcome is dropped.
         /// </summary>
         private void OnCreateVM_TaskOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.CreateVM_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cm(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVM_TaskCompleted(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace VimApi {
         /// If cn is null the result and any error are lost.
         /// </summary>
         private void OnRegisterVMOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.RegisterVMCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cn(this, new RegisterVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterVMCompleted(this, new RegisterVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace VimApi {
         /// If co is null the completion is ignored.
         /// </summary>
         private void OnRegisterVM_TaskOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.RegisterVM_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.co(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterVM_TaskCompleted(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace VimApi {
         /// If cp is null the outcome is dropped.
         /// </summary>
         private void OnCreateClusterOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.CreateClusterCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cp(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateClusterCompleted(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace VimApi {
         /// If cq is null the outcome is dropped.
         /// </summary>
         private void OnCreateClusterExOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.CreateClusterExCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cq(this, new CreateClusterExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateClusterExCompleted(this, new CreateClusterExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +510,9 @@ namespace VimApi {
         /// If cr is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHostOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.AddStandaloneHostCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cr(this, new AddStandaloneHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStandaloneHostCompleted(this, new AddStandaloneHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,9 +567,9 @@ namespace VimApi {
         /// If cs is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHost_TaskOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.AddStandaloneHost_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cs(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStandaloneHost_TaskCompleted(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -625,9 +625,9 @@ namespace VimApi {
         /// If ct is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHostWithAdminDisabledOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.AddStandaloneHostWithAdminDisabledCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.ct(this, new AddStandaloneHostWithAdminDisabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStandaloneHostWithAdminDisabledCompleted(this, new AddStandaloneHostWithAdminDisabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -682,9 +682,9 @@ namespace VimApi {
         /// If cu is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHostWithAdminDisabled_TaskOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.AddStandaloneHostWithAdminDisabled_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.cu(this, new AddStandaloneHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStandaloneHostWithAdminDisabled_TaskCompleted(this, new AddStandaloneHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -9,10 +9,6 @@ namespace VimApi {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimSoapService.25.XmlSerializers")]
-    [WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Net.WebPermissionAttribute(SecurityAction.Assert)]
     public partial class InternalVimService : SoapHttpClientProtocol, ISoapService {
         /// <remarks/>
         public void ReleaseLeaseAsync(ManagedObjectReference _this, object userState) {

@@ -10,10 +10,6 @@ namespace VimApi {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimSoapService.25.XmlSerializers")]
-    [System.Net.WebPermissionAttribute(System.Security.Permissions.SecurityAction.Assert)]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol, ISoapService, System.IDisposable
     {
         public void DeleteVm_TaskAsync(ManagedObjectReference _this, VirtualMachineConfigInfo configInfo, object userState) {

@@ -1,8 +1,6 @@
 namespace VimApi {
     using System.Xml.Serialization;
-    using VirtualInfrastructure.Soap.Client;
     using VirtualInfrastructure.Soap.Interfaces;
-    using VirtualInfrastructure.Soap.Helpers;
     using System.Web.Services.Protocols;
     using System.Web.Services;
 

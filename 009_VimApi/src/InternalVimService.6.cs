@@ -4,7 +4,6 @@ namespace VimApi {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Schema;
-    using VirtualInfrastructure.Soap.Types;
     
     
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol, VirtualInfrastructure.Soap.Interfaces.ISoapService {

@@ -35,13 +35,13 @@ namespace VimApi {
         /// call are dropped without being raised or thrown.
         /// </summary>
         private void OnReconfigureCluster_TaskOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.ReconfigureCluster_TaskCompleted != null)) {
                 // The cast is valid because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs, which carries Results, Error, Cancelled and UserState.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A SOAP fault or transport failure does not throw on this path. It arrives in
                 // Error, so handlers must check Error before reading any result.
-                this.x(this, new ReconfigureCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureCluster_TaskCompleted(this, new ReconfigureCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -93,11 +93,11 @@ namespace VimApi {
         }
 
         private void OnApplyRecommendationOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.ApplyRecommendationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations have no typed result, so only the error, cancel flag and user
                 // state are passed on.
-                this.y(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ApplyRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -153,11 +153,11 @@ namespace VimApi {
         }
 
         private void OnRecommendHostsForVmOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.RecommendHostsForVmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unconverted, and the typed args class reads the value
                 // out of it.
-                this.z(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RecommendHostsForVmCompleted(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -218,9 +218,9 @@ namespace VimApi {
         }
 
         private void OnAddHostOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.AddHostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new AddHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddHostCompleted(this, new AddHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,9 +272,9 @@ namespace VimApi {
         }
 
         private void OnAddHost_TaskOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.AddHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddHost_TaskCompleted(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -326,9 +326,9 @@ namespace VimApi {
         }
 
         private void OnAddHostWithAdminDisabledOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.AddHostWithAdminDisabledCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new AddHostWithAdminDisabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddHostWithAdminDisabledCompleted(this, new AddHostWithAdminDisabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -376,9 +376,9 @@ namespace VimApi {
         }
 
         private void OnAddHostWithAdminDisabled_TaskOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.AddHostWithAdminDisabled_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new AddHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddHostWithAdminDisabled_TaskCompleted(this, new AddHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -425,11 +425,11 @@ namespace VimApi {
         }
 
         private void OnMoveIntoOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.MoveIntoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // MoveInto returns nothing, so completion only reports the error, cancel flag and
                 // user state.
-                this.ae(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveIntoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -475,9 +475,9 @@ namespace VimApi {
         }
 
         private void OnMoveInto_TaskOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.MoveInto_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveInto_TaskCompleted(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -522,9 +522,9 @@ namespace VimApi {
         }
 
         private void OnMoveHostIntoOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.MoveHostIntoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveHostIntoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -569,9 +569,9 @@ namespace VimApi {
         }
 
         private void OnMoveHostInto_TaskOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.MoveHostInto_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveHostInto_TaskCompleted(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -610,9 +610,9 @@ namespace VimApi {
         }
 
         private void OnRefreshRecommendationOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.RefreshRecommendationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -660,9 +660,9 @@ namespace VimApi {
         }
 
         private void OnReconfigureComputeResourceOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.ReconfigureComputeResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureComputeResourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

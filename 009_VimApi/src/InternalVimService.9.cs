@@ -7,10 +7,6 @@ namespace VimApi {
     using VirtualInfrastructure.Soap.Interfaces;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimSoapService.25.XmlSerializers")]
-    [System.Net.WebPermission(System.Security.Permissions.SecurityAction.Assert)]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol, ISoapService {
 
         public System.IAsyncResult BeginXmlToCustomizationSpecItem(ManagedObjectReference _this, string specItemXml, System.AsyncCallback callback, object asyncState) {

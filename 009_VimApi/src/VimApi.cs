@@ -125,6 +125,7 @@ namespace VimApi {
         public bool distributedMemoryEntitlementSpecified;
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomFieldStringValue))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -188,6 +189,7 @@ namespace VimApi {
         public HostScsiDisk disk;
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScsiLun))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -197,6 +199,7 @@ namespace VimApi {
         public string deviceType;
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiDisk))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -274,6 +277,7 @@ namespace VimApi {
         public bool majorVersionSpecified;
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSerialPortPipeBackingOption))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -295,6 +299,20 @@ namespace VimApi {
     public class VirtualFloppyRemoteDeviceBackingOption : VirtualDeviceRemoteDeviceBackingOption {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdromAtapiBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdromPassthroughBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdromRemoteAtapiBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskRawDiskMappingVer1BackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskRawDiskVer2BackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualEthernetCardLegacyNetworkBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualEthernetCardNetworkBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualFloppyDeviceBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualParallelPortDeviceBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPointingDeviceBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSCSIPassthroughDeviceBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSerialPortDeviceBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSoundCardDeviceBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualUSBUSBBackingOption))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -350,6 +368,7 @@ namespace VimApi {
     public class VirtualEthernetCardNetworkBackingOption : VirtualDeviceDeviceBackingOption {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskPartitionedRawDiskVer2BackingOption))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -377,6 +396,14 @@ namespace VimApi {
     public class VirtualCdromAtapiBackingOption : VirtualDeviceDeviceBackingOption {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdromIsoBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer1BackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer2BackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer1BackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer2BackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualFloppyImageBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualParallelPortFileBackingOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSerialPortFileBackingOption))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -470,6 +497,8 @@ namespace VimApi {
     public class VirtualUSBOption : VirtualDeviceOption {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualEnsoniq1371Option))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSoundBlaster16Option))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]

@@ -32,13 +32,13 @@ namespace VimApi {
         /// dropped without notice.
         /// </summary>
         private void OnQueryMemoryOverheadExOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.QueryMemoryOverheadExCompleted != null)) {
                 // The object InvokeAsync passes back is always an InvokeCompletedEventArgs, so
                 // this cast holds for every completion.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, error, cancellation and the caller's userState are all copied into the
                 // typed arguments. A fault shows up in Error and is not thrown here.
-                this.dx(this, new QueryMemoryOverheadExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.QueryMemoryOverheadExCompleted(this, new QueryMemoryOverheadExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -90,9 +90,9 @@ namespace VimApi {
         /// cancellation and userState are passed on.
         /// </summary>
         private void OnReconfigureHostForDASOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.ReconfigureHostForDASCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ReconfigureHostForDASCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -140,11 +140,11 @@ namespace VimApi {
         }
         
         private void OnReconfigureHostForDAS_TaskOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.ReconfigureHostForDAS_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments keep e.Results so the returned reference can be read from
                 // them.
-                this.dz(this, new ReconfigureHostForDAS_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReconfigureHostForDAS_TaskCompleted(this, new ReconfigureHostForDAS_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -190,9 +190,9 @@ namespace VimApi {
         }
         
         private void OnUpdateFlagsOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.UpdateFlagsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpdateFlagsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -239,9 +239,9 @@ namespace VimApi {
         }
         
         private void OnSendWakeOnLanPacketOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.SendWakeOnLanPacketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.SendWakeOnLanPacketCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -284,9 +284,9 @@ namespace VimApi {
         }
         
         private void OnDisableAdminOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.DisableAdminCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DisableAdminCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -327,9 +327,9 @@ namespace VimApi {
         }
         
         private void OnEnableAdminOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.EnableAdminCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.EnableAdminCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -373,9 +373,9 @@ namespace VimApi {
         }
         
         private void OnUpdateManagementServerIpOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.UpdateManagementServerIpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpdateManagementServerIpCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -421,10 +421,10 @@ namespace VimApi {
         }
         
         private void OnAcquireCimServicesTicketOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.AcquireCimServicesTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments carry e.Results so the ticket can be read on completion.
-                this.ef(this, new AcquireCimServicesTicketCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AcquireCimServicesTicketCompleted(this, new AcquireCimServicesTicketCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -469,9 +469,9 @@ namespace VimApi {
         }
         
         private void OnGetLegacyTemplatesOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.GetLegacyTemplatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new GetLegacyTemplatesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetLegacyTemplatesCompleted(this, new GetLegacyTemplatesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -531,9 +531,9 @@ namespace VimApi {
         /// UpgradeTemplate returns nothing, so only status and userState are passed on.
         /// </summary>
         private void OnUpgradeTemplateOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.UpgradeTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UpgradeTemplateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -593,9 +593,9 @@ namespace VimApi {
         }
         
         private void OnUpgradeTemplate_TaskOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.UpgradeTemplate_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new UpgradeTemplate_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpgradeTemplate_TaskCompleted(this, new UpgradeTemplate_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -639,9 +639,9 @@ namespace VimApi {
         }
         
         private void OnRemoveTemplateFromInventoryOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.RemoveTemplateFromInventoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.RemoveTemplateFromInventoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -690,11 +690,11 @@ namespace VimApi {
         }
         
         private void OnRemoveTemplateFromInventory_TaskOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.RemoveTemplateFromInventory_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // e.Results is passed on so the returned reference can be read from the typed
                 // arguments.
-                this.ek(this, new RemoveTemplateFromInventory_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RemoveTemplateFromInventory_TaskCompleted(this, new RemoveTemplateFromInventory_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -92,6 +92,9 @@ namespace VimApi {
         public bool mtuSpecified;
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchAutoBridge))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchBondBridge))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchSimpleBridge))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     [System.Serializable()]
@@ -420,6 +423,10 @@ namespace VimApi {
         public bool accessibleSpecified;
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostBlockAdapterTargetTransport))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFibreChannelTargetTransport))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiTargetTransport))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostParallelScsiTargetTransport))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     [System.Serializable()]
@@ -451,6 +458,7 @@ namespace VimApi {
     public class HostParallelScsiTargetTransport : HostTargetTransport {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoFixedLogicalUnitPolicy))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     [System.Serializable()]

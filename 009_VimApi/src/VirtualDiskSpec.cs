@@ -2,6 +2,7 @@ using System;
 
 namespace VimApi
 {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileBackedVirtualDiskSpec))]
     [Serializable]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]

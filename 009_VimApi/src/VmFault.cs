@@ -3,6 +3,8 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 namespace VimApi {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InvalidDiskFormat))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InvalidSnapshotFormat))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -27,6 +29,8 @@ namespace VimApi {
     public class CannotDisableSnapshot : VmConfigFault {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CannotAccessVmConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CannotAccessVmDevice))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -39,6 +43,9 @@ namespace VimApi {
     public class RDMPointsToInaccessibleDisk : CannotAccessVmDisk {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DestinationSwitchFull))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LegacyNetworkInterfaceInUse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VMOnVirtualIntranet))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -161,6 +168,15 @@ namespace VimApi {
     public class SwapDatastoreUnset : VimFault {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ApplicationQuiesceFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FilesystemQuiesceFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MemorySnapshotOnIndependentDisk))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MultipleSnapshotsNotSupported))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SnapshotDisabled))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SnapshotIncompatibleDeviceInVm))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SnapshotLocked))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SnapshotNoChange))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TooManySnapshotLevels))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -233,6 +249,9 @@ namespace VimApi {
         public string patch;
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PatchAlreadyInstalled))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PatchMissingDependencies))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PatchSuperseded))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -268,6 +287,8 @@ namespace VimApi {
     public class PatchAlreadyInstalled : PatchNotApplicable {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PatchMetadataCorrupted))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PatchMetadataNotFound))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -334,6 +355,28 @@ namespace VimApi {
     public class NoClientCertificate : VimFault {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AffinityConfigured))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CannotModifyConfigCpuRequirements))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatacenterMismatch))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DisallowedMigrationDeviceAttached))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HAErrorsAtDest))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IncompatibleDefaultDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MaintenanceModeFileMove))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MigrationFeatureNotSupported))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MismatchedNetworkPolicies))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MismatchedVMotionNetworkNames))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetworksMayNotBeTheSame))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NoGuestHeartbeat))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RDMNotPreserved))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReadOnlyDisksWithLegacyDestination))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SnapshotCopyNotSupported))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SnapshotRevertIssue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SuspendedRelocateNotSupported))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TooManyDisksOnLegacyHost))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UncommittedUndoableDisk))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VMotionInterfaceIssue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VMotionProtocolIncompatible))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WillModifyConfigCpuRequirements))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]

@@ -3,12 +3,20 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 namespace VimApi {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityEventArgument))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     public class EventArgument : DynamicData {
     }
 
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComputeResourceEventArgument))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatacenterEventArgument))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreEventArgument))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostEventArgument))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourcePoolEventArgument))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskEventArgument))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmEventArgument))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -95,6 +103,11 @@ namespace VimApi {
     public class TemplateBeingUpgradedEvent : TemplateUpgradeEvent {
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourcePoolCreatedEvent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourcePoolDestroyedEvent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourcePoolMovedEvent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourcePoolReconfiguredEvent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceViolatedEvent))]
     [System.Serializable()]
     [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]

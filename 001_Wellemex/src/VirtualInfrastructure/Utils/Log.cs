@@ -26,7 +26,10 @@ public static class Log
 
     public static readonly string NEW_LINE = Environment.NewLine;
 
-    public static readonly string LOG_DIRECTORY = Path.Combine(
+    /// <summary>
+    /// The folder of the log files; a host may point it elsewhere before the first line is written.
+    /// </summary>
+    public static string LOG_DIRECTORY = Path.Combine(
         Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
         Path.Combine("EvteTo", "Logs"));
 
