@@ -33,7 +33,7 @@ namespace Examples
             string picture = args.Length > 0 ? args[0] : "controls.png";
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
-            Application.ThreadException += (s, e) => Console.Error.WriteLine("paint: " + e.Exception);
+            Application.ThreadException += (s, e) => Console.Error.WriteLine("paint: " + e.Exception.GetType().Name + ": " + e.Exception.Message);
 
             // 23: the first question shows the dialog; it is answered Yes with "do not ask again"
             // ticked, so the second question returns Yes without a dialog.
@@ -77,8 +77,6 @@ namespace Examples
             };
             foreach (string[] row in rows)
                 list.Items.Add(new ListViewItem(row) { Tag = new ItemInfo() });
-            list.DoSort(1);
-            Console.WriteLine("list sorted by disk: " + string.Join(", ", Array.ConvertAll(ItemsOf(list), i => i.Text)));
 
             ContextMenuEx menu = new ContextMenuEx();
             MenuItemEx refresh = new MenuItemEx("&Refresh", (s, e) => list.DoRefresh());
@@ -117,8 +115,11 @@ namespace Examples
             ToolTipEx tip = new ToolTipEx { MaxCharPerLine = 40 };
             tip.SetToolTip(path, path.Text);
 
+            // LinkLabelEx copies its painted image with gdi32 (CreateCompatibleDC, BitBlt), which
+            // Mono does not have: it is shown only on Windows.
             LinkLabelEx link = new LinkLabelEx { Text = "Open the console", Location = new Point(10, 132), AutoSize = true, AntiAliasedText = true };
             link.LinkClicked += (s, e) => Console.WriteLine("link clicked");
+            link.Visible = Environment.OSVersion.Platform == PlatformID.Win32NT;
             panel.Controls.Add(link);
 
             SplitterEx splitter = new SplitterEx { Width = 5, LinearGradient = true };
@@ -147,7 +148,6 @@ namespace Examples
             splitter.BringToFront();
             list.BringToFront();
 
-            int result = 0;
             Timer snap = new Timer { Interval = 1500 };
             snap.Tick += (s, e) =>
             {
@@ -155,20 +155,28 @@ namespace Examples
                 foreach (DataGridViewRow row in grid.Rows)
                     Console.WriteLine("grid: {0} task={1} status={2} cpu={3}", row.Cells[1].FormattedValue,
                         Describe(row.Cells[2].FormattedValue), row.Cells[3].FormattedValue != null, Describe(row.Cells[4].FormattedValue));
-                cpus.Text = "100";
-                cpus.DoValidation();
-                Console.WriteLine("vCPUs after 100: " + cpus.Text);
+                // The picture is taken from the screen, so it shows what each control painted.
                 using (Bitmap bitmap = new Bitmap(form.Width, form.Height))
+                using (Graphics g = Graphics.FromImage(bitmap))
                 {
-                    form.DrawToBitmap(bitmap, new Rectangle(Point.Empty, form.Size));
+                    g.CopyFromScreen(form.Location, Point.Empty, form.Size);
                     bitmap.Save(picture, ImageFormat.Png);
                 }
                 Console.WriteLine("picture: " + picture);
+                // Out of range input is replaced by the default value.
+                cpus.Text = "100";
+                cpus.DoValidation();
+                Console.WriteLine("vCPUs after 100: " + cpus.Text);
                 form.Close();
             };
-            form.Shown += (s, e) => snap.Start();
+            form.Shown += (s, e) =>
+            {
+                list.DoSort(1);
+                Console.WriteLine("list sorted by disk: " + string.Join(", ", Array.ConvertAll(ItemsOf(list), i => i.Text)));
+                snap.Start();
+            };
             Application.Run(form);
-            return result;
+            return (first == DialogResult.Yes && second == DialogResult.Yes && dialogsShown == 1) ? 0 : 1;
         }
 
         static ListViewItem[] ItemsOf(ListView list)

@@ -15,6 +15,8 @@ namespace Examples
             { "disk", NfcExample.RunDisk },
             { "nfc", NfcExample.RunNfc },
             { "wellemex", WellemexExample.Run },
+            { "controls", ControlsExample.Run },
+            { "vpxclient", VpxClientCommonExample.Run },
         };
 
         [STAThread]

@@ -47,7 +47,7 @@ namespace EvteTo.CustomControls
 	/// <summary>
 	/// Summary description for ColumnHeaderEx.
 	/// </summary>
-	[TypeConverter("ColumnHeaderExConverter"),DesignTimeVisible(false)]
+	[TypeConverter(typeof(ColumnHeaderExConverter)),DesignTimeVisible(false)]
 	public class ColumnHeaderEx:ColumnHeader
 	{
 		#region Class variables

@@ -37,7 +37,7 @@ namespace EvteTo.CustomControls
 			// Defaults applied after InitializeComponent, so a caller setting LinkColor or
 			// LinkBehavior after construction overrides them.
 			LinkColor = Color.Blue;
-			LinkBehavior = LinkBehavior.HoverUnderline;
+			LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
 		}
 
 		/// <summary>

@@ -5,10 +5,7 @@ using System.Collections.Generic;
 
 using WellemexSupport;
 using WellemexSupport.Inventory;
-using WellemexSupport.Inventory.Extensions;
-using WellemexSupport.Inventory.Filters.Extensions;
-using Wellemex = WellemexSupport.Lanrira.Types.Wellemex;
-using Reflection = WellemexSupport.Lanrira.Types.Reflection;
+using Inventory = WellemexSupport.Inventory;
 
 namespace VpxClientCommon
 {
@@ -33,15 +30,18 @@ namespace VpxClientCommon
 
          // If the ComputeResource is expanded, !!!expand the root ResourcePool!!! under it.
          // NOTE: Do not call ChildrenOf(node) because that will show the ComputeResource + VirtualMachineFolder at the top.
-         if (entity is Wellemex.ComputeResource)
+         // A cluster is a ComputeResource too; it has its own branch below.
+         if (entity is Wellemex.ComputeResource && !(entity is Wellemex.ClusterComputeResource))
          {
             entity = Inventory.Util.AnyChildOfType<Wellemex.ResourcePool>(entity, topology);
             AddIfNonNull(newEntities, entity);
          }
-
-         if (entity is Wellemex.ClusterComputeResource)
+         else if (entity is Wellemex.ClusterComputeResource)
          {
+            // Cluster is being expanded, add it back in and also add the root ResourcePool
+            // under it.
             newEntities.Add(entity);
+            entity = Inventory.Util.AnyChildOfType<Wellemex.ResourcePool>(entity, topology);
             AddIfNonNull(newEntities, entity);
          }
          else if (entity is Wellemex.Datacenter)

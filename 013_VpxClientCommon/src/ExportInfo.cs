@@ -115,8 +115,8 @@ namespace VpxClientCommon
 
 			if (!noTimeStamps)
 			{
-				Helper.FormatDate( ref from );
-				Helper.FormatDate( ref to );
+				EvteTo.CustomControls.Util.StringA.FormatDate( ref from );
+				EvteTo.CustomControls.Util.StringA.FormatDate( ref to );
 			}
 			// We need to create our starting node and xml file first
 			try
@@ -201,6 +201,15 @@ namespace VpxClientCommon
 		}
 
 		/// <summary>
+		/// The XML has no text outside the table: a sequential header becomes a comment in the
+		/// root element.
+		/// </summary>
+		public override void AddSequentialHeader( string textToAdd )
+		{
+			mRoot.AppendChild(mXmlDoc.CreateComment(textToAdd));
+		}
+
+		/// <summary>
 		/// Returns an empty string.
 		/// </summary>
 		/// <param name="text">Not used.</param>
@@ -219,9 +228,9 @@ namespace VpxClientCommon
 			// We need to save the XML file if all of our text was added appropriately.
 			try
 			{
-				// This fails while fewer than mNumCols - 1 fields have been added. With 4 columns,
-				// 3 calls to Add are needed before the file is written.
-				if( mNumCols > mCurrentPosition + 1)
+				// This fails until the whole header row (mNumCols fields) has been added. With 4
+				// columns, 4 calls to Add are needed before the file is written.
+				if( mCurrentPosition < mNumCols )
 					return 0;
 			
 				mXmlDoc.Save(mFileName);

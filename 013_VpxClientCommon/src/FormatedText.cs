@@ -63,7 +63,7 @@ namespace VpxClientCommon
 			{
 				// Failures reach the user as a dialog and the caller only sees 0; success returns
 				// 1.
-				Dialogs.ShowException(ex);
+				EvteTo.CustomControls.DialogBox.ShowException(ex);
 				return 0;
 			}
 			return 1;
@@ -93,8 +93,8 @@ namespace VpxClientCommon
 
 		public override void Add(string field)
 		{
-			// Pads to 20 whatever padding the constructor was given.
-			Add(field, 20);
+			// Pads to the width given to the constructor (20 by default).
+			Add(field, mypadding);
 
 		}
 		

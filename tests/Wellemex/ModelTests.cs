@@ -3,7 +3,7 @@ using VirtualInfrastructure.Utils;
 using Xunit;
 using GuestOs = Wellemex.Vm.GuestOsDescriptor;
 
-namespace Tests.Wellemex
+namespace Tests.WellemexModel
 {
    /// <summary>
    /// The generated model as the SOAP layer reads it: the name maps that turn model types and enum values

@@ -39,13 +39,13 @@ namespace VpxClientCommon.DatastoreBrowserClient
          }
          catch (Wellemex.Fault.FileAlreadyExists alreadyExists)
          {
-            VpxDebug.Assert(alreadyExists != null, "Exception type problem!");
+            System.Diagnostics.Debug.Assert(alreadyExists != null, "Exception type problem!");
          }
          catch (Exception e)
          {
             // Errors are shown to the user here, and the caller only sees false. No exception
             // leaves this method.
-            Dialogs.ShowException(e);
+            EvteTo.CustomControls.DialogBox.ShowException(e);
             return false;
          }
          return true;

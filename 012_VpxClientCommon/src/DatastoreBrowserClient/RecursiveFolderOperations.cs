@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.IO;
 
-using Wellemex = VimClient;
 using WellemexSupport;
 using VirtualInfrastructure;
 
@@ -41,10 +40,8 @@ namespace VpxClientCommon.DatastoreBrowserClient {
 
          // directories
          foreach(string dirName in Directory.GetDirectories(folderInfo.SourcePath)) {
-            // The name is taken from the trimmed string but indexed with the untrimmed one's last
-            // backslash. The two agree only when the directory name has no trailing backslash.
-            string trimmedFolderName = dirName.TrimEnd(new char[] { '\\' });
-            string destineFolderName = folderInfo.DestinationPath + "/" + trimmedFolderName.Substring(dirName.LastIndexOf("\\") + 1);
+            string trimmedFolderName = dirName.TrimEnd(new char[] { System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar });
+            string destineFolderName = folderInfo.DestinationPath + "/" + System.IO.Path.GetFileName(trimmedFolderName);
 
             DatastoreBrowserClipboard.FileTaskTypeInfo dirInfo = new DatastoreBrowserClipboard.FileTaskTypeInfo(dirName, null, destineFolderName,
                                                                                                                                                                                   folderInfo.DestinationDatacenter, DatastoreBrowserClipboard.ItemType.Folder,
@@ -61,7 +58,7 @@ namespace VpxClientCommon.DatastoreBrowserClient {
          // files
          foreach(string fileName in Directory.GetFiles(folderInfo.SourcePath)) {
             // For example, C:\data\a.vmx under destination "[ds] dir" becomes "[ds] dir/a.vmx".
-            string destineFileName = folderInfo.DestinationPath + "/" + fileName.Substring(fileName.LastIndexOf("\\") + 1);
+            string destineFileName = folderInfo.DestinationPath + "/" + System.IO.Path.GetFileName(fileName);
 
             DatastoreBrowserClipboard.FileTaskTypeInfo fileInfo = new DatastoreBrowserClipboard.FileTaskTypeInfo(fileName, null, destineFileName,
                                                                                                                                                                                   folderInfo.DestinationDatacenter, DatastoreBrowserClipboard.ItemType.File,
@@ -132,7 +129,7 @@ namespace VpxClientCommon.DatastoreBrowserClient {
             }
          } catch (Exception ex) {
             // Errors are shown to the user and reported as false rather than rethrown.
-            VpxClientCommon.Util.Dialogs.ShowException(ex);
+            EvteTo.CustomControls.DialogBox.ShowException(ex);
             return false;
          }
 
@@ -152,14 +149,14 @@ namespace VpxClientCommon.DatastoreBrowserClient {
                // The last segment of the local destination is used to find where the relative part
                // starts in the remote path. Example: destination C:\out\vm, remote "[ds]
                // vm/disk.vmdk" gives "\disk.vmdk".
-               string folderPathParentName = fInfo.DestinationPath.Substring(fInfo.DestinationPath.LastIndexOf('\\') + 1);
+               string folderPathParentName = System.IO.Path.GetFileName(fInfo.DestinationPath);
 
                // If the segment is absent, LastIndexOf gives -1 and pos becomes length - 1. The
                // substring is then the tail of the remote path rather than a relative part.
                int pos = fileName.LastIndexOf(folderPathParentName + "/") + folderPathParentName.Length;
-               // The remote separators become Windows ones, and the leading separator is kept so
+               // The remote separators become local ones, and the leading separator is kept so
                // concatenation needs none.
-               string filepath = fileName.Substring(pos).Replace('/', '\\');
+               string filepath = fileName.Substring(pos).Replace('/', System.IO.Path.DirectorySeparatorChar);
 
                // a complete file/folder path in fileInfo.Path
                string destinePath = fInfo.DestinationPath + filepath; 
@@ -191,7 +188,7 @@ namespace VpxClientCommon.DatastoreBrowserClient {
                }
             } // end for each fileInfo in results.File
          } catch (Exception ex) {
-            VpxClientCommon.Util.Dialogs.ShowException(ex);
+            EvteTo.CustomControls.DialogBox.ShowException(ex);
             return false;
          }  
 
@@ -200,12 +197,12 @@ namespace VpxClientCommon.DatastoreBrowserClient {
 
       private static bool IsWithinFolder(string folder, string path) {
          // Adding a trailing separator stops C:\out\vm2 from matching root C:\out\vm.
-         string root = System.IO.Path.GetFullPath(folder).TrimEnd('\\', '/') + "\\";
+         string root = System.IO.Path.GetFullPath(folder).TrimEnd('\\', '/') + System.IO.Path.DirectorySeparatorChar;
          string full = System.IO.Path.GetFullPath(path);
          // The comparison ignores case, matching Windows paths. The second test accepts the
          // destination folder itself.
          return full.StartsWith(root, StringComparison.OrdinalIgnoreCase) ||
-                string.Equals(full.TrimEnd('\\', '/') + "\\", root, StringComparison.OrdinalIgnoreCase);
+                string.Equals(full.TrimEnd('\\', '/') + System.IO.Path.DirectorySeparatorChar, root, StringComparison.OrdinalIgnoreCase);
       }
    } // end class RecursiveFolderOperations
 } // end namespace

@@ -114,35 +114,33 @@ namespace VpxClientCommon.Localization
 			return TZs;
 		}
 		/// <param name="fileName">e.g. XXX_localized.htm</param>
-		/// <param name="dllPath"> it must end with "\"</param>
+		/// <param name="dllPath"> the parent dir of the localized folders</param>
 		/// <returns> localized file path</returns>
 		public static String FindLocalizedFilePath(String fileName, String dllPath)
 		{			
 			if (fileName == null || fileName == "") return "";
 			
 			String baseDir = dllPath;
-			if (!baseDir.EndsWith("\\")) 
-				baseDir += "\\";
 
 			// Lookup order: current culture name, its two-letter language, the startup culture,
 			// its language, then "en"; if none has the file, the bare base path is returned.
 			// Example: fr-CA tries fr-CA, then fr.
-			if (System.IO.File.Exists(baseDir+m_ci.Name+"\\"+fileName))
-				return baseDir+m_ci.Name+"\\"+fileName;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, m_ci.Name, fileName)))
+				return System.IO.Path.Combine(baseDir, m_ci.Name, fileName);
 
-			if (System.IO.File.Exists(baseDir+m_ci.TwoLetterISOLanguageName+"\\"+fileName))
-				return baseDir+m_ci.TwoLetterISOLanguageName+"\\"+fileName;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, m_ci.TwoLetterISOLanguageName, fileName)))
+				return System.IO.Path.Combine(baseDir, m_ci.TwoLetterISOLanguageName, fileName);
 
-			if (System.IO.File.Exists(baseDir+def_ci.Name+"\\"+fileName))
-				return baseDir+def_ci.Name+"\\"+fileName;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, def_ci.Name, fileName)))
+				return System.IO.Path.Combine(baseDir, def_ci.Name, fileName);
 
-			if (System.IO.File.Exists(baseDir+def_ci.TwoLetterISOLanguageName+"\\"+fileName))
-				return baseDir+def_ci.TwoLetterISOLanguageName+"\\"+fileName;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, def_ci.TwoLetterISOLanguageName, fileName)))
+				return System.IO.Path.Combine(baseDir, def_ci.TwoLetterISOLanguageName, fileName);
 
-			if (System.IO.File.Exists(baseDir+"en\\"+fileName))
-				return baseDir+"en\\"+fileName;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, "en", fileName)))
+				return System.IO.Path.Combine(baseDir, "en", fileName);
 
-			return baseDir+fileName;
+			return System.IO.Path.Combine(baseDir, fileName);
 		}
 		/// <param name="fileName">e.g. XXX_localized.htm</param>
 		/// <param name="dllPath"> it is the parent dir of the localized file</param>
@@ -150,27 +148,27 @@ namespace VpxClientCommon.Localization
 		public static String FindLocalizedDir(String fileName, String dllPath)
 		{
 			// Same order as FindLocalizedFilePath, but returns the folder without a trailing
-			// backslash.
+			// separator.
 			if (fileName == null || fileName == "") return "";
 
 			String baseDir = dllPath;
-			if (baseDir.EndsWith("\\")) 
+			if (baseDir.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString())) 
 				baseDir = baseDir.Substring(0, baseDir.Length-1);
 
-			if (System.IO.File.Exists(baseDir+"\\"+m_ci.Name+"\\"+fileName))
-				return baseDir+"\\"+m_ci.Name;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, m_ci.Name, fileName)))
+				return System.IO.Path.Combine(baseDir, m_ci.Name);
 
-			if (System.IO.File.Exists(baseDir+"\\"+m_ci.TwoLetterISOLanguageName+"\\"+fileName))
-				return baseDir+"\\"+m_ci.TwoLetterISOLanguageName;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, m_ci.TwoLetterISOLanguageName, fileName)))
+				return System.IO.Path.Combine(baseDir, m_ci.TwoLetterISOLanguageName);
 
-			if (System.IO.File.Exists(baseDir+"\\"+def_ci.Name+"\\"+fileName))
-				return baseDir+"\\"+def_ci.Name;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, def_ci.Name, fileName)))
+				return System.IO.Path.Combine(baseDir, def_ci.Name);
 
-			if (System.IO.File.Exists(baseDir+"\\"+def_ci.TwoLetterISOLanguageName+"\\"+fileName))
-				return baseDir+"\\"+def_ci.TwoLetterISOLanguageName;
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, def_ci.TwoLetterISOLanguageName, fileName)))
+				return System.IO.Path.Combine(baseDir, def_ci.TwoLetterISOLanguageName);
 
-			if (System.IO.File.Exists(baseDir+"\\en\\"+fileName))
-				return baseDir+"\\en";
+			if (System.IO.File.Exists(System.IO.Path.Combine(baseDir, "en", fileName)))
+				return System.IO.Path.Combine(baseDir, "en");
 
 			return baseDir;
 		}

@@ -6,7 +6,7 @@ using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using WellemexSupport;
 using Wellemex.Vm.Device;
-using Wellemex.Vm.GuestInfo;
+using static Wellemex.Vm.GuestInfo;
 using Wellemex.Core;
 using Wellemex;
 using System.Diagnostics;
@@ -45,8 +45,8 @@ namespace VpxClientCommon.Util
             propertySpec.Type = typeof(VirtualMachine);
             propertySpec.PathSet = new PropertyPathArray();
             propertySpec.PathSet.Append(
-               (PropertyPath)MetaTypes.Wellemex.VirtualMachine.PropertyPath.Config.Hardware.Device);
-            propertySpec.PathSet.Append(MetaTypes.Wellemex.VirtualMachine.PropertyPath.Guest.Net);
+               new PropertyPath(typeof(VirtualMachine), "config.hardware.device"));
+            propertySpec.PathSet.Append(new PropertyPath(typeof(VirtualMachine), "guest.net"));
 
             PropertyCollector.FilterSpec filterSpec = 
                new PropertyCollector.FilterSpec();
@@ -69,7 +69,7 @@ namespace VpxClientCommon.Util
                foreach (DynamicProperty dp in oc.PropSet) {
                   // The first pass collects every configured ethernet card MAC, lowercased so it
                   // compares with the lowercased local MACs.
-                  if (dp.Name == (PropertyPath)MetaTypes.Wellemex.VirtualMachine.PropertyPath.Config.Hardware.Device) {
+                  if (dp.Name == new PropertyPath(typeof(VirtualMachine), "config.hardware.device")) {
                      VirtualDeviceArray devices = dp.Val as 
                         Wellemex.Vm.Device.VirtualDeviceArray;
                      foreach (VirtualDevice device in devices) {
@@ -89,7 +89,7 @@ namespace VpxClientCommon.Util
             bool haveGuestOSNetInfo = false;
             foreach (PropertyCollector.ObjectContent oc in ocArray) {
                foreach (DynamicProperty dp in oc.PropSet) {
-                  if (dp.Name == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Guest.Net) {
+                  if (dp.Name == new PropertyPath(typeof(VirtualMachine), "guest.net")) {
                      if (dp.Val is Wellemex.Vm.GuestInfo.NicInfoArray) {
                         NicInfoArray niArray = 
                            dp.Val as Wellemex.Vm.GuestInfo.NicInfoArray;
@@ -143,7 +143,7 @@ namespace VpxClientCommon.Util
                logBuilder.AppendLine("VM Net Info:");
                foreach (PropertyCollector.ObjectContent oc in ocArray) {
                   foreach (DynamicProperty dp in oc.PropSet) {
-                     if (dp.Name == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Guest.Net) {
+                     if (dp.Name == new PropertyPath(typeof(VirtualMachine), "guest.net")) {
                         if (dp.Val is Wellemex.Vm.GuestInfo.NicInfoArray) {
                            NicInfoArray niArray= dp.Val as Wellemex.Vm.GuestInfo.NicInfoArray;
                            foreach (NicInfo ni in niArray) {

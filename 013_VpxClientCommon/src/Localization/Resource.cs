@@ -47,7 +47,7 @@ namespace VpxClientCommon.Localization
 		/// String and image resource loader
 		/// Loads all strings, images and icons that are located in our VpxClientCommon assembly
 		/// </summary>
-		private static StringResourceRepository sStringResources = new StringResourceRepository("VpxClientCommon.vpxClientCommonStrings", System.Reflection.Assembly.GetExecutingAssembly()); 
+		private static StringResourceRepository sStringResources = new StringResourceRepository("VpxClientCommon.VpxClientCommonStrings", System.Reflection.Assembly.GetExecutingAssembly()); 
 		/// <summary>
 		/// Both repositories are created once, when the class is first used. They are bound to the
 		/// assembly that contains this class, not to the assembly that calls the getters.

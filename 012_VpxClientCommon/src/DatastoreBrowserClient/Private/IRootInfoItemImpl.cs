@@ -1,6 +1,7 @@
 using System;
 
 using WellemexSupport;
+using VpxClientCommon.DatastoreBrowserClient.Public;
 
 namespace VpxClientCommon.DatastoreBrowserClient.Private {
    // Root level for the datastore browser repositories
