@@ -17,6 +17,7 @@ namespace Examples
             { "wellemex", WellemexExample.Run },
             { "controls", ControlsExample.Run },
             { "vpxclient", VpxClientCommonExample.Run },
+            { "telnetra", TelnetraExample.Run },
         };
 
         [STAThread]

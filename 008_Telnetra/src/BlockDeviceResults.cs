@@ -17,5 +17,25 @@ namespace Telnetra
       public BlockDeviceResults()
       {
       }
+
+      /// <summary>
+      /// The bytes read (or written) as the service sends them: base64 text.
+      /// </summary>
+      [VirtualInfrastructure.FilteredAs("data")]
+      public String Data
+      {
+         get { return mData; }
+         set { mData = value; }
+      }
+
+      [VirtualInfrastructure.FilteredAs("numBytes")]
+      public int NumBytes
+      {
+         get { return mNumBytes; }
+         set { mNumBytes = value; }
+      }
+
+      protected String mData = "";
+      protected int mNumBytes;
    }
 }

@@ -1,0 +1,175 @@
+// Jobs 6, 13, 14 and 16: the conversion and update services reached through ServiceManager.GetService
+// with a session cookie, against the extension-servers stand-in (stubs/ExtensionServers) started
+// in-process on a free loopback port.
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using ExtensionServers;
+using VirtualInfrastructure;
+using VirtualInfrastructure.Soap;
+using VirtualInfrastructure.Soap.Interfaces;
+using WellemexSupport;
+using Xunit;
+
+namespace Tests.Extension
+{
+    public sealed class ExtensionServersFixture : IDisposable
+    {
+        public static readonly SoapServiceInfo ConversionInfo = new SoapServiceInfo(typeof(TelnetraApi.TelnetraService),
+            new ISoapMappingInitializer[] { VISoap.Support.SoapNameMapTelnetraObjects.Instance });
+        public static readonly SoapServiceInfo UpdateInfo = new SoapServiceInfo(typeof(IntegrityApi.IntegrityService),
+            new ISoapMappingInitializer[] { VISoap.Support.SoapNameMapIntegrityObjects.Instance });
+
+        public readonly ExtensionServer Server;
+        public readonly Cookie Cookie = new Cookie("soap_session", Guid.NewGuid().ToString());
+        public readonly Service Conversion;
+        public readonly Service Update;
+
+        public ExtensionServersFixture()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string dir = Path.Combine(Path.GetTempPath(), "extension-servers-" + port);
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "computer.xml"), Path.Combine(dir, "computer.xml"), true);
+            Server = new ExtensionServer(port, dir);
+            Server.Start();
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+            Conversion = ServiceManager.GetService(ConversionInfo, Server.ConversionUrl, Cookie);
+            Update = ServiceManager.GetService(UpdateInfo, Server.UpdateUrl, Cookie);
+        }
+
+        public T Get<T>(Service service, string id) where T : ManagedObject
+        {
+            return service.ManagedObjectIdentifiedBy.GetObject<T>(id);
+        }
+
+        public void Dispose()
+        {
+            Server.Dispose();
+        }
+    }
+
+    public class ExtensionServicesTests : IClassFixture<ExtensionServersFixture>
+    {
+        private readonly ExtensionServersFixture _f;
+
+        public ExtensionServicesTests(ExtensionServersFixture f)
+        {
+            _f = f;
+        }
+
+        private global::Telnetra.P2VJobManager Jobs
+        {
+            get { return _f.Get<global::Telnetra.P2VJobManager>(_f.Conversion, ConversionServer.JobManagerId); }
+        }
+
+        private global::Telnetra.RegistryHive Hive
+        {
+            get { return _f.Get<global::Telnetra.RegistryHive>(_f.Conversion, "registryHive-1"); }
+        }
+
+        // Job 6: the same url and session give the same service.
+        [Fact]
+        public void GetServiceReusesTheServiceOfAUrlAndSession()
+        {
+            Assert.Same(_f.Conversion, ServiceManager.GetService(ExtensionServersFixture.ConversionInfo, _f.Server.ConversionUrl, _f.Cookie));
+            Assert.NotSame(_f.Conversion, _f.Update);
+        }
+
+        // Job 13: conversion jobs, the source computer, its registry and its device.
+        [Fact]
+        public void ConversionServiceKeepsJobsRegistryValuesAndDeviceBlocks()
+        {
+            int id = Jobs.AddJob(global::Telnetra.P2VJobSpec.NewInstance());
+            VirtualInfrastructure.IntArray ids = Jobs.GetJobs();
+            Assert.Equal(id, ids[ids.Count - 1]);
+            Jobs.StartJob(id);
+            Assert.Equal(global::Telnetra.P2VJobState.Running, Jobs.GetJobState(id));
+
+            global::Telnetra.ProxyInfo computer = _f.Get<global::Telnetra.UfaClient>(_f.Conversion, ConversionServer.UfaClientId)
+                .OpenComputer(global::Telnetra.ComputerSpec.NewInstance(), null, null);
+            Assert.NotNull(computer.DynamicProperty);
+            Assert.Equal(2, _f.Get<global::Telnetra.DiskSet>(_f.Conversion, "diskSet-1").GetDisks().Count);
+
+            global::Telnetra.RegistryDwordValue dword = global::Telnetra.RegistryDwordValue.NewInstance();
+            dword.Value = 42;
+            Hive.CreateKey(@"HKLM\SOFTWARE\Tests");
+            Hive.WriteValue(@"HKLM\SOFTWARE\Tests", "Answer", dword);
+            Assert.Equal(42, ((global::Telnetra.RegistryDwordValue)Hive.ReadValue(@"HKLM\SOFTWARE\Tests", "Answer")).Value);
+
+            global::Telnetra.BlockDevice device = _f.Get<global::Telnetra.BlockDevice>(_f.Conversion, "blockDevice-1");
+            device.Seek(1024);
+            Assert.Equal(3, device.Write(Convert.ToBase64String(new byte[] { 1, 2, 3 })).NumBytes);
+            device.Seek(1024);
+            Assert.Equal(new byte[] { 1, 2, 3 }, Convert.FromBase64String(device.Read(3).Data));
+        }
+
+        // Job 14: a scheduled update task is created, read back and reconfigured.
+        [Fact]
+        public void UpdateServiceCreatesReadsAndReconfiguresAScheduledTask()
+        {
+            global::Integrity.ScheduledTaskManager tasks = _f.Get<global::Integrity.ScheduledTaskManager>(_f.Update, UpdateServer.ScheduledTaskManagerId);
+            global::Wellemex.Scheduler.ScheduledTaskSpec spec = global::Wellemex.Scheduler.ScheduledTaskSpec.NewInstance();
+            spec.Name = "scan " + Guid.NewGuid();
+            spec.Enabled = true;
+            spec.Scheduler = global::Wellemex.Scheduler.OnceTaskScheduler.NewInstance();
+            global::Wellemex.Scheduler.ScheduledTask task = tasks.Create(_f.Get<global::Wellemex.Folder>(_f.Update, "group-d1"), spec);
+            Assert.Equal(spec.Name, tasks.Get(task).Name);
+            spec.Description = "edited";
+            tasks.Reconfigure(task, spec);
+            Assert.Equal("edited", tasks.Get(task).Description);
+        }
+
+        // Job 16: the update service's generated proxy raises its Completed event for an async call.
+        [Fact]
+        public void IntegrityProxyRaisesCompletedForAnAsyncCall()
+        {
+            using (IntegrityApi.IntegrityService proxy = new IntegrityApi.IntegrityService())
+            {
+                proxy.Url = _f.Server.UpdateUrl.ToString();
+                proxy.CookieContainer = new CookieContainer();
+                proxy.CookieContainer.Add(new Cookie(_f.Cookie.Name, _f.Cookie.Value, "/", "127.0.0.1"));
+                ManualResetEvent done = new ManualResetEvent(false);
+                Exception error = null;
+                proxy.GetScheduledIntegrityTaskInfoCompleted += delegate(object s, IntegrityApi.GetScheduledIntegrityTaskInfoCompletedEventArgs e)
+                {
+                    error = e.Error;
+                    done.Set();
+                };
+                IntegrityApi.ManagedObjectReference mgr = new IntegrityApi.ManagedObjectReference();
+                mgr.type = "IntegrityScheduledTaskManager";
+                mgr.Value = UpdateServer.ScheduledTaskManagerId;
+                IntegrityApi.ManagedObjectReference missing = new IntegrityApi.ManagedObjectReference();
+                missing.type = "ScheduledTask";
+                missing.Value = "no-such-task";
+                proxy.GetScheduledIntegrityTaskInfoAsync(mgr, missing);
+                Assert.True(done.WaitOne(30000));
+                Assert.IsType<System.Web.Services.Protocols.SoapException>(error);
+            }
+        }
+
+        [Fact]
+        public void AnUnknownJobIdIsTheServicesTypedFault()
+        {
+            Assert.Throws<global::Telnetra.Fault.InvalidP2VJobError>(() => Jobs.GetJobInfo(987654));
+        }
+
+        [Fact]
+        public void AMissingRegistryKeyIsNotFound()
+        {
+            Assert.Throws<global::Wellemex.Fault.NotFound>(() => Hive.QueryKey(@"HKLM\SOFTWARE\NoSuchKey"));
+        }
+
+        [Fact]
+        public void StoppingAJobThatDoesNotRunIsRefusedByTheService()
+        {
+            int id = Jobs.AddJob(global::Telnetra.P2VJobSpec.NewInstance());
+            Assert.Throws<global::Telnetra.Fault.InvalidP2VJobStateError>(() => Jobs.StopJob(id));
+        }
+    }
+}
