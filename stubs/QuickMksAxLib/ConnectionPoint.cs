@@ -1,5 +1,5 @@
-// Stands in for the COM connection point of the remote-console ActiveX control: keeps the sinks advised for
-// one outgoing interface, as IConnectionPoint does, so that the control's events reach them.
+// Stands in for the COM connection point of an ActiveX control (the remote console here; the graph-editor
+// stand-in links it too): keeps the sinks advised for one outgoing interface, as IConnectionPoint does.
 namespace QuickMksAxLib
 {
     using System;

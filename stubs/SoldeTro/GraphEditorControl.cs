@@ -20,14 +20,14 @@ namespace SoldeTro.StandIn
 
     public sealed class GraphEditorControl : ComObjectStandIn, IConnectionPointContainer
     {
-        private readonly ConnectionPoint events;
+        private readonly QuickMksAxLib.ConnectionPoint events;
         private readonly GraphStandIn graph;
         private double zoomLevel = 1.0;
 
         public GraphEditorControl()
             : base(typeof(TSUnicodeGraphEditorControl), typeof(TSGraphEditor), typeof(TSGraphDisplay), typeof(IConnectionPointContainer))
         {
-            events = new ConnectionPoint(this, typeof(_DTSGraphEditorEvents));
+            events = new QuickMksAxLib.ConnectionPoint(this, typeof(_DTSGraphEditorEvents));
             graph = new GraphStandIn(this);
             Set("AppName", string.Empty);
         }
