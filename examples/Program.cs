@@ -18,6 +18,10 @@ namespace Examples
             { "controls", ControlsExample.Run },
             { "vpxclient", VpxClientCommonExample.Run },
             { "telnetra", TelnetraExample.Run },
+            { "server", WellemexServerExample.Run },
+            { "vimapi", VimApiExample.Run },
+            { "vpxserver", VpxClientServerExample.Run },
+            { "vpxdebug", VpxDebugExample.Run },
         };
 
         [STAThread]

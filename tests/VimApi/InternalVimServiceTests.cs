@@ -7,7 +7,7 @@ using System.Threading;
 using VimApi;
 using Xunit;
 
-namespace Tests.VimApi
+namespace Tests.VimApiProxy
 {
     // Job 15: the proxy's blocking, Begin/End and ...Async calls against a loopback listener that
     // answers with fixed SOAP replies.

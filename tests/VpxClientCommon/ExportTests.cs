@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using VpxClientCommon;
 using Xunit;
 
-namespace Tests.VpxClientCommon
+namespace Tests.VpxClientCommonLocal
 {
     public class ExportTests : IDisposable
     {

@@ -9,7 +9,7 @@ using VpxClientCommon.Localization;
 using WellemexSupport.Inventory;
 using Xunit;
 
-namespace Tests.VpxClientCommon
+namespace Tests.VpxClientCommonLocal
 {
     public class NavigationLocaleTests
     {

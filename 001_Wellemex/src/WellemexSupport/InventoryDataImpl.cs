@@ -180,7 +180,7 @@ namespace WellemexSupport
          return ThisCacheContains(actualParent);
       }
 
-      bool IsViewManagerUsed { get { return mInventoryRetriever.ViewManager != null; } }
+      bool IsViewManagerUsed { get { return mInventoryRetriever != null && mInventoryRetriever.ViewManager != null; } }
 
       public bool RetrievesEntireInventory
       {

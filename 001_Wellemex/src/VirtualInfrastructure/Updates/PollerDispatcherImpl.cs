@@ -239,6 +239,11 @@ namespace VirtualInfrastructure.Updates
                }
                catch (VirtualInfrastructure.Exceptions.ConnectionError ce)
                {
+                  // A poller stopped by Stop (its request aborted on dispose) reports nothing.
+                  if (!IsActiveThread)
+                  {
+                     continue;
+                  }
                   switch (ce.WebExceptionStatus)
                   {
                      // Connect failures with a socket timeout are retried; any other connect

@@ -1,0 +1,285 @@
+// Jobs 1-5 and 15 against the management-server stand-in, through the real client chain
+// (VcService -> SoapTransport -> SoapServiceWrapper -> VimApi.InternalVimService -> HTTP).
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Threading;
+using VirtualInfrastructure;
+using ManagementServer;
+using Wellemex;
+using WellemexSupport;
+using Xunit;
+using PC = Wellemex.Core.PropertyCollector;
+
+namespace Tests.Server
+{
+    public class ManagementServerTests : IClassFixture<StandInFixture>
+    {
+        private readonly StandInFixture _f;
+
+        public ManagementServerTests(StandInFixture f)
+        {
+            _f = f;
+        }
+
+        private bool ServerHasSession(string key)
+        {
+            lock (_f.Server.Sessions)
+            {
+                return _f.Server.Sessions.ContainsKey(key);
+            }
+        }
+
+        // Job 1: log in, join the session with its cookie, log out on dispose.
+        [Fact]
+        public void LoginJoinByCookieAndLogoutOnDispose()
+        {
+            string key;
+            using (VcService service = _f.Login())
+            {
+                key = service.CurrentSession.Key;
+                Assert.Equal("admin", service.CurrentSession.UserName);
+                Assert.NotNull(service.SessionCookie);
+                using (VcService joined = StandInFixture.Connect(_f.Url, service.SessionCookie))
+                {
+                    Assert.Equal(key, joined.CurrentSession.Key);
+                }
+                // The joined service did not open the session, so it did not close it.
+                Assert.True(ServerHasSession(key));
+            }
+            Assert.False(ServerHasSession(key));
+        }
+
+        [Fact]
+        public void WrongPasswordIsInvalidLogin()
+        {
+            Assert.Throws<Wellemex.Fault.InvalidLogin>(() => StandInFixture.Login(_f.Url, "admin", "wrong"));
+        }
+
+        [Fact]
+        public void CallWithoutSessionIsNotAuthenticated()
+        {
+            using (VcService service = StandInFixture.Connect(_f.Url, null))
+            {
+                Folder root = service.ServiceInstanceContent.RootFolder;
+                Assert.Throws<Wellemex.Fault.NotAuthenticated>(() => root.GetName());
+            }
+        }
+
+        // Job 2: the inventory tree from the server's folders, and property reads.
+        [Fact]
+        public void InventoryTreeAndPropertyReads()
+        {
+            using (VcService service = _f.Login())
+            {
+                InventoryData inventory = service.Inventory;
+                ManualResetEvent ready = new ManualResetEvent(false);
+                inventory.InventoryChangeListeners += delegate { ready.Set(); };
+                inventory.Activated = true;
+                Assert.True(ready.WaitOne(60000));
+
+                List<string> names = new List<string>();
+                Stack<InventoryTreeNode> nodes = new Stack<InventoryTreeNode>();
+                nodes.Push(inventory.Root);
+                while (nodes.Count > 0)
+                {
+                    InventoryTreeNode node = nodes.Pop();
+                    names.Add(node.ManagedObject.GetType().Name + ":" + node.Name);
+                    foreach (InventoryTreeNode child in node.childNodes)
+                    {
+                        nodes.Push(child);
+                    }
+                }
+                Assert.Contains("Datacenter:Lab", names);
+                Assert.Contains("HostSystem:host01.lab.local", names);
+                Assert.Contains("ResourcePool:Resources", names);
+                Assert.Contains("Datastore:datastore1", names);
+                Assert.Contains("VirtualMachine:web01", names);
+
+                VirtualMachine vm = (VirtualMachine)service.ManagedObjectIdentifiedBy[typeof(VirtualMachine), "vm-20"];
+                Assert.Equal("host01.lab.local", vm.GetRuntime().Host.GetName());
+                ManualResetEvent read = new ManualResetEvent(false);
+                PropertyInvocation name = vm.GetName(delegate(PropertyInvocation pi) { read.Set(); });
+                Assert.True(read.WaitOne(30000));
+                Assert.Equal("web01", name.ReturnValue);
+            }
+        }
+
+        [Fact]
+        public void UnknownPropertyIsInvalidProperty()
+        {
+            using (VcService service = _f.Login())
+            {
+                PC.FilterSpec spec = PC.FilterSpec.NewInstance();
+                PC.ObjectSpec objSpec = PC.ObjectSpec.NewInstance();
+                objSpec.Obj = service.ServiceInstanceContent.RootFolder;
+                spec.ObjectSet.Append(objSpec);
+                PC.PropertySpec propSpec = PC.PropertySpec.NewInstance();
+                propSpec.Type = typeof(Folder);
+                propSpec.PathSet.Append(new PropertyPath(typeof(Folder), "noSuchProperty"));
+                spec.PropSet.Append(propSpec);
+                PC.FilterSpecArray specs = new PC.FilterSpecArray();
+                specs.Append(spec);
+
+                Wellemex.Core.InvalidProperty fault = Assert.Throws<Wellemex.Core.InvalidProperty>(
+                    () => service.ServiceInstanceContent.PropertyCollector.RetrieveContents(specs));
+                Assert.Equal("noSuchProperty", fault.Name.ToString());
+            }
+        }
+
+        // Job 3: a sync call with its result and its typed fault, an async call, a task.
+        [Fact]
+        public void InvokeSyncAsyncAndTask()
+        {
+            using (VcService service = _f.Login())
+            {
+                Folder root = service.ServiceInstanceContent.RootFolder;
+                Folder folder = root.CreateFolder("invoke-test");
+                Assert.Equal("invoke-test", folder.GetName());
+                Assert.Throws<Wellemex.Fault.DuplicateName>(() => root.CreateFolder("invoke-test"));
+
+                ManualResetEvent returned = new ManualResetEvent(false);
+                MethodInvocation call = folder.Rename("renamed-test", delegate(MethodInvocation mi) { returned.Set(); });
+                Assert.True(returned.WaitOne(30000));
+                Assert.Null(call.Error);
+                TaskInfo info = Examples.WellemexServerExample.WaitForTask(service, (Task)call.ReturnValue);
+                Assert.Equal(TaskInfo.State.Success, info.State_);
+                Assert.Equal("renamed-test", folder.GetName());
+            }
+        }
+
+        [Fact]
+        public void TaskEndingInFaultCarriesIt()
+        {
+            using (VcService service = _f.Login())
+            {
+                // db01 is powered on in the data file: powering it on fails in its task.
+                VirtualMachine vm = (VirtualMachine)service.ManagedObjectIdentifiedBy[typeof(VirtualMachine), "vm-21"];
+                TaskInfo info = Examples.WellemexServerExample.WaitForTask(service, vm.PowerOn(null));
+                Assert.Equal(TaskInfo.State.Error, info.State_);
+                Assert.IsType<Wellemex.Fault.InvalidPowerState>(info.Error);
+            }
+        }
+
+        // Job 4: a filter tells of a change made by a call.
+        [Fact]
+        public void UpdatesTellOfChanges()
+        {
+            using (VcService service = _f.Login())
+            {
+                Folder vmFolder = (Folder)service.ManagedObjectIdentifiedBy[typeof(Folder), "group-v3"];
+                // The children the server told of in each change of the folder.
+                List<ManagedEntityArray> told = new List<ManagedEntityArray>();
+                ManualResetEvent entered = new ManualResetEvent(false);
+                PC.FilterSpec spec = PC.FilterSpec.NewInstance();
+                PC.ObjectSpec objSpec = PC.ObjectSpec.NewInstance();
+                objSpec.Obj = vmFolder;
+                spec.ObjectSet.Append(objSpec);
+                spec.PropSet = VirtualInfrastructure.Utils.PropertyCollectorOps.ToPropSpecs(WellemexSupport.MetaTypes.Wellemex.Folder.PropertyPath.ChildEntity);
+                service.UpdatesManager.CreateFilter(spec, false, delegate(PC.FilterUpdateArray updates)
+                {
+                    foreach (PC.FilterUpdate fu in updates)
+                    {
+                        foreach (PC.ObjectUpdate ou in fu.ObjectSet)
+                        {
+                            if (ou.Kind_ == PC.ObjectUpdate.Kind.Enter)
+                            {
+                                entered.Set();
+                            }
+                            foreach (PC.Change change in ou.ChangeSet)
+                            {
+                                if (ou.Kind_ == PC.ObjectUpdate.Kind.Modify && change.Val is ManagedEntityArray)
+                                {
+                                    lock (told)
+                                    {
+                                        told.Add((ManagedEntityArray)change.Val);
+                                    }
+                                }
+                            }
+                        }
+                    }
+                });
+                Assert.True(entered.WaitOne(30000));
+                Folder created = vmFolder.CreateFolder("watched");
+                DateTime deadline = DateTime.Now.AddSeconds(30);
+                bool seen = false;
+                while (!seen && DateTime.Now < deadline)
+                {
+                    Thread.Sleep(100);
+                    lock (told)
+                    {
+                        seen = told.Exists(children => children.Contains(created));
+                    }
+                }
+                Assert.True(seen);
+            }
+        }
+
+        [Fact]
+        public void ServerGoneMidWatchRaisesConnectionLost()
+        {
+            StandInServer server = StandInFixture.StartServer();
+            try
+            {
+                using (VcService service = StandInFixture.Login(server.Url, "admin", "secret"))
+                {
+                    ManualResetEvent lost = new ManualResetEvent(false);
+                    service.ConnectionLost += delegate { lost.Set(); };
+                    // The client's own filters keep its poller waiting in WaitForUpdates.
+                    Thread.Sleep(2000);
+                    server.Stop();
+                    Assert.True(lost.WaitOne(30000));
+                }
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        // Job 5: privileges per user and role.
+        [Fact]
+        public void PrivilegesFollowTheUsersRoles()
+        {
+            using (VcService admin = _f.Login())
+            using (VcService viewer = StandInFixture.Login(_f.Url, "viewer", "viewer"))
+            {
+                PrivilegeId powerOn = WellemexSupport.PrivilegeIds.VirtualMachine.Interact.PowerOn;
+                VirtualMachine vmAsAdmin = (VirtualMachine)admin.ManagedObjectIdentifiedBy[typeof(VirtualMachine), "vm-20"];
+                VirtualMachine vmAsViewer = (VirtualMachine)viewer.ManagedObjectIdentifiedBy[typeof(VirtualMachine), "vm-20"];
+                Assert.True(admin.PermissionsManager.IsPrivilegeGrantedOnEntity(vmAsAdmin, powerOn));
+                Assert.False(viewer.PermissionsManager.IsPrivilegeGrantedOnEntity(vmAsViewer, powerOn));
+            }
+        }
+
+        // Job 15: the generated proxy on its own, blocking and with ...Async.
+        [Fact]
+        public void ProxyBlockingAndAsync()
+        {
+            VimApi.InternalVimService proxy = new VimApi.InternalVimService();
+            proxy.Url = _f.Url.ToString();
+            proxy.CookieContainer = new CookieContainer();
+            VimApi.ManagedObjectReference si = new VimApi.ManagedObjectReference();
+            si.type = "ServiceInstance";
+            si.Value = "ServiceInstance";
+            VimApi.ServiceContent content = proxy.RetrieveServiceContent(si);
+            proxy.Login(content.sessionManager, "admin", "secret", "en");
+            VimApi.ObjectContent[] vms = proxy.RetrieveProperties(content.propertyCollector,
+                new VimApi.PropertyFilterSpec[] { Examples.VimApiExample.VmNamesSpec(content.rootFolder) });
+            Assert.Equal(2, vms.Length);
+
+            VimApi.ObjectContent[] asyncResult = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            proxy.RetrievePropertiesCompleted += delegate(object sender, VimApi.RetrievePropertiesCompletedEventArgs e)
+            {
+                asyncResult = e.Error == null ? e.Result : null;
+                done.Set();
+            };
+            proxy.RetrievePropertiesAsync(content.propertyCollector,
+                new VimApi.PropertyFilterSpec[] { Examples.VimApiExample.VmNamesSpec(content.rootFolder) });
+            Assert.True(done.WaitOne(30000));
+            Assert.Equal(2, asyncResult.Length);
+            proxy.Logout(content.sessionManager);
+        }
+    }
+}

@@ -1,0 +1,158 @@
+// Jobs 17, 18, 19 and 21: VpxClientCommon against the management-server stand-in, through the real
+// client chain (VcService -> SOAP -> the stand-in), which serves a temporary folder as datastore1.
+using System;
+using System.Collections;
+using System.IO;
+using System.Windows.Forms;
+using Examples;
+using ManagementServer;
+using VpxClientCommon.DatastoreBrowserClient;
+using VpxClientCommon.Util;
+using Wellemex;
+using WellemexSupport;
+using Xunit;
+using Tests.Server;
+using ItemType = VpxClientCommon.DatastoreBrowserClient.DatastoreBrowserClipboard.ItemType;
+using OpType = VpxClientCommon.DatastoreBrowserClient.DatastoreBrowserClipboard.OperationType;
+
+namespace Tests.VpxClientServer
+{
+    public class VpxClientServerTests : IClassFixture<StandInFixture>, IDisposable
+    {
+        private readonly StandInFixture _f;
+        private readonly string _root;
+        private readonly VcService _service;
+        private readonly Datacenter _dc;
+
+        public VpxClientServerTests(StandInFixture f)
+        {
+            _f = f;
+            _root = Path.Combine(Path.GetTempPath(), "vpxserver-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_root);
+            // datastore1 is served from this test's own folder.
+            foreach (ManagedObjectState mo in _f.Server.Inventory.All)
+            {
+                if (mo.Type == "Datastore")
+                {
+                    VimApi.LocalDatastoreInfo info = new VimApi.LocalDatastoreInfo();
+                    info.name = "datastore1";
+                    info.path = _root;
+                    _f.Server.Inventory.Set(mo, "info", info);
+                }
+            }
+            _service = _f.Login();
+            _dc = VpxClientServerExample.FirstDatacenter(_service);
+        }
+
+        public void Dispose()
+        {
+            _service.Dispose();
+            Directory.Delete(_root, true);
+        }
+
+        private TaskInfo Wait(Task task)
+        {
+            return VpxClientServerExample.Wait(_service, task);
+        }
+
+        // Job 17
+        [Fact]
+        public void FolderIsCreatedCopiedMovedAndDeleted()
+        {
+            DatastoreBrowserClipboard clipboard = new DatastoreBrowserClipboard();
+            Assert.True(FileManagerCommands.CreateFolder(_service, _dc, "[datastore1] f/a", true));
+            Assert.Equal(TaskInfo.State.Success, Wait(FileManagerCommands.CopyItem(_service, _dc, "[datastore1] f/a", _dc, "[datastore1] f/b", false, ItemType.Folder, OpType.Copy, clipboard)).State_);
+            Assert.Equal(TaskInfo.State.Success, Wait(FileManagerCommands.MoveItem(_service, _dc, "[datastore1] f/b", _dc, "[datastore1] f/c", false, ItemType.Folder, OpType.Move, clipboard)).State_);
+            Assert.Equal(TaskInfo.State.Success, Wait(FileManagerCommands.DeleteItem(_service, _dc, "[datastore1] f/a", ItemType.Folder, OpType.Delete, clipboard)).State_);
+            Assert.Equal(new[] { Path.Combine(_root, "f", "c") }, Directory.GetDirectories(Path.Combine(_root, "f")));
+            Assert.Equal(3, clipboard.History.Count);
+        }
+
+        [Fact]
+        public void ExistingNameAndMissingSourceEndInTaskErrors()
+        {
+            DatastoreBrowserClipboard clipboard = new DatastoreBrowserClipboard();
+            Assert.True(FileManagerCommands.CreateFolder(_service, _dc, "[datastore1] e/a", true));
+            // An existing folder is no failure of CreateFolder.
+            Assert.True(FileManagerCommands.CreateFolder(_service, _dc, "[datastore1] e/a", false));
+            TaskInfo onto = Wait(FileManagerCommands.CopyItem(_service, _dc, "[datastore1] e/a", _dc, "[datastore1] e/a", false, ItemType.Folder, OpType.Copy, clipboard));
+            Assert.Equal(TaskInfo.State.Error, onto.State_);
+            Assert.IsType<Wellemex.Fault.FileAlreadyExists>(onto.Error);
+            TaskInfo missing = Wait(FileManagerCommands.MoveItem(_service, _dc, "[datastore1] e/none", _dc, "[datastore1] e/b", false, ItemType.Folder, OpType.Move, clipboard));
+            Assert.Equal(TaskInfo.State.Error, missing.State_);
+            Assert.IsType<Wellemex.Fault.FileNotFound>(missing.Error);
+        }
+
+        [Fact]
+        public void CreateFolderWithoutParentShowsTheErrorAndFails()
+        {
+            int shown = 0;
+            bool created;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        shown++;
+                        form.Close();
+                        break;
+                    }
+                };
+                timer.Start();
+                created = FileManagerCommands.CreateFolder(_service, _dc, "[datastore1] no/parent", false);
+            }
+            Assert.False(created);
+            Assert.Equal(1, shown);
+            Assert.False(Directory.Exists(Path.Combine(_root, "no")));
+        }
+
+        // Job 18
+        [Fact]
+        public void FolderTreeGoesUpAndComesBack()
+        {
+            string local = Path.Combine(_root, "local");
+            Directory.CreateDirectory(Path.Combine(local, "sub"));
+            File.WriteAllText(Path.Combine(local, "a.txt"), "one");
+            File.WriteAllText(Path.Combine(local, "sub", "b.txt"), "two");
+            Datastore ds = VpxClientServerExample.DatastoreOf(_dc, "[datastore1] up");
+
+            ArrayList upload = new ArrayList();
+            upload.Add(new DatastoreBrowserClipboard.FileTaskTypeInfo(local, null, "[datastore1] up", _dc, ItemType.Folder, OpType.Upload));
+            Assert.True(RecursiveFolderOperations.CreateUploadEnvironment(_service, upload, ds));
+            Assert.True(Directory.Exists(Path.Combine(_root, "up", "sub")));
+            foreach (DatastoreBrowserClipboard.FileTaskTypeInfo info in upload)
+            {
+                if (info.FileType == ItemType.File)
+                {
+                    VpxClientServerExample.Send(_service, _dc, "PUT", info.DestinationPath, info.SourcePath);
+                }
+            }
+
+            string back = Path.Combine(_root, "back", "up");
+            ArrayList download = new ArrayList();
+            download.Add(new DatastoreBrowserClipboard.FileTaskTypeInfo("[datastore1] up", _dc, back, null, ItemType.Folder, OpType.Download));
+            Assert.True(RecursiveFolderOperations.CreateDownloadEnvironment(download, ds.GetBrowser(), _service));
+            Assert.Equal(3, download.Count);
+            foreach (DatastoreBrowserClipboard.FileTaskTypeInfo info in download)
+            {
+                if (info.FileType == ItemType.File)
+                {
+                    VpxClientServerExample.Send(_service, _dc, "GET", info.SourcePath, info.DestinationPath);
+                }
+            }
+            Assert.Equal("one", File.ReadAllText(Path.Combine(back, "a.txt")));
+            Assert.Equal("two", File.ReadAllText(Path.Combine(back, "sub", "b.txt")));
+        }
+
+        // Job 19: web01 carries a card of this machine, db01 a foreign card its guest reports.
+        [Fact]
+        public void OnlyTheVmWithALocalCardIsThisMachine()
+        {
+            foreach (VirtualMachine vm in VpxClientServerExample.Vms(_dc))
+            {
+                Assert.Equal(vm.GetName() == "web01", VmHelper.IsVIClientVM(_service, vm));
+            }
+        }
+    }
+}
