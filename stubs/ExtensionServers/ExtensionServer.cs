@@ -8,9 +8,21 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Threading;
+using ManagementServer;
 
 namespace ExtensionServers
 {
+    /// <summary>A fault the operation answers with: the proxy's fault object and its message.</summary>
+    public class SoapFaultException : Exception
+    {
+        public readonly object Fault;
+
+        public SoapFaultException(object fault, string message) : base(message)
+        {
+            Fault = fault;
+        }
+    }
+
     /// <summary>A service served under one path: its codec and its operations.</summary>
     internal sealed class Endpoint
     {
@@ -159,7 +171,7 @@ namespace ExtensionServers
                 {
                     throw new SoapFaultException(ep.InvalidRequest(), "Unreadable request: " + e.Message);
                 }
-                MethodInfo impl = (op != null) ? ep.Operations.GetType().GetMethod(opName) : null;
+                MethodInfo impl = (args != null) ? ep.Operations.GetType().GetMethod(opName) : null;
                 if (impl == null)
                 {
                     throw new SoapFaultException(null, "Unknown operation " + opName);

@@ -63,7 +63,7 @@ namespace ManagementServer
             InventoryFile file;
             using (System.IO.FileStream fs = System.IO.File.OpenRead(path))
             {
-                file = (InventoryFile)SoapCodec.DataFileSerializer().Deserialize(fs);
+                file = (InventoryFile)StandInServer.Codec.TypeSerializer(typeof(InventoryFile), "inventory").Deserialize(fs);
             }
             Inventory inv = new Inventory();
             inv.Users = file.users ?? new InventoryUser[0];
@@ -596,5 +596,36 @@ namespace ManagementServer
 
         [XmlText]
         public string properties;
+    }
+
+    /// <summary>
+    /// The data file beside the program: users, and the managed objects with their properties.
+    /// </summary>
+    public class InventoryFile
+    {
+        [XmlElement("user")]
+        public InventoryUser[] users;
+
+        [XmlElement("type")]
+        public InventoryType[] types;
+
+        [XmlElement("object")]
+        public VimApi.ObjectContent[] objects;
+    }
+
+    public class InventoryUser
+    {
+        [XmlAttribute]
+        public string name;
+
+        [XmlAttribute]
+        public string password;
+
+        [XmlAttribute]
+        public string fullName;
+
+        /// <summary>Role ids the user holds on every entity.</summary>
+        [XmlAttribute]
+        public string roles;
     }
 }

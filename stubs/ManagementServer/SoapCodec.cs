@@ -1,5 +1,7 @@
-// Part of the management-server stand-in (see Program.cs): reads SOAP 1.1 document/literal requests
-// and writes replies with the XML mappings of the generated proxy VimApi.InternalVimService, so
+// Part of the stand-ins: serves both the management-server stand-in (stubs/ManagementServer) and the
+// extension-servers stand-in (stubs/ExtensionServers, which compiles this file by link). Reads SOAP
+// 1.1 document/literal requests and writes replies with the XML mappings of a generated proxy
+// (VimApi.InternalVimService, TelnetraApi.TelnetraService or IntegrityApi.IntegrityService), so
 // element names and xsi:types are the ones the proxy sends and expects.
 using System;
 using System.Collections.Generic;
@@ -23,21 +25,32 @@ namespace ManagementServer
         public XmlSerializer Response;
     }
 
-    internal static class SoapCodec
+    internal sealed class SoapCodec
     {
-        public const string VimNs = "urn:internalvim25";
         public const string SoapEnvNs = "http://schemas.xmlsoap.org/soap/envelope/";
         public const string XsiNs = "http://www.w3.org/2001/XMLSchema-instance";
         public const string XsdNs = "http://www.w3.org/2001/XMLSchema";
 
-        private static readonly Type ProxyType = typeof(VimApi.InternalVimService);
-        private static readonly Dictionary<string, SoapOperation> _ops = new Dictionary<string, SoapOperation>();
-        private static readonly Dictionary<Type, XmlSerializer> _faultSerializers = new Dictionary<Type, XmlSerializer>();
+        private readonly Type _proxyType;
+        private readonly Type _faultBase;
+        private readonly string _ns;
+        private readonly Dictionary<string, SoapOperation> _ops = new Dictionary<string, SoapOperation>();
+        private readonly Dictionary<string, XmlSerializer> _serializers = new Dictionary<string, XmlSerializer>();
 
-        /// <summary>
-        /// The operation of the proxy named as the request element, or null when it has none.
-        /// </summary>
-        public static SoapOperation GetOperation(string name)
+        public SoapCodec(Type proxyType, Type faultBase, string ns)
+        {
+            _proxyType = proxyType;
+            _faultBase = faultBase;
+            _ns = ns;
+        }
+
+        public string Namespace
+        {
+            get { return _ns; }
+        }
+
+        /// <summary>The operation of the proxy named as the request element, or null.</summary>
+        public SoapOperation GetOperation(string name)
         {
             lock (_ops)
             {
@@ -47,7 +60,7 @@ namespace ManagementServer
                     return op;
                 }
                 MethodInfo mi = null;
-                foreach (MethodInfo m in ProxyType.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                foreach (MethodInfo m in _proxyType.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                 {
                     if (m.Name == name && m.IsDefined(typeof(System.Web.Services.Protocols.SoapDocumentMethodAttribute), false))
                     {
@@ -70,7 +83,7 @@ namespace ManagementServer
                         members[i].MemberType = pars[i].ParameterType;
                         members[i].XmlAttributes = new XmlAttributes(pars[i]);
                     }
-                    XmlMembersMapping request = importer.ImportMembersMapping(name, VimNs, members, true);
+                    XmlMembersMapping request = importer.ImportMembersMapping(name, _ns, members, true);
                     XmlReflectionMember[] ret;
                     if (mi.ReturnType == typeof(void))
                     {
@@ -86,7 +99,7 @@ namespace ManagementServer
                     }
                     // Request and response are built apart: Mono fails building the two in one
                     // batch when both hold a single member of the same type.
-                    XmlMembersMapping response = NewImporter().ImportMembersMapping(name + "Response", VimNs, ret, true);
+                    XmlMembersMapping response = NewImporter().ImportMembersMapping(name + "Response", _ns, ret, true);
                     op.Request = XmlSerializer.FromMappings(new XmlMapping[] { request })[0];
                     op.Response = XmlSerializer.FromMappings(new XmlMapping[] { response })[0];
                 }
@@ -95,17 +108,44 @@ namespace ManagementServer
             }
         }
 
-        private static XmlReflectionImporter NewImporter()
+        private XmlReflectionImporter NewImporter()
         {
-            XmlReflectionImporter importer = new XmlReflectionImporter(VimNs);
-            importer.IncludeTypes(ProxyType);
+            XmlReflectionImporter importer = new XmlReflectionImporter(_ns);
+            importer.IncludeTypes(_proxyType);
             return importer;
         }
 
         /// <summary>
-        /// Reads the envelope; returns the name of the body's first element and its arguments.
+        /// Serializer of the type with the proxy's types included, under the root element named
+        /// (in the namespace of the proxy), or under the type's own root when rootName is null.
         /// </summary>
-        public static object[] ReadRequest(Stream body, out string opName, out SoapOperation op)
+        public XmlSerializer TypeSerializer(Type type, string rootName)
+        {
+            string key = rootName + " " + type.FullName;
+            lock (_serializers)
+            {
+                XmlSerializer ser;
+                if (!_serializers.TryGetValue(key, out ser))
+                {
+                    XmlRootAttribute root = null;
+                    if (rootName != null)
+                    {
+                        root = new XmlRootAttribute(rootName);
+                        root.Namespace = _ns;
+                    }
+                    XmlTypeMapping map = NewImporter().ImportTypeMapping(type, root);
+                    ser = XmlSerializer.FromMappings(new XmlMapping[] { map })[0];
+                    _serializers[key] = ser;
+                }
+                return ser;
+            }
+        }
+
+        /// <summary>
+        /// Reads the envelope; returns the name of the body's first element and its arguments
+        /// (null when the proxy has no such operation in its namespace).
+        /// </summary>
+        public object[] ReadRequest(Stream body, out string opName, out SoapOperation op)
         {
             opName = null;
             op = null;
@@ -133,7 +173,7 @@ namespace ManagementServer
                 }
                 opName = reader.LocalName;
                 op = GetOperation(opName);
-                if (op == null || reader.NamespaceURI != VimNs)
+                if (op == null || reader.NamespaceURI != _ns)
                 {
                     return null;
                 }
@@ -141,7 +181,7 @@ namespace ManagementServer
             }
         }
 
-        public static void WriteResponse(Stream output, SoapOperation op, object result)
+        public void WriteResponse(Stream output, SoapOperation op, object result)
         {
             object[] values = (op.Method.ReturnType == typeof(void)) ? new object[0] : new object[] { result };
             WriteEnvelope(output, delegate(XmlWriter w) { op.Response.Serialize(w, values); });
@@ -150,25 +190,12 @@ namespace ManagementServer
         /// <summary>
         /// A SOAP fault whose detail holds the fault object as "&lt;TypeFault xsi:type="Type"&gt;".
         /// </summary>
-        public static void WriteFault(Stream output, VimApi.MethodFault fault, string message)
+        public void WriteFault(Stream output, object fault, string message)
         {
             XmlDocument detail = null;
             if (fault != null)
             {
-                Type t = fault.GetType();
-                XmlSerializer ser;
-                lock (_faultSerializers)
-                {
-                    if (!_faultSerializers.TryGetValue(t, out ser))
-                    {
-                        XmlReflectionImporter importer = NewImporter();
-                        XmlRootAttribute root = new XmlRootAttribute(t.Name + "Fault");
-                        root.Namespace = VimNs;
-                        XmlTypeMapping map = importer.ImportTypeMapping(typeof(VimApi.MethodFault), root);
-                        ser = XmlSerializer.FromMappings(new XmlMapping[] { map })[0];
-                        _faultSerializers[t] = ser;
-                    }
-                }
+                XmlSerializer ser = TypeSerializer(_faultBase, fault.GetType().Name + "Fault");
                 detail = new XmlDocument();
                 using (XmlWriter w = detail.CreateNavigator().AppendChild())
                 {
@@ -212,88 +239,5 @@ namespace ManagementServer
                 w.WriteEndDocument();
             }
         }
-
-        /// <summary>
-        /// Serializer of the data file: a list of ObjectContent with the proxy's types included.
-        /// </summary>
-        public static XmlSerializer DataFileSerializer()
-        {
-            lock (_ops)
-            {
-                if (_dataFileSerializer == null)
-                {
-                    XmlReflectionImporter importer = NewImporter();
-                    XmlRootAttribute root = new XmlRootAttribute("inventory");
-                    root.Namespace = VimNs;
-                    XmlTypeMapping map = importer.ImportTypeMapping(typeof(InventoryFile), root);
-                    _dataFileSerializer = XmlSerializer.FromMappings(new XmlMapping[] { map })[0];
-                }
-                return _dataFileSerializer;
-            }
-        }
-
-        private static XmlSerializer _dataFileSerializer;
-
-        /// <summary>
-        /// The value as XML text, to compare two property values.
-        /// </summary>
-        public static string ValueText(object value)
-        {
-            if (value == null)
-            {
-                return "";
-            }
-            lock (_ops)
-            {
-                if (_valueSerializer == null)
-                {
-                    XmlReflectionImporter importer = NewImporter();
-                    XmlTypeMapping map = importer.ImportTypeMapping(typeof(VimApi.DynamicProperty));
-                    _valueSerializer = XmlSerializer.FromMappings(new XmlMapping[] { map })[0];
-                }
-            }
-            VimApi.DynamicProperty p = new VimApi.DynamicProperty();
-            p.name = "v";
-            p.val = value;
-            StringWriter sw = new StringWriter();
-            lock (_valueSerializer)
-            {
-                _valueSerializer.Serialize(sw, p);
-            }
-            return sw.ToString();
-        }
-
-        private static XmlSerializer _valueSerializer;
-    }
-
-    /// <summary>
-    /// The data file beside the program: users, and the managed objects with their properties.
-    /// </summary>
-    public class InventoryFile
-    {
-        [XmlElement("user")]
-        public InventoryUser[] users;
-
-        [XmlElement("type")]
-        public InventoryType[] types;
-
-        [XmlElement("object")]
-        public VimApi.ObjectContent[] objects;
-    }
-
-    public class InventoryUser
-    {
-        [XmlAttribute]
-        public string name;
-
-        [XmlAttribute]
-        public string password;
-
-        [XmlAttribute]
-        public string fullName;
-
-        /// <summary>Role ids the user holds on every entity.</summary>
-        [XmlAttribute]
-        public string roles;
     }
 }

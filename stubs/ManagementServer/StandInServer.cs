@@ -36,6 +36,9 @@ namespace ManagementServer
     {
         public const string CookieName = "soap_session";
 
+        /// <summary>The codec of the proxy VimApi.InternalVimService.</summary>
+        internal static readonly SoapCodec Codec = new SoapCodec(typeof(InternalVimService), typeof(MethodFault), "urn:internalvim25");
+
         private readonly HttpListener _listener = new HttpListener();
         private readonly List<HttpListenerContext> _pending = new List<HttpListenerContext>();
         private readonly VimOperations _ops;
@@ -175,7 +178,7 @@ namespace ManagementServer
                 object[] args;
                 try
                 {
-                    args = SoapCodec.ReadRequest(ctx.Request.InputStream, out opName, out op);
+                    args = Codec.ReadRequest(ctx.Request.InputStream, out opName, out op);
                 }
                 catch (Exception e)
                 {
@@ -196,7 +199,7 @@ namespace ManagementServer
                     resp.Abort();
                     return;
                 }
-                SoapCodec.WriteResponse(output, op, result);
+                Codec.WriteResponse(output, op, result);
                 Log.WriteLine(opName + ": ok");
             }
             catch (VimFaultException vfe)
@@ -209,7 +212,7 @@ namespace ManagementServer
                 output.SetLength(0);
                 status = 500;
                 MethodFault fault = vfe.Fault is MethodNotFound0 ? null : vfe.Fault;
-                SoapCodec.WriteFault(output, fault, vfe.Message);
+                Codec.WriteFault(output, fault, vfe.Message);
                 Log.WriteLine(opName + ": fault " + (fault != null ? fault.GetType().Name : "") + " " + vfe.Message);
             }
             resp.StatusCode = status;

@@ -63,6 +63,27 @@ namespace ManagementServer
             }
         }
 
+        /// <summary>
+        /// The value as XML text, to compare two property values.
+        /// </summary>
+        private static string ValueText(object value)
+        {
+            if (value == null)
+            {
+                return "";
+            }
+            System.Xml.Serialization.XmlSerializer ser = StandInServer.Codec.TypeSerializer(typeof(DynamicProperty), null);
+            DynamicProperty p = new DynamicProperty();
+            p.name = "v";
+            p.val = value;
+            System.IO.StringWriter sw = new System.IO.StringWriter();
+            lock (ser)
+            {
+                ser.Serialize(sw, p);
+            }
+            return sw.ToString();
+        }
+
         private string NewId(string prefix)
         {
             return prefix + "-" + Interlocked.Increment(ref _nextId);
@@ -317,7 +338,7 @@ namespace ManagementServer
                     List<PropertyChange> changes = new List<PropertyChange>();
                     foreach (KeyValuePair<string, object> p in e.Value.Value)
                     {
-                        string text = SoapCodec.ValueText(p.Value);
+                        string text = ValueText(p.Value);
                         texts[p.Key] = text;
                         string old;
                         if (!known || !before.Value.TryGetValue(p.Key, out old) || old != text)
