@@ -78,7 +78,8 @@ namespace Tests.VpxDebug
                 vm.GetName();
                 Assert.DoesNotContain("vm-21", profiler.GetObjectScores());
                 query.Destroy();
-                Assert.Throws<Wellemex.Fault.ManagedObjectNotFound>(() => query.Execute());
+                var notFound = Assert.Throws<Wellemex.Fault.ManagedObjectNotFound>(() => query.Execute());
+                Assert.Equal(query.Id, notFound.Obj.Id);
             }
         }
 

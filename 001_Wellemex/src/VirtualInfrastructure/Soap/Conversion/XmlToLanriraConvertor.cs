@@ -113,10 +113,10 @@ namespace VirtualInfrastructure.Soap.Conversion
             // hack - this is not an exception case
             if (soapType.Name == "ManagedObjectReference")
             {
-                var property = obj.GetType().GetProperty("Value");
-                if (property != null && val != null)
+                var field = obj.GetType().GetField("Value");
+                if (field != null && val != null)
                 {
-                    property.SetValue(obj, val, null);
+                    field.SetValue(obj, val);
                 }
             }
 
