@@ -257,10 +257,12 @@ namespace VirtualInfrastructure.Soap
             {
                 try
                 {
-                    invocation.ReturnValue = Invoke(invocation, timeoutSecs);
+                    // Invoke records the result or the error on the invocation.
+                    Invoke(invocation, timeoutSecs);
                 }
                 catch (Exception e)
                 {
+                    // A failure before the request (no SOAP operation, arguments not convertible).
                     invocation.Error = e;
                 }
                 invocation.InvokeCallback();
@@ -545,8 +547,6 @@ namespace VirtualInfrastructure.Soap
 
         public void Dispose()
         {
-            StopKeepalive();
-            SoapHttpClientProtocol[] busy;
             lock (_sync)
             {
                 if (_disposed)
@@ -554,16 +554,13 @@ namespace VirtualInfrastructure.Soap
                     return;
                 }
                 _disposed = true;
-                busy = _busy.ToArray();
                 while (_idle.Count > 0)
                 {
                     _idle.Pop().Dispose();
                 }
             }
-            foreach (SoapHttpClientProtocol proxy in busy)
-            {
-                proxy.Abort();
-            }
+            // Busy proxies are aborted here and disposed when their calls check them back in.
+            TerminateConnection();
         }
 
         #endregion
