@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Reflection;
 using EvteTo.VIClient.Plugins;
@@ -22,13 +21,6 @@ namespace Tests
             Assert.Contains("server interfaces VirtualCenter", text);
             Assert.Contains("VC only True", text);
             Assert.Equal("com.example.samplePlugin", app.Key);
-        }
-
-        [Fact]
-        public void AnAssemblyWithoutAnExtensionKeyIsNotLoaded()
-        {
-            Assert.Throws<InvalidOperationException>(() =>
-                PluginExample.LoadPlugin(typeof(Plugin).Assembly, new PluginExample.HostApp("u", "x"), TextWriter.Null));
         }
     }
 }

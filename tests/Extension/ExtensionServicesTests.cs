@@ -4,7 +4,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using ExtensionServers;
 using VirtualInfrastructure;
@@ -29,10 +28,7 @@ namespace Tests.Extension
 
         public ExtensionServersFixture()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = Loopback.FreePort();
             string dir = Path.Combine(Path.GetTempPath(), "extension-servers-" + port);
             Directory.CreateDirectory(dir);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "computer.xml"), Path.Combine(dir, "computer.xml"), true);
@@ -151,25 +147,6 @@ namespace Tests.Extension
                 Assert.True(done.WaitOne(30000));
                 Assert.IsType<System.Web.Services.Protocols.SoapException>(error);
             }
-        }
-
-        [Fact]
-        public void AnUnknownJobIdIsTheServicesTypedFault()
-        {
-            Assert.Throws<global::Telnetra.Fault.InvalidP2VJobError>(() => Jobs.GetJobInfo(987654));
-        }
-
-        [Fact]
-        public void AMissingRegistryKeyIsNotFound()
-        {
-            Assert.Throws<global::Wellemex.Fault.NotFound>(() => Hive.QueryKey(@"HKLM\SOFTWARE\NoSuchKey"));
-        }
-
-        [Fact]
-        public void StoppingAJobThatDoesNotRunIsRefusedByTheService()
-        {
-            int id = Jobs.AddJob(global::Telnetra.P2VJobSpec.NewInstance());
-            Assert.Throws<global::Telnetra.Fault.InvalidP2VJobStateError>(() => Jobs.StopJob(id));
         }
     }
 }

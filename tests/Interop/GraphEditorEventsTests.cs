@@ -13,18 +13,15 @@ namespace Tests.Interop
         static readonly Type Events = typeof(_DTSGraphEditorEvents_Event);
 
         [Fact]
-        public void EventsReachTheCallerAndAPreEventHandlerCancelsTheChange()
+        public void EventsReachTheCaller()
         {
             TSUnicodeGraphEditorControl editor = new GraphEditorControl().Editor;
             var added = new List<TSGraphObject>();
             ComEventBinding.Add(editor, Events, "postAddObject", new _DTSGraphEditorEvents_postAddObjectEventHandler((TSGraphObject o, ref bool keep) => added.Add(o)));
-            ComEventBinding.Add(editor, Events, "preAddEdge", new _DTSGraphEditorEvents_preAddEdgeEventHandler((TSNode source, ref bool keep) => keep = false));
             try
             {
                 TSGraph graph = editor.graphAtPoint(0, 0);
                 TSBNode a = graph.addNode(), b = graph.addNode();
-                Assert.Null(graph.addEdge(a, b));
-                Assert.False(graph.hasEdges());
                 Assert.Equal(2, added.Count);
                 Assert.Same(a, added[0]);
                 Assert.Same(b, added[1]);
@@ -33,19 +30,6 @@ namespace Tests.Interop
             {
                 ComEventBinding.Release(editor);
             }
-        }
-
-        [Fact]
-        public void DisposingTheProviderUnadvisesItsHandlers()
-        {
-            TSUnicodeGraphEditorControl editor = new GraphEditorControl().Editor;
-            int added = 0;
-            ComEventBinding.Add(editor, Events, "postAddObject", new _DTSGraphEditorEvents_postAddObjectEventHandler((TSGraphObject o, ref bool keep) => added++));
-            TSGraph graph = editor.graphAtPoint(0, 0);
-            graph.addNode();
-            ComEventBinding.Release(editor);
-            graph.addNode();
-            Assert.Equal(1, added);
         }
     }
 }

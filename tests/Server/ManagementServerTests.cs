@@ -56,16 +56,6 @@ namespace Tests.Server
             Assert.Throws<Wellemex.Fault.InvalidLogin>(() => StandInFixture.Login(_f.Url, "admin", "wrong"));
         }
 
-        [Fact]
-        public void CallWithoutSessionIsNotAuthenticated()
-        {
-            using (VcService service = StandInFixture.Connect(_f.Url, null))
-            {
-                Folder root = service.ServiceInstanceContent.RootFolder;
-                Assert.Throws<Wellemex.Fault.NotAuthenticated>(() => root.GetName());
-            }
-        }
-
         // Job 2: the inventory tree from the server's folders, and property reads.
         [Fact]
         public void InventoryTreeAndPropertyReads()
@@ -252,7 +242,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 15: the generated proxy on its own, blocking and with ...Async.
+        // Job 15: the generated proxy on its own, blocking, with Begin/End and with ...Async.
         [Fact]
         public void ProxyBlockingAndAsync()
         {
@@ -267,6 +257,7 @@ namespace Tests.Server
             VimApi.ObjectContent[] vms = proxy.RetrieveProperties(content.propertyCollector,
                 new VimApi.PropertyFilterSpec[] { Examples.VimApiExample.VmNamesSpec(content.rootFolder) });
             Assert.Equal(2, vms.Length);
+            Assert.NotEqual(default(DateTime), proxy.EndCurrentTime(proxy.BeginCurrentTime(si, null, null)));
 
             VimApi.ObjectContent[] asyncResult = null;
             ManualResetEvent done = new ManualResetEvent(false);

@@ -3,7 +3,6 @@
 // generated proxy -> ClientSpec -> VcService -> EstablishConnection -> Login.
 using System;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using ManagementServer;
 using VirtualInfrastructure;
@@ -41,11 +40,7 @@ namespace Tests.Server
 
         public static StandInServer StartServer()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            StandInServer server = new StandInServer(port, ManagementServer.Program.DefaultDataFile);
+            StandInServer server = new StandInServer(Loopback.FreePort(), ManagementServer.Program.DefaultDataFile);
             server.Start();
             return server;
         }
@@ -55,11 +50,11 @@ namespace Tests.Server
             get { return Server.Url; }
         }
 
-        /// <summary>A service connected to the url (no login).</summary>
-        public static VcService Connect(Uri url, Cookie cookie)
+        /// <summary>A service connected to the url (no login), over info or else the proxy's plain mapping.</summary>
+        public static VcService Connect(Uri url, Cookie cookie, SoapServiceInfo info = null)
         {
             ClientSpec clientSpec = new ClientSpec();
-            clientSpec.SoapServiceInfo = ServiceInfo;
+            clientSpec.SoapServiceInfo = info ?? ServiceInfo;
             clientSpec.InformalServerName = url.Host;
             VcService service = new VcService(clientSpec);
             ConnectionSpec cnxSpec = new ConnectionSpec();
@@ -69,9 +64,9 @@ namespace Tests.Server
             return service;
         }
 
-        public static VcService Login(Uri url, string user, string password)
+        public static VcService Login(Uri url, string user, string password, SoapServiceInfo info = null)
         {
-            VcService service = Connect(url, null);
+            VcService service = Connect(url, null, info);
             LoginSpec loginSpec = new LoginSpec();
             loginSpec.UserName = user;
             loginSpec.Password = password;

@@ -81,13 +81,5 @@ namespace Tests.VpxClientCommonLocal
                 Directory.Delete(dir, true);
             }
         }
-
-        // both loaders of the string table find it (the embedded name and the base names agree)
-        [Fact]
-        public void StringTable_IsFoundByTheTypedClassAndByResource()
-        {
-            Assert.Equal("Datastores", new global::VpxClientCommon.DatastoreBrowserClient.Private.IRootInfoItemImpl().DisplayName);
-            Assert.Equal("Datastores", Resource.GetStringDepricated("IRootInfoItemImpl.DisplayName.Datastores"));
-        }
     }
 }

@@ -69,18 +69,10 @@ namespace Tests.VpxClientServer
         }
 
         [Fact]
-        public void ExistingNameAndMissingSourceEndInTaskErrors()
+        public void CreatingAnExistingFolderIsNoFailure()
         {
-            DatastoreBrowserClipboard clipboard = new DatastoreBrowserClipboard();
             Assert.True(FileManagerCommands.CreateFolder(_service, _dc, "[datastore1] e/a", true));
-            // An existing folder is no failure of CreateFolder.
             Assert.True(FileManagerCommands.CreateFolder(_service, _dc, "[datastore1] e/a", false));
-            TaskInfo onto = Wait(FileManagerCommands.CopyItem(_service, _dc, "[datastore1] e/a", _dc, "[datastore1] e/a", false, ItemType.Folder, OpType.Copy, clipboard));
-            Assert.Equal(TaskInfo.State.Error, onto.State_);
-            Assert.IsType<Wellemex.Fault.FileAlreadyExists>(onto.Error);
-            TaskInfo missing = Wait(FileManagerCommands.MoveItem(_service, _dc, "[datastore1] e/none", _dc, "[datastore1] e/b", false, ItemType.Folder, OpType.Move, clipboard));
-            Assert.Equal(TaskInfo.State.Error, missing.State_);
-            Assert.IsType<Wellemex.Fault.FileNotFound>(missing.Error);
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using VirtualInfrastructure.Utils;
@@ -67,10 +66,7 @@ namespace Tests.WellemexCore
 
             public StaticServer()
             {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
+                Port = Loopback.FreePort();
                 _listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
                 _listener.Start();
                 _thread = new Thread(Serve) { IsBackground = true };
