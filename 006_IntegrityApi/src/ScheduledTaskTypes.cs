@@ -14,8 +14,14 @@ namespace IntegrityApi {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Action))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AfterStartupTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DailyTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HourlyTaskScheduler))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MethodAction))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MonthlyByDayTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MonthlyByWeekdayTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MonthlyTaskScheduler))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OnceTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RecurrentTaskScheduler))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskScheduler))]
@@ -98,6 +104,7 @@ namespace IntegrityApi {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AfterStartupTaskScheduler))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OnceTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RecurrentTaskScheduler))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -146,6 +153,114 @@ namespace IntegrityApi {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool runAtSpecified;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HourlyTaskScheduler))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public partial class RecurrentTaskScheduler : TaskScheduler {
+        
+        /// <remarks/>
+        public int interval;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DailyTaskScheduler))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public partial class HourlyTaskScheduler : RecurrentTaskScheduler {
+        
+        /// <remarks/>
+        public int minute;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MonthlyTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WeeklyTaskScheduler))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public partial class DailyTaskScheduler : HourlyTaskScheduler {
+        
+        /// <remarks/>
+        public int hour;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public partial class WeeklyTaskScheduler : DailyTaskScheduler {
+        
+        /// <remarks/>
+        public bool sunday;
+        
+        /// <remarks/>
+        public bool monday;
+        
+        /// <remarks/>
+        public bool tuesday;
+        
+        /// <remarks/>
+        public bool wednesday;
+        
+        /// <remarks/>
+        public bool thursday;
+        
+        /// <remarks/>
+        public bool friday;
+        
+        /// <remarks/>
+        public bool saturday;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MonthlyByDayTaskScheduler))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MonthlyByWeekdayTaskScheduler))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public partial class MonthlyTaskScheduler : DailyTaskScheduler {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public partial class MonthlyByDayTaskScheduler : MonthlyTaskScheduler {
+        
+        /// <remarks/>
+        public int day;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public partial class MonthlyByWeekdayTaskScheduler : MonthlyTaskScheduler {
+        
+        /// <remarks/>
+        public WeekOfMonth offset;
+        
+        /// <remarks/>
+        public DayOfWeek weekday;
     }
     
     /// <remarks/>
@@ -247,6 +362,58 @@ namespace IntegrityApi {
         
         /// <remarks/>
         error,
+        
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public enum WeekOfMonth {
+        
+        /// <remarks/>
+        first,
+        
+        /// <remarks/>
+        second,
+        
+        /// <remarks/>
+        third,
+        
+        /// <remarks/>
+        fourth,
+        
+        /// <remarks/>
+        last,
+        
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:integrity")]
+    public enum DayOfWeek {
+        
+        /// <remarks/>
+        sunday,
+        
+        /// <remarks/>
+        monday,
+        
+        /// <remarks/>
+        tuesday,
+        
+        /// <remarks/>
+        wednesday,
+        
+        /// <remarks/>
+        thursday,
+        
+        /// <remarks/>
+        friday,
+        
+        /// <remarks/>
+        saturday,
         
     }
     

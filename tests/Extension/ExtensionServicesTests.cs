@@ -109,7 +109,8 @@ namespace Tests.Extension
             Assert.Equal(new byte[] { 1, 2, 3 }, Convert.FromBase64String(device.Read(3).Data));
         }
 
-        // Job 14: a scheduled update task is created, read back and reconfigured.
+        // Job 14: a scheduled update task is created, read back and reconfigured; its recurring
+        // scheduler (and the enums of the monthly-by-weekday one) convert both ways.
         [Fact]
         public void UpdateServiceCreatesReadsAndReconfiguresAScheduledTask()
         {
@@ -117,12 +118,23 @@ namespace Tests.Extension
             global::Wellemex.Scheduler.ScheduledTaskSpec spec = global::Wellemex.Scheduler.ScheduledTaskSpec.NewInstance();
             spec.Name = "scan " + Guid.NewGuid();
             spec.Enabled = true;
-            spec.Scheduler = global::Wellemex.Scheduler.OnceTaskScheduler.NewInstance();
+            global::Wellemex.Scheduler.DailyTaskScheduler daily = global::Wellemex.Scheduler.DailyTaskScheduler.NewInstance();
+            daily.Hour = 2;
+            daily.Minute = 30;
+            spec.Scheduler = daily;
             global::Wellemex.Scheduler.ScheduledTask task = tasks.Create(_f.Get<global::Wellemex.Folder>(_f.Update, "group-d1"), spec);
-            Assert.Equal(spec.Name, tasks.Get(task).Name);
+            global::Wellemex.Scheduler.ScheduledTaskInfo info = tasks.Get(task);
+            Assert.Equal(spec.Name, info.Name);
+            Assert.Equal(2, ((global::Wellemex.Scheduler.DailyTaskScheduler)info.Scheduler).Hour);
+            global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler monthly = global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler.NewInstance();
+            monthly.Offset = global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler.WeekOfMonth.Last;
+            monthly.Weekday = global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler.DayOfWeek.Friday;
+            spec.Scheduler = monthly;
             spec.Description = "edited";
             tasks.Reconfigure(task, spec);
-            Assert.Equal("edited", tasks.Get(task).Description);
+            info = tasks.Get(task);
+            Assert.Equal("edited", info.Description);
+            Assert.Equal(global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler.DayOfWeek.Friday, ((global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler)info.Scheduler).Weekday);
         }
 
         // Job 16: the update service's generated proxy raises its Completed event for an async call.
