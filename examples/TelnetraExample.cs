@@ -1,8 +1,9 @@
 // Jobs 6, 13, 14 and 16: the services beside the management server, reached with the main
 // server's session. Logs in to the management server, gets the conversion service and the update
 // service through ServiceManager.GetService, adds and lists a conversion job, opens the source
-// computer (its disks and volumes), writes and reads a registry value and a block of its device,
-// imports it (a task that completes), creates, reads back and edits a scheduled update task, and
+// computer (its disks and volumes), queries it (a task holding its volumes), writes and reads a
+// registry value and a block of its device, imports it (a task that completes), creates a daily
+// scheduled update task, reads back its schedule and edits it, and
 // reads that task once more through the update service's generated proxy, whose ...Completed
 // event reports the asynchronous call.
 //   Examples.exe telnetra <server url> <user> <password> <conversion url> <update url>
@@ -79,7 +80,22 @@ namespace Examples
                 Telnetra.DiskSet diskSet = conversion.ManagedObjectIdentifiedBy.GetObject<Telnetra.DiskSet>(Value(computer, "diskSet"));
                 Telnetra.DiskArray disks = diskSet.GetDisks();
                 Telnetra.VolumeArray volumes = diskSet.GetVolumes();
-                Console.WriteLine("  " + disks.Count + " disks, " + volumes.Count + " volumes (first: " + disks[0].Id + ", " + volumes[0].Id + ")");
+                Console.WriteLine("  " + disks.Count + " disks, " + volumes.Count + " volumes");
+
+                // A query of the source: its task holds the disks and volumes, keyed by their ids.
+                Telnetra.VMImporter importer = conversion.ManagedObjectIdentifiedBy.GetObject<Telnetra.VMImporter>("vmImporter");
+                Telnetra.ImageProcessingTask query = importer.QuerySourceInfo(Telnetra.SourceComputerSpec.NewInstance());
+                Telnetra.P2VJobInfo source = jobs.GetJobInfoByTaskId(query.Id);
+                for (int i = 0; i < disks.Count; i++)
+                {
+                    Console.WriteLine("  disk " + disks[i].Id + ": " + Value(source, "disk[\"" + disks[i].Id + "\"].capacityKb") + " KB");
+                }
+                for (int i = 0; i < volumes.Count; i++)
+                {
+                    string v = "volume[\"" + volumes[i].Id + "\"].";
+                    Console.WriteLine("  volume " + volumes[i].Id + ": " + Value(source, v + "mountPoint") + " " + Value(source, v + "fileSystem")
+                                      + ", " + Value(source, v + "capacityKb") + " KB on " + Value(source, v + "disk"));
+                }
 
                 // A registry value of its hive.
                 Telnetra.RegistryHive hive = conversion.ManagedObjectIdentifiedBy.GetObject<Telnetra.RegistryHive>(Value(computer, "registryHive"));
@@ -103,7 +119,6 @@ namespace Examples
                                   + Encoding.ASCII.GetString(Convert.FromBase64String(back.Data), 0, 14) + "\"");
 
                 // An import: a task that completes, seen as the job of that task.
-                Telnetra.VMImporter importer = conversion.ManagedObjectIdentifiedBy.GetObject<Telnetra.VMImporter>("vmImporter");
                 Telnetra.TargetVMSpec target = Telnetra.TargetVMSpec.NewInstance();
                 target.VmName = "imported";
                 Telnetra.ImageProcessingTask task = importer.DoImport(Telnetra.SourceComputerSpec.NewInstance(), target, Telnetra.ImportParams.NewInstance());
@@ -114,20 +129,24 @@ namespace Examples
                     Thread.Sleep(100);
                     state = jobs.GetJobState(importJob.JobID);
                 }
-                Console.WriteLine("import task " + task.Id + " (job " + importJob.JobID + "): " + state);
+                Console.WriteLine("import task " + task.Id + " (job " + importJob.JobID + ", VM " + Value(importJob, "vmName") + "): " + state);
 
-                // A scheduled update task on the root folder.
+                // A daily scheduled update task on the root folder.
                 Integrity.ScheduledTaskManager tasks = update.ManagedObjectIdentifiedBy.GetObject<Integrity.ScheduledTaskManager>("integrityScheduledTaskManager");
                 Wellemex.Scheduler.ScheduledTaskSpec spec = Wellemex.Scheduler.ScheduledTaskSpec.NewInstance();
                 spec.Name = "nightly scan";
                 spec.Description = "scan the inventory for updates";
                 spec.Enabled = true;
-                Wellemex.Scheduler.OnceTaskScheduler once = Wellemex.Scheduler.OnceTaskScheduler.NewInstance();
-                once.RunAt = DateTime.Now.AddDays(1);
-                spec.Scheduler = once;
+                Wellemex.Scheduler.DailyTaskScheduler daily = Wellemex.Scheduler.DailyTaskScheduler.NewInstance();
+                daily.Hour = 2;
+                daily.Minute = 30;
+                daily.Interval = 1;
+                spec.Scheduler = daily;
                 Wellemex.Scheduler.ScheduledTask scheduled = tasks.Create(vc.ServiceInstanceContent.RootFolder, spec);
                 Wellemex.Scheduler.ScheduledTaskInfo info = tasks.Get(scheduled);
-                Console.WriteLine("scheduled task " + scheduled.Id + ": " + info.Name + ", next run " + info.NextRunTime);
+                Wellemex.Scheduler.DailyTaskScheduler schedule = (Wellemex.Scheduler.DailyTaskScheduler)info.Scheduler;
+                Console.WriteLine("scheduled task " + scheduled.Id + ": " + info.Name + ", " + info.Scheduler.GetType().Name + " at "
+                                  + schedule.Hour.ToString("00") + ":" + schedule.Minute.ToString("00") + ", interval " + schedule.Interval);
                 spec.Description = "scan the inventory for updates, twice";
                 tasks.Reconfigure(scheduled, spec);
                 Console.WriteLine("  reconfigured: " + tasks.Get(scheduled).Description);

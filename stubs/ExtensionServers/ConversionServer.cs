@@ -1,15 +1,16 @@
 // Part of the extension-servers stand-in (see Program.cs): the conversion server's operations.
-// It keeps what the calls give it: conversion jobs and scheduled jobs in memory, the source computer
-// from computer.xml (its disks and volumes), a registry hive in registry.txt (keys in brackets,
-// then name=type:value lines), and a block device backed by disk.img. Import, reconfigure and the
-// other image-processing requests return a task that completes shortly after, as a job one can
-// look up by the task's id.
+// It keeps what the calls give it: conversion jobs in memory, the source computer from
+// computer.xml (its disks and volumes), a registry hive in registry.txt (keys in brackets, then
+// name=type:value lines), and a block device backed by disk.img. A source query and an import
+// return a task that completes shortly after, as a job one can look up by the task's id: the job
+// of a query describes the source's disks and volumes, the job of an import its request.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Threading;
 using System.Xml.Serialization;
+using ManagementServer;
 using TelnetraApi;
 
 namespace ExtensionServers
@@ -53,24 +54,15 @@ namespace ExtensionServers
             public string TaskId;
         }
 
-        private sealed class ScheduledJob
-        {
-            public string Id;
-            public string Name;
-            public TelnetraP2VScheduledJobSpec Spec;
-        }
-
         private readonly object _sync = new object();
         private readonly string _dataDir;
         private readonly Dictionary<int, Job> _jobs = new Dictionary<int, Job>();
-        private readonly Dictionary<string, ScheduledJob> _scheduled = new Dictionary<string, ScheduledJob>();
         private readonly SortedDictionary<string, SortedDictionary<string, string>> _hive =
             new SortedDictionary<string, SortedDictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
         private readonly ComputerFile _computer;
         private readonly FileStream _device;
         private int _nextJob = 1;
         private int _nextTask = 1;
-        private int _nextScheduled = 1;
 
         public ConversionServer(string dataDir)
         {
@@ -137,11 +129,6 @@ namespace ExtensionServers
             return ProxyInfo();
         }
 
-        public TelnetraProxyInfo OpenExistingComputer(ManagedObjectReference _this, TelnetraObjectLocator actual)
-        {
-            return ProxyInfo();
-        }
-
         private TelnetraProxyInfo ProxyInfo()
         {
             TelnetraProxyInfo info = new TelnetraProxyInfo();
@@ -155,27 +142,15 @@ namespace ExtensionServers
             return info;
         }
 
-        public string RunDiagnostics(ManagedObjectReference _this, int level)
-        {
-            lock (_sync)
-            {
-                return "level " + level + ": " + _jobs.Count + " jobs, " + _scheduled.Count + " scheduled jobs";
-            }
-        }
-
-        public void PrintRefHistory(ManagedObjectReference _this, int objPointer)
-        {
-        }
-
         #endregion
 
-        #region Image processing (VMImporter, ImageProcessor, SysReconfig, VMCreator)
+        #region VMImporter
 
         /// <summary>
-        /// A task of the image processing: a job that runs and completes a moment later; its id is the
-        /// task's id.
+        /// A task of the importer: a job that runs and completes a moment later; its id is the task's
+        /// id, its properties what the task holds.
         /// </summary>
-        private ManagedObjectReference NewTask(DynamicData about)
+        private ManagedObjectReference NewTask(List<DynamicProperty> props)
         {
             Job job;
             lock (_sync)
@@ -183,7 +158,7 @@ namespace ExtensionServers
                 job = new Job();
                 job.Id = _nextJob++;
                 job.Spec = new TelnetraP2VJobSpec();
-                job.Spec.dynamicProperty = about != null ? about.dynamicProperty : null;
+                job.Spec.dynamicProperty = props.ToArray();
                 job.State = TelnetraP2VJobState.running;
                 job.TaskId = "task-" + _nextTask++;
                 _jobs[job.Id] = job;
@@ -203,70 +178,52 @@ namespace ExtensionServers
             return Ref("TelnetraImageProcessingTask", job.TaskId);
         }
 
+        /// <summary>The properties a request's data object carries.</summary>
+        private static void AddFrom(List<DynamicProperty> props, DynamicData data)
+        {
+            if (data != null && data.dynamicProperty != null)
+            {
+                props.AddRange(data.dynamicProperty);
+            }
+        }
+
+        /// <summary>
+        /// The task holds the source's name, its volumes (mount point, file system, capacity and disk)
+        /// and its disks (capacity), from computer.xml, under property paths keyed by their ids, e.g.
+        /// volume["volume-0"].mountPoint; the ids are the ones GetDisks and GetVolumes give.
+        /// </summary>
         public ManagedObjectReference QuerySourceInfo(ManagedObjectReference _this, TelnetraSourceComputerSpec source)
         {
-            return NewTask(source);
+            List<DynamicProperty> props = new List<DynamicProperty>();
+            AddFrom(props, source);
+            props.Add(Prop("name", _computer.name));
+            foreach (DiskEntry d in _computer.disks ?? new DiskEntry[0])
+            {
+                props.Add(Prop("disk[\"" + d.id + "\"].capacityKb", d.capacityKb));
+            }
+            foreach (VolumeEntry v in _computer.volumes ?? new VolumeEntry[0])
+            {
+                string path = "volume[\"" + v.id + "\"].";
+                props.Add(Prop(path + "mountPoint", v.mountPoint));
+                props.Add(Prop(path + "fileSystem", v.fileSystem));
+                props.Add(Prop(path + "capacityKb", v.capacityKb));
+                props.Add(Prop(path + "disk", v.disk));
+            }
+            return NewTask(props);
         }
 
-        public ManagedObjectReference CheckDestAvailable(ManagedObjectReference _this, TelnetraTargetVMSpec target)
-        {
-            return NewTask(target);
-        }
-
-        public ManagedObjectReference CheckDestParams(ManagedObjectReference _this, TelnetraSourceComputerSpec source, TelnetraTargetVMSpec target, TelnetraImportParams @params, long[] diskSizes)
-        {
-            return NewTask(target);
-        }
-
-        public ManagedObjectReference CheckFileShareAccess(ManagedObjectReference _this, string path, string username, string password)
-        {
-            return NewTask(null);
-        }
-
-        public ManagedObjectReference GetDiskSizes(ManagedObjectReference _this, TelnetraSourceComputerSpec source, TelnetraImportParams @params)
-        {
-            return NewTask(source);
-        }
-
+        /// <summary>The import's job tells of its request: the target VM's name and the specs' properties.</summary>
         public ManagedObjectReference DoImport(ManagedObjectReference _this, TelnetraSourceComputerSpec source, TelnetraTargetVMSpec dest, TelnetraImportParams @params)
         {
-            return NewTask(dest);
-        }
-
-        public ManagedObjectReference DoReconfig(ManagedObjectReference _this, TelnetraEvteToSourceVMSpec target, TelnetraReconfigParams @params)
-        {
-            return NewTask(target);
-        }
-
-        public ManagedObjectReference DoCustomize(ManagedObjectReference _this, TelnetraEvteToSourceVMSpec target, TelnetraCustomizeParams @params, bool deleteUploads)
-        {
-            return NewTask(target);
-        }
-
-        public ManagedObjectReference ProcessComputer(ManagedObjectReference _this, TelnetraObjectLocator comp, TelnetraImageProcessingOptions options)
-        {
-            return NewTask(options);
-        }
-
-        public TelnetraPrerequisites GetPrerequisites(ManagedObjectReference _this, TelnetraObjectLocator comp)
-        {
-            return new TelnetraPrerequisites();
-        }
-
-        public TelnetraDeviceMappingResult RemapDevices(ManagedObjectReference _this, VirtualMachineConfigInfo sourceConfig, TelnetraVMOptions options)
-        {
-            return new TelnetraDeviceMappingResult();
-        }
-
-        public TelnetraVmSpec CreateVM(ManagedObjectReference _this, TelnetraVMOptions options)
-        {
-            TelnetraVmSpec spec = new TelnetraVmSpec();
-            spec.dynamicProperty = options != null ? options.dynamicProperty : null;
-            return spec;
-        }
-
-        public void DestroyVM(ManagedObjectReference _this, TelnetraEvteToSourceVMSpec vmSpec)
-        {
+            List<DynamicProperty> props = new List<DynamicProperty>();
+            AddFrom(props, source);
+            AddFrom(props, dest);
+            AddFrom(props, @params);
+            if (dest != null)
+            {
+                props.Add(Prop("vmName", dest.vmName));
+            }
+            return NewTask(props);
         }
 
         #endregion
@@ -296,73 +253,11 @@ namespace ExtensionServers
             }
         }
 
-        private static string NameOf(DynamicData spec)
-        {
-            if (spec != null && spec.dynamicProperty != null)
-            {
-                foreach (DynamicProperty p in spec.dynamicProperty)
-                {
-                    if (p.name == "name" && p.val != null)
-                    {
-                        return p.val.ToString();
-                    }
-                }
-            }
-            return null;
-        }
-
-        public string AddScheduledJob(ManagedObjectReference _this, TelnetraP2VScheduledJobSpec jobspec)
-        {
-            lock (_sync)
-            {
-                string name = NameOf(jobspec);
-                CheckName(name, null);
-                ScheduledJob job = new ScheduledJob();
-                job.Id = "scheduledJob-" + _nextScheduled++;
-                job.Name = name;
-                job.Spec = jobspec;
-                _scheduled[job.Id] = job;
-                return job.Id;
-            }
-        }
-
-        public void CommitScheduledJobEditing(ManagedObjectReference _this, TelnetraP2VEditableScheduledJobSpec jobSpec)
-        {
-            lock (_sync)
-            {
-                ScheduledJob job;
-                if (jobSpec == null || jobSpec.jobID == null || !_scheduled.TryGetValue(jobSpec.jobID, out job))
-                {
-                    throw Fault(new TelnetraFaultInvalidP2VJobError(), "No scheduled job " + (jobSpec != null ? jobSpec.jobID : null));
-                }
-                string name = NameOf(jobSpec);
-                CheckName(name, job.Id);
-                job.Name = name;
-                job.Spec = jobSpec;
-            }
-        }
-
         public int[] GetJobs(ManagedObjectReference _this)
         {
             lock (_sync)
             {
                 return new List<int>(_jobs.Keys).ToArray();
-            }
-        }
-
-        public int[] GetJobsWithState(ManagedObjectReference _this, TelnetraP2VJobState jobState)
-        {
-            lock (_sync)
-            {
-                List<int> ids = new List<int>();
-                foreach (Job job in _jobs.Values)
-                {
-                    if (job.State == jobState)
-                    {
-                        ids.Add(job.Id);
-                    }
-                }
-                return ids.ToArray();
             }
         }
 
@@ -415,22 +310,6 @@ namespace ExtensionServers
             }
         }
 
-        public TelnetraP2VScheduledJobInfo GetScheduledJobInfo(ManagedObjectReference _this, string jobID)
-        {
-            lock (_sync)
-            {
-                ScheduledJob job;
-                if (jobID == null || !_scheduled.TryGetValue(jobID, out job))
-                {
-                    throw Fault(new TelnetraFaultInvalidP2VJobError(), "No scheduled job " + jobID);
-                }
-                TelnetraP2VScheduledJobInfo info = new TelnetraP2VScheduledJobInfo();
-                info.jobID = job.Id;
-                info.dynamicProperty = job.Spec != null ? job.Spec.dynamicProperty : null;
-                return info;
-            }
-        }
-
         public void StartJob(ManagedObjectReference _this, int jobID)
         {
             lock (_sync)
@@ -457,51 +336,6 @@ namespace ExtensionServers
             }
         }
 
-        public void DeleteJob(ManagedObjectReference _this, int jobID)
-        {
-            lock (_sync)
-            {
-                Job job = GetJob(jobID);
-                if (job.State == TelnetraP2VJobState.running)
-                {
-                    throw Fault(new TelnetraFaultInvalidP2VJobStateError(), "Job " + jobID + " is running");
-                }
-                _jobs.Remove(jobID);
-            }
-        }
-
-        /// <summary>A scheduled job's name must be given and not used by another scheduled job.</summary>
-        private void CheckName(string name, string exceptId)
-        {
-            if (String.IsNullOrEmpty(name))
-            {
-                throw Fault(new TelnetraFaultInvalidP2VJobParameterError(), "The scheduled task has no name");
-            }
-            foreach (ScheduledJob job in _scheduled.Values)
-            {
-                if (job.Id != exceptId && String.Equals(job.Name, name, StringComparison.OrdinalIgnoreCase))
-                {
-                    throw Fault(new TelnetraFaultInvalidP2VJobParameterError(), "A scheduled task named " + name + " exists");
-                }
-            }
-        }
-
-        public void CheckScheduledTaskName(ManagedObjectReference _this, string name)
-        {
-            lock (_sync)
-            {
-                CheckName(name, null);
-            }
-        }
-
-        public void CheckCustomization(ManagedObjectReference _this, string guestOs)
-        {
-            if (guestOs == null || !guestOs.StartsWith("win", StringComparison.OrdinalIgnoreCase))
-            {
-                throw Fault(new TelnetraFaultUfaFault(), "No customization for guest " + guestOs);
-            }
-        }
-
         #endregion
 
         #region RegistryHive
@@ -515,7 +349,7 @@ namespace ExtensionServers
         {
             if (File.Exists(HiveFile))
             {
-                ParseInto(File.ReadAllText(HiveFile), null);
+                ParseInto(File.ReadAllText(HiveFile));
             }
             else
             {
@@ -527,25 +361,15 @@ namespace ExtensionServers
 
         private void SaveHive()
         {
-            File.WriteAllText(HiveFile, Dump(null));
+            File.WriteAllText(HiveFile, Dump());
         }
 
-        private static bool Under(string key, string path)
-        {
-            return path == null || String.Equals(key, path, StringComparison.OrdinalIgnoreCase)
-                || key.StartsWith(path + @"\", StringComparison.OrdinalIgnoreCase);
-        }
-
-        /// <summary>The keys at and under path as text: "[key]" lines followed by "name=type:value".</summary>
-        private string Dump(string path)
+        /// <summary>The keys as text: "[key]" lines followed by "name=type:value".</summary>
+        private string Dump()
         {
             StringBuilder sb = new StringBuilder();
             foreach (KeyValuePair<string, SortedDictionary<string, string>> key in _hive)
             {
-                if (!Under(key.Key, path))
-                {
-                    continue;
-                }
                 sb.Append('[').Append(key.Key).Append(']').Append('\n');
                 foreach (KeyValuePair<string, string> v in key.Value)
                 {
@@ -555,7 +379,7 @@ namespace ExtensionServers
             return sb.ToString();
         }
 
-        private void ParseInto(string text, string path)
+        private void ParseInto(string text)
         {
             SortedDictionary<string, string> current = null;
             foreach (string raw in text.Split('\n'))
@@ -563,13 +387,8 @@ namespace ExtensionServers
                 string line = raw.TrimEnd('\r');
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
-                    string key = line.Substring(1, line.Length - 2);
-                    if (!Under(key, path))
-                    {
-                        throw Fault(new InvalidArgument(), "Key " + key + " is not under " + path);
-                    }
                     current = new SortedDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    _hive[key] = current;
+                    _hive[line.Substring(1, line.Length - 2)] = current;
                 }
                 else if (current != null && line.Contains("="))
                 {
@@ -612,29 +431,6 @@ namespace ExtensionServers
             }
         }
 
-        public void DeleteKey(ManagedObjectReference _this, string path, bool ignoreNotFoundError)
-        {
-            lock (_sync)
-            {
-                if (!_hive.ContainsKey(path ?? ""))
-                {
-                    if (ignoreNotFoundError)
-                    {
-                        return;
-                    }
-                    Key(path);
-                }
-                foreach (string k in new List<string>(_hive.Keys))
-                {
-                    if (Under(k, path))
-                    {
-                        _hive.Remove(k);
-                    }
-                }
-                SaveHive();
-            }
-        }
-
         public void CreateKey(ManagedObjectReference _this, string path)
         {
             lock (_sync)
@@ -648,35 +444,6 @@ namespace ExtensionServers
                     _hive[path] = new SortedDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                     SaveHive();
                 }
-            }
-        }
-
-        public string SaveKey(ManagedObjectReference _this, string path)
-        {
-            lock (_sync)
-            {
-                Key(path);
-                return Dump(path);
-            }
-        }
-
-        public void RestoreKey(ManagedObjectReference _this, string path, string data)
-        {
-            lock (_sync)
-            {
-                foreach (string k in new List<string>(_hive.Keys))
-                {
-                    if (Under(k, path))
-                    {
-                        _hive.Remove(k);
-                    }
-                }
-                ParseInto(data ?? "", path);
-                if (!_hive.ContainsKey(path))
-                {
-                    _hive[path] = new SortedDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                }
-                SaveHive();
             }
         }
 
@@ -756,31 +523,14 @@ namespace ExtensionServers
             }
         }
 
-        public void DeleteValue(ManagedObjectReference _this, string keyPath, string valueName, bool ignoreNotFoundError)
-        {
-            lock (_sync)
-            {
-                SortedDictionary<string, string> key = Key(keyPath);
-                if (!key.Remove(valueName ?? "") && !ignoreNotFoundError)
-                {
-                    throw Fault(new NotFound(), "Registry value " + keyPath + @"\" + valueName + " not found");
-                }
-                SaveHive();
-            }
-        }
-
         public string GetRootKeyPath(ManagedObjectReference _this)
         {
             return "HKLM";
         }
 
-        public void PreserveDriveLetters(ManagedObjectReference _this, long majorOsVersion, TelnetraVolumeMapping[] volumeMappings)
-        {
-        }
-
         #endregion
 
-        #region BlockDevice, DiskSet, Disposable
+        #region BlockDevice, DiskSet
 
         public long GetSize(ManagedObjectReference _this)
         {
@@ -850,14 +600,6 @@ namespace ExtensionServers
                 refs.Add(Ref("TelnetraVolume", v.id));
             }
             return refs.ToArray();
-        }
-
-        public void Dispose(ManagedObjectReference _this)
-        {
-        }
-
-        public void MakeSticky(ManagedObjectReference _this)
-        {
         }
 
         #endregion

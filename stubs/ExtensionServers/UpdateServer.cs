@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using IntegrityApi;
+using ManagementServer;
 
 namespace ExtensionServers
 {
@@ -110,14 +111,6 @@ namespace ExtensionServers
                 t.Spec = spec;
                 t.Modified = DateTime.UtcNow;
             }
-        }
-
-        public void Dispose(ManagedObjectReference _this)
-        {
-        }
-
-        public void MakeSticky(ManagedObjectReference _this)
-        {
         }
     }
 }

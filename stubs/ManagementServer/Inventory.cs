@@ -12,14 +12,16 @@ using VimApi;
 namespace ManagementServer
 {
     /// <summary>A fault to be sent back as a SOAP fault.</summary>
-    public class VimFaultException : Exception
+    public class VimFaultException : SoapFaultException
     {
-        public readonly MethodFault Fault;
-
         public VimFaultException(MethodFault fault, string message)
-            : base(message)
+            : base(fault, message)
         {
-            Fault = fault;
+        }
+
+        public new MethodFault Fault
+        {
+            get { return (MethodFault)base.Fault; }
         }
     }
 

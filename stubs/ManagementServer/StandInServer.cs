@@ -1,11 +1,9 @@
-// Part of the management-server stand-in (see Program.cs): the HTTP side. An HttpListener on
-// 127.0.0.1 takes SOAP POSTs at any path, checks the session cookie, and hands the call to
-// VimOperations by the name of the request element.
+// Part of the management-server stand-in (see Program.cs): the HTTP side. Through SoapListener it
+// takes SOAP POSTs at any path and hands the call, with its session (found by cookie), to
+// VimOperations by the name of the request element; /folder/ paths go to the datastore files.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
-using System.Reflection;
 using System.Threading;
 using VimApi;
 
@@ -32,25 +30,21 @@ namespace ManagementServer
             new Dictionary<string, KeyValuePair<ManagedObjectReference, Dictionary<string, string>>>();
     }
 
-    public sealed class StandInServer : IDisposable
+    public sealed class StandInServer : SoapListener
     {
         public const string CookieName = "soap_session";
 
         /// <summary>The codec of the proxy VimApi.InternalVimService.</summary>
         internal static readonly SoapCodec Codec = new SoapCodec(typeof(InternalVimService), typeof(MethodFault), "urn:internalvim25");
 
-        private readonly HttpListener _listener = new HttpListener();
-        private readonly List<HttpListenerContext> _pending = new List<HttpListenerContext>();
         private readonly VimOperations _ops;
         private readonly int _port;
-        private volatile bool _stopped;
 
-        public StandInServer(int port, string dataFile)
+        public StandInServer(int port, string dataFile) : base(port)
         {
             _port = port;
             Inventory = Inventory.Load(dataFile);
             _ops = new VimOperations(this);
-            _listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
         public Inventory Inventory { get; private set; }
@@ -63,169 +57,29 @@ namespace ManagementServer
             get { return new Uri("http://127.0.0.1:" + _port + "/sdk"); }
         }
 
-        public bool Stopped
+        /// <summary>A waiting WaitForUpdates wakes and sees the server stopped.</summary>
+        protected override void OnStopping()
         {
-            get { return _stopped; }
-        }
-
-        /// <summary>Written for each request: operation name and outcome.</summary>
-        public TextWriter Log = TextWriter.Null;
-
-        public void Start()
-        {
-            _listener.Start();
-            _listener.BeginGetContext(OnContext, null);
-        }
-
-        /// <summary>
-        /// Stops listening and drops the requests under way (a waiting WaitForUpdates sees its
-        /// connection closed).
-        /// </summary>
-        public void Stop()
-        {
-            if (_stopped)
-            {
-                return;
-            }
-            _stopped = true;
             lock (Inventory.Sync)
             {
                 Monitor.PulseAll(Inventory.Sync);
             }
-            HttpListenerContext[] pending;
-            lock (_pending)
-            {
-                pending = _pending.ToArray();
-            }
-            foreach (HttpListenerContext ctx in pending)
-            {
-                try { ctx.Response.Abort(); } catch (Exception) { }
-            }
-            try { _listener.Stop(); } catch (Exception) { }
-            try { _listener.Close(); } catch (Exception) { }
         }
 
-        public void Dispose()
+        protected override void HandleRequest(HttpListenerContext ctx)
         {
-            Stop();
-        }
-
-        private void OnContext(IAsyncResult ar)
-        {
-            HttpListenerContext ctx;
-            try
-            {
-                ctx = _listener.EndGetContext(ar);
-            }
-            catch (Exception)
-            {
-                return;
-            }
-            if (!_stopped)
-            {
-                try { _listener.BeginGetContext(OnContext, null); } catch (Exception) { }
-            }
-            ThreadPool.QueueUserWorkItem(delegate { Handle(ctx); });
-        }
-
-        private void Handle(HttpListenerContext ctx)
-        {
-            lock (_pending)
-            {
-                _pending.Add(ctx);
-            }
-            try
-            {
-                HandleSoap(ctx);
-            }
-            catch (Exception e)
-            {
-                if (!_stopped)
-                {
-                    Log.WriteLine("error: " + e);
-                }
-                try { ctx.Response.Abort(); } catch (Exception) { }
-            }
-            finally
-            {
-                lock (_pending)
-                {
-                    _pending.Remove(ctx);
-                }
-            }
-        }
-
-        private void HandleSoap(HttpListenerContext ctx)
-        {
-            HttpListenerResponse resp = ctx.Response;
             if (ctx.Request.Url.AbsolutePath.StartsWith("/folder/"))
             {
                 _ops.HandleFolderRequest(ctx, FindSession(ctx.Request));
                 return;
             }
-            if (ctx.Request.HttpMethod != "POST")
+            Serve(ctx, Codec, "", delegate { return new InvalidRequest(); }, delegate(string opName, object[] args)
             {
-                resp.StatusCode = 405;
-                resp.Close();
-                return;
-            }
-            MemoryStream output = new MemoryStream();
-            string opName = null;
-            int status = 200;
-            try
-            {
-                SoapOperation op;
-                object[] args;
-                try
-                {
-                    args = Codec.ReadRequest(ctx.Request.InputStream, out opName, out op);
-                }
-                catch (Exception e)
-                {
-                    InvalidRequest f = new InvalidRequest();
-                    throw new VimFaultException(f, "Unreadable request: " + e.Message);
-                }
-                if (op == null)
-                {
-                    throw new VimFaultException(new MethodNotFound0(), "Unknown operation " + opName);
-                }
-                Session session = FindSession(ctx.Request);
                 CallContext call = new CallContext();
-                call.Session = session;
-                call.Response = resp;
-                object result = _ops.Invoke(opName, args, call);
-                if (_stopped)
-                {
-                    resp.Abort();
-                    return;
-                }
-                Codec.WriteResponse(output, op, result);
-                Log.WriteLine(opName + ": ok");
-            }
-            catch (VimFaultException vfe)
-            {
-                if (_stopped)
-                {
-                    resp.Abort();
-                    return;
-                }
-                output.SetLength(0);
-                status = 500;
-                MethodFault fault = vfe.Fault is MethodNotFound0 ? null : vfe.Fault;
-                Codec.WriteFault(output, fault, vfe.Message);
-                Log.WriteLine(opName + ": fault " + (fault != null ? fault.GetType().Name : "") + " " + vfe.Message);
-            }
-            resp.StatusCode = status;
-            resp.ContentType = "text/xml; charset=utf-8";
-            resp.ContentLength64 = output.Length;
-            output.Position = 0;
-            output.CopyTo(resp.OutputStream);
-            resp.OutputStream.Close();
-        }
-
-        /// <summary>Stands for a request element the proxy has no operation of.</summary>
-        private sealed class MethodNotFound0 : MethodFault
-        {
+                call.Session = FindSession(ctx.Request);
+                call.Response = ctx.Response;
+                return _ops.Invoke(opName, args, call);
+            });
         }
 
         private Session FindSession(HttpListenerRequest req)

@@ -10,13 +10,11 @@
 //  - the compatibility checker: compares the CPU features a VM needs (from the VM's power state,
 //    the host it runs on and its CPU feature mask) with those of a destination host (from the
 //    host's hardware) or of an explicit feature set;
-//  - the debug manager: configuration updates go into the server's settings (OptionManager),
-//    shutdown stops the stand-in.
+//  - the debug manager: configuration updates go into the server's settings (OptionManager).
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using VimApi;
 
 namespace ManagementServer
@@ -276,33 +274,6 @@ namespace ManagementServer
                 Inv.TryGetPath(mo, "runtime.host", out runHost);
             }
             return runHost is ManagedObjectReference && ((ManagedObjectReference)runHost).Value == host.Value;
-        }
-
-        public string[] EnumeratePath(CallContext call, ManagedObjectReference _this, string path)
-        {
-            Inv.Get(_this);
-            string prefix = (path ?? "").TrimEnd('/') + "/";
-            SortedDictionary<string, bool> children = new SortedDictionary<string, bool>(StringComparer.Ordinal);
-            lock (_debugSync)
-            {
-                foreach (string name in CounterNames())
-                {
-                    if (name == prefix.TrimEnd('/'))
-                    {
-                        return new string[0];
-                    }
-                    if (name.StartsWith(prefix, StringComparison.Ordinal))
-                    {
-                        int end = name.IndexOf('/', prefix.Length);
-                        children[(end < 0) ? name : name.Substring(0, end)] = true;
-                    }
-                }
-            }
-            if (children.Count == 0)
-            {
-                throw InvalidArgument("path", "No counter path " + path);
-            }
-            return new List<string>(children.Keys).ToArray();
         }
 
         /// <summary>The counters there are: those counted so far and the ones always there.</summary>
@@ -791,17 +762,6 @@ namespace ManagementServer
                 values.Add(ov);
                 Inv.Set(options, "setting", values.ToArray());
             }
-        }
-
-        /// <summary>Stops the stand-in once the reply has gone.</summary>
-        public void DebugShutdown(CallContext call, ManagedObjectReference _this)
-        {
-            Inv.Get(_this);
-            ThreadPool.QueueUserWorkItem(delegate
-            {
-                Thread.Sleep(200);
-                _server.Stop();
-            });
         }
 
         #endregion

@@ -89,12 +89,6 @@ namespace ManagementServer
             return prefix + "-" + Interlocked.Increment(ref _nextId);
         }
 
-        private ManagedObjectState Service(string property)
-        {
-            ManagedObjectState si = Inv.Get(Inventory.MoRef("ServiceInstance", "ServiceInstance"));
-            return si;
-        }
-
         #region Service instance and sessions
 
         public ServiceContent RetrieveServiceContent(CallContext call, ManagedObjectReference _this)
