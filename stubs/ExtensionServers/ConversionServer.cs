@@ -287,14 +287,6 @@ namespace ExtensionServers
             return info;
         }
 
-        public TelnetraP2VJobInfo GetJobInfo(ManagedObjectReference _this, int jobID)
-        {
-            lock (_sync)
-            {
-                return Info(GetJob(jobID));
-            }
-        }
-
         public TelnetraP2VJobInfo GetJobInfoByTaskId(ManagedObjectReference _this, string taskID)
         {
             lock (_sync)
@@ -320,19 +312,6 @@ namespace ExtensionServers
                     throw Fault(new TelnetraFaultInvalidP2VJobStateError(), "Job " + jobID + " is " + job.State);
                 }
                 job.State = TelnetraP2VJobState.running;
-            }
-        }
-
-        public void StopJob(ManagedObjectReference _this, int jobID)
-        {
-            lock (_sync)
-            {
-                Job job = GetJob(jobID);
-                if (job.State != TelnetraP2VJobState.running)
-                {
-                    throw Fault(new TelnetraFaultInvalidP2VJobStateError(), "Job " + jobID + " is " + job.State);
-                }
-                job.State = TelnetraP2VJobState.stopped;
             }
         }
 
@@ -406,29 +385,6 @@ namespace ExtensionServers
                 throw Fault(new NotFound(), "Registry key " + path + " not found");
             }
             return key;
-        }
-
-        public TelnetraRegistryKeyInfo QueryKey(ManagedObjectReference _this, string path)
-        {
-            lock (_sync)
-            {
-                SortedDictionary<string, string> key = Key(path);
-                List<DynamicProperty> props = new List<DynamicProperty>();
-                foreach (string k in _hive.Keys)
-                {
-                    if (k.StartsWith(path + @"\", StringComparison.OrdinalIgnoreCase) && k.IndexOf('\\', path.Length + 1) < 0)
-                    {
-                        props.Add(Prop("subKey", k.Substring(path.Length + 1)));
-                    }
-                }
-                foreach (string v in key.Keys)
-                {
-                    props.Add(Prop("value", v));
-                }
-                TelnetraRegistryKeyInfo info = new TelnetraRegistryKeyInfo();
-                info.dynamicProperty = props.ToArray();
-                return info;
-            }
         }
 
         public void CreateKey(ManagedObjectReference _this, string path)
