@@ -1,10 +1,12 @@
 // Jobs 1-5: the client runtime (Wellemex) against a management server, through its generated
-// SOAP proxy (VimApi.InternalVimService). Connects and logs in, prints the inventory tree and a
-// VM's properties, powers the VM on and waits for its task, prints the change it is told of,
-// prints a permission answer, powers the VM off again and logs out. A wrong password prints the
-// InvalidLogin fault.
+// SOAP proxy (VimApi.InternalVimService). Connects and logs in, builds the inventory tree through
+// the server's views (opening the containers its topology names), prints it, a few topology
+// answers and a VM's properties, powers the VM on and waits for its task, prints the change it is
+// told of, prints a permission answer, powers the VM off again and logs out. A wrong password
+// prints the InvalidLogin fault.
 //   Examples.exe server <server url> <user> <password>
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Soap;
@@ -60,6 +62,29 @@ namespace Examples
                     Console.Error.WriteLine("no inventory within 60 s");
                     return 1;
                 }
+                // Through the server's views the tree holds the containers a user opens: open them
+                // all, as the topology (which follows the whole inventory) names them.
+                WellemexSupport.Inventory.Topology topology = inventory.Topology;
+                ManualResetEvent topologyReady = new ManualResetEvent(false);
+                topology.ChangeListeners += delegate { topologyReady.Set(); };
+                if (!topologyReady.WaitOne(60000))
+                {
+                    Console.Error.WriteLine("no topology within 60 s");
+                    return 1;
+                }
+                List<ManagedEntity> entities = new List<ManagedEntity>();
+                AddDescendants(topology, topology.Root, entities);
+                AutoResetEvent treeChanged = new AutoResetEvent(false);
+                inventory.InventoryChangeListeners += delegate { treeChanged.Set(); };
+                inventory.SetChildrenDataSubscription(entities, true);
+                while (!TreeHolds(inventory.Root, entities))
+                {
+                    if (!treeChanged.WaitOne(60000))
+                    {
+                        Console.Error.WriteLine("the opened containers did not fill the tree within 60 s");
+                        return 1;
+                    }
+                }
                 Console.WriteLine("inventory:");
                 VirtualMachine vm = null;
                 PrintTree(inventory.Root, "  ", ref vm);
@@ -68,6 +93,16 @@ namespace Examples
                     Console.Error.WriteLine("no powered-off VM to power on");
                     return 1;
                 }
+                ManagedEntity datacenter = topology.ParentOf(vm);
+                while (datacenter != null && !(datacenter is Datacenter))
+                {
+                    datacenter = topology.ParentOf(datacenter);
+                }
+                Console.WriteLine("topology: " + topology.NameOf(datacenter) + " exists " + topology.Exists(datacenter)
+                                  + ", " + topology.NameOf(vm) + " exists " + topology.Exists(vm)
+                                  + ", its parent " + topology.NameOf(topology.ParentOf(vm))
+                                  + " (holding " + topology.ChildrenOf(topology.ParentOf(vm)).Count + ")"
+                                  + ", its resource pool " + topology.NameOf(topology.ResourcePoolOf(vm)));
 
                 // A VM's properties, read through the property collector.
                 Wellemex.Vm.RuntimeInfo runtime = vm.GetRuntime();
@@ -138,6 +173,36 @@ namespace Examples
             }
             Console.WriteLine("logged out");
             return 0;
+        }
+
+        private static void AddDescendants(WellemexSupport.Inventory.Topology topology, ManagedEntity entity, List<ManagedEntity> entities)
+        {
+            entities.Add(entity);
+            foreach (ManagedEntity child in topology.ChildrenOf(entity))
+            {
+                if (!entities.Contains(child))
+                {
+                    AddDescendants(topology, child, entities);
+                }
+            }
+        }
+
+        /// <summary>Whether every entity has a node in the tree.</summary>
+        private static bool TreeHolds(InventoryTreeNode root, List<ManagedEntity> entities)
+        {
+            List<ManagedObject> inTree = new List<ManagedObject>();
+            Stack<InventoryTreeNode> nodes = new Stack<InventoryTreeNode>();
+            nodes.Push(root);
+            while (nodes.Count > 0)
+            {
+                InventoryTreeNode node = nodes.Pop();
+                inTree.Add(node.ManagedObject);
+                foreach (InventoryTreeNode child in node.childNodes)
+                {
+                    nodes.Push(child);
+                }
+            }
+            return entities.TrueForAll(inTree.Contains);
         }
 
         /// <summary>Prints the node and its children; remembers the first powered-off VM.</summary>

@@ -193,7 +193,7 @@ namespace ManagementServer
 
         /// <summary>
         /// Inventory.Collect with the properties that depend on the session: the current session
-        /// of the session manager and the roles of the user on each entity.
+        /// of the session manager and the roles of the user on each entity; and the views' contents.
         /// </summary>
         private Dictionary<string, KeyValuePair<ManagedObjectReference, SortedDictionary<string, object>>> Collect(Session session, PropertyFilterSpec spec)
         {
@@ -210,6 +210,7 @@ namespace ManagementServer
                         mo.Properties["effectiveRole"] = Roles(session);
                     }
                 }
+                UpdateViews();
                 return Inv.Collect(spec);
             }
         }

@@ -66,42 +66,95 @@ namespace Tests.Server
             }
         }
 
-        // Job 2: the inventory tree from the server's folders, and property reads.
+        // Job 2: the inventory tree through the server's views (the default path), its topology,
+        // and property reads.
         [Fact]
-        public void InventoryTreeAndPropertyReads()
+        public void InventoryThroughViewsAndPropertyReads()
         {
             using (VcService service = _f.Login())
             {
                 InventoryData inventory = service.Inventory;
-                ManualResetEvent ready = new ManualResetEvent(false);
-                inventory.InventoryChangeListeners += delegate { ready.Set(); };
+                AutoResetEvent changed = new AutoResetEvent(false);
+                inventory.InventoryChangeListeners += delegate { changed.Set(); };
+                ManualResetEvent topologyReady = new ManualResetEvent(false);
+                inventory.Topology.ChangeListeners += delegate { topologyReady.Set(); };
                 inventory.Activated = true;
-                Assert.True(ready.WaitOne(60000));
+                Assert.True(changed.WaitOne(60000));
 
-                List<string> names = new List<string>();
-                Stack<InventoryTreeNode> nodes = new Stack<InventoryTreeNode>();
-                nodes.Push(inventory.Root);
-                while (nodes.Count > 0)
-                {
-                    InventoryTreeNode node = nodes.Pop();
-                    names.Add(node.ManagedObject.GetType().Name + ":" + node.Name);
-                    foreach (InventoryTreeNode child in node.childNodes)
-                    {
-                        nodes.Push(child);
-                    }
-                }
+                // Outside the opened containers a node comes through the secondary cache's list view.
+                VirtualMachine vm = (VirtualMachine)service.ManagedObjectIdentifiedBy[typeof(VirtualMachine), "vm-20"];
+                Assert.Equal("web01", inventory.GetNode(vm).Name);
+
+                // Opening every container the topology names fills the tree.
+                Assert.True(topologyReady.WaitOne(60000));
+                List<ManagedEntity> entities = new List<ManagedEntity>(TreeEntities(inventory.Topology, inventory.Topology.Root));
+                inventory.SetChildrenDataSubscription(entities, true);
+                List<string> names = WaitForTree(inventory, changed, tree => entities.TrueForAll(e => tree.ContainsKey(e)));
                 Assert.Contains("Datacenter:Lab", names);
                 Assert.Contains("HostSystem:host01.lab.local", names);
                 Assert.Contains("ResourcePool:Resources", names);
                 Assert.Contains("Datastore:datastore1", names);
                 Assert.Contains("VirtualMachine:web01", names);
 
-                VirtualMachine vm = (VirtualMachine)service.ManagedObjectIdentifiedBy[typeof(VirtualMachine), "vm-20"];
+                Folder vmFolder = (Folder)service.ManagedObjectIdentifiedBy[typeof(Folder), "group-v3"];
+                Datacenter datacenter = (Datacenter)service.ManagedObjectIdentifiedBy[typeof(Datacenter), "datacenter-2"];
+                Assert.True(inventory.Topology.Exists(datacenter));
+                Assert.Equal(vmFolder, inventory.Topology.ParentOf(vm));
+                Assert.Equal("Resources", inventory.Topology.NameOf(inventory.Topology.ResourcePoolOf(vm)));
+
+                // A folder made in the opened VM folder enters the view, and leaves it when the
+                // VM folder is closed.
+                Folder created = vmFolder.CreateFolder("view-test");
+                WaitForTree(inventory, changed, tree => tree.ContainsKey(created));
+                inventory.SetChildrenDataSubscription(new List<ManagedEntity> { vmFolder }, false);
+                WaitForTree(inventory, changed, tree => !tree.ContainsKey(created));
+                Assert.True(inventory.Topology.Exists(created));
+
                 Assert.Equal("host01.lab.local", vm.GetRuntime().Host.GetName());
                 ManualResetEvent read = new ManualResetEvent(false);
                 PropertyInvocation name = vm.GetName(delegate(PropertyInvocation pi) { read.Set(); });
                 Assert.True(read.WaitOne(30000));
                 Assert.Equal("web01", name.ReturnValue);
+            }
+        }
+
+        private static IEnumerable<ManagedEntity> TreeEntities(WellemexSupport.Inventory.Topology topology, ManagedEntity entity)
+        {
+            yield return entity;
+            foreach (ManagedEntity child in topology.ChildrenOf(entity))
+            {
+                foreach (ManagedEntity e in TreeEntities(topology, child))
+                {
+                    yield return e;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Waits until the tree's objects (each with "type:name") meet the condition; returns the
+        /// names.
+        /// </summary>
+        private static List<string> WaitForTree(InventoryData inventory, AutoResetEvent changed, Predicate<Dictionary<ManagedObject, string>> done)
+        {
+            while (true)
+            {
+                Dictionary<ManagedObject, string> tree = new Dictionary<ManagedObject, string>();
+                Stack<InventoryTreeNode> nodes = new Stack<InventoryTreeNode>();
+                nodes.Push(inventory.Root);
+                while (nodes.Count > 0)
+                {
+                    InventoryTreeNode node = nodes.Pop();
+                    tree[node.ManagedObject] = node.ManagedObject.GetType().Name + ":" + node.Name;
+                    foreach (InventoryTreeNode child in node.childNodes)
+                    {
+                        nodes.Push(child);
+                    }
+                }
+                if (done(tree))
+                {
+                    return new List<string>(tree.Values);
+                }
+                Assert.True(changed.WaitOne(60000), "the tree did not change within 60 s");
             }
         }
 
