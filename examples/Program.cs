@@ -2,6 +2,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using VirtualInfrastructure;
+using VirtualInfrastructure.Soap;
+using VirtualInfrastructure.Soap.Interfaces;
+using WellemexSupport;
 
 namespace Examples
 {
@@ -34,6 +39,39 @@ namespace Examples
                 return 2;
             }
             return run(args.Skip(1).ToArray());
+        }
+
+        /// <summary>
+        /// The caller's part of a session with a management server: the proxy type names the SOAP
+        /// service (with the name maps of its extra objects), the client spec carries it; connects
+        /// and logs in. A refused login prints the fault and gives null.
+        /// </summary>
+        public static VcService Login(string url, string user, string password, ISoapMappingInitializer[] nameMaps)
+        {
+            Uri uri = new Uri(url);
+            ClientSpec clientSpec = new ClientSpec();
+            clientSpec.SoapServiceInfo = new SoapServiceInfo(typeof(VimApi.InternalVimService), nameMaps);
+            clientSpec.InformalServerName = uri.Host;
+            ConnectionSpec cnxSpec = new ConnectionSpec();
+            cnxSpec.Url = uri;
+            LoginSpec loginSpec = new LoginSpec();
+            loginSpec.UserName = user;
+            loginSpec.Password = password;
+            loginSpec.Locale = "en";
+            VcService service = new VcService(clientSpec);
+            // A console program has no UI thread: notifications run on the pool.
+            service.EstablishConnection(cnxSpec, new SynchronizationContext());
+            try
+            {
+                service.Login(loginSpec);
+            }
+            catch (Wellemex.Fault.InvalidLogin fault)
+            {
+                Console.WriteLine("login refused: " + fault.GetType().FullName + ": " + fault.Message);
+                service.Dispose();
+                return null;
+            }
+            return service;
         }
     }
 }

@@ -26,27 +26,18 @@ namespace Examples
                 Console.Error.WriteLine("usage: Examples.exe telnetra <server url> <user> <password> <conversion url> <update url>");
                 return 2;
             }
-            Uri url = new Uri(args[0]);
             Uri conversionUrl = new Uri(args[3]);
             Uri updateUrl = new Uri(args[4]);
 
             // A console program has no UI thread: notifications run on the pool.
             SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
 
-            ClientSpec clientSpec = new ClientSpec();
-            clientSpec.SoapServiceInfo = new SoapServiceInfo(typeof(VimApi.InternalVimService), null);
-            clientSpec.InformalServerName = url.Host;
-            ConnectionSpec cnxSpec = new ConnectionSpec();
-            cnxSpec.Url = url;
-            LoginSpec loginSpec = new LoginSpec();
-            loginSpec.UserName = args[1];
-            loginSpec.Password = args[2];
-            loginSpec.Locale = "en";
-
-            using (VcService vc = new VcService(clientSpec))
+            using (VcService vc = Program.Login(args[0], args[1], args[2], null))
             {
-                vc.EstablishConnection(cnxSpec, SynchronizationContext.Current);
-                vc.Login(loginSpec);
+                if (vc == null)
+                {
+                    return 1;
+                }
                 Cookie cookie = vc.SessionCookie;
                 Console.WriteLine("logged in as " + vc.CurrentSession.UserName + "; session cookie " + cookie.Name);
 

@@ -4,6 +4,9 @@
 using System;
 using System.Net;
 using System.Threading;
+using System.Web.Services.Protocols;
+using System.Xml;
+using System.Xml.Schema;
 using VimApi;
 
 namespace Examples
@@ -23,7 +26,16 @@ namespace Examples
             InternalVimService service = NewService(url);
             ServiceContent content = service.RetrieveServiceContent(ServiceInstanceRef());
             Console.WriteLine("server: " + content.about.fullName + " (" + content.about.apiType + ")");
-            UserSession session = service.Login(content.sessionManager, user, password, "en");
+            UserSession session;
+            try
+            {
+                session = service.Login(content.sessionManager, user, password, "en");
+            }
+            catch (SoapException fault) when (FaultType(fault) == "InvalidLogin")
+            {
+                Console.WriteLine("login refused: " + FaultType(fault) + ": " + fault.Message);
+                return 1;
+            }
             Console.WriteLine("logged in as " + session.userName + ", session " + session.key);
             Print(service.RetrieveProperties(content.propertyCollector, new PropertyFilterSpec[] { VmNamesSpec(content.rootFolder) }));
             service.Logout(content.sessionManager);
@@ -74,6 +86,14 @@ namespace Examples
             service.Url = url;
             service.CookieContainer = new CookieContainer();
             return service;
+        }
+
+        /// <summary>The type of the fault in the detail, as in &lt;InvalidLoginFault xsi:type="InvalidLogin"&gt;.</summary>
+        private static string FaultType(SoapException e)
+        {
+            XmlElement fault = e.Detail != null ? e.Detail.FirstChild as XmlElement : null;
+            string type = fault != null ? fault.GetAttribute("type", XmlSchema.InstanceNamespace) : "";
+            return type.Substring(type.IndexOf(':') + 1);
         }
 
         private static ManagedObjectReference ServiceInstanceRef()

@@ -1,7 +1,6 @@
 // VpxClientCommon: export a small table to CSV, text, XML and the HTML spreadsheet form, then show
-// what the navigation and locale helpers answer.
+// what the locale helpers answer.
 using System;
-using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
@@ -9,7 +8,6 @@ using System.Threading;
 
 using VpxClientCommon;
 using VpxClientCommon.Localization;
-using WellemexSupport.Inventory;
 
 namespace Examples
 {
@@ -39,9 +37,6 @@ namespace Examples
             Export(new ExcelFile(Path.Combine(folder, "vms.xls"), cols, false,
                                  new HtmlBanner("Virtual machines", "4 columns")), "vms.xls", folder);
 
-            Console.WriteLine("== navigation: what replaces an expanded datacenter in the tree");
-            ShowNavigation();
-
             Console.WriteLine("== locale");
             ShowLocale(folder);
             return 0;
@@ -60,27 +55,6 @@ namespace Examples
             int table = text.IndexOf("<table");
             // of the HTML page, the table (the style block and banner come before it)
             Console.WriteLine(table < 0 ? text : text.Substring(table, text.IndexOf("</table>") + 8 - table));
-        }
-
-        static void ShowNavigation()
-        {
-            Wellemex.Datacenter dc = New<Wellemex.Datacenter>("Datacenter:datacenter-2");
-            Wellemex.Folder vmFolder = New<Wellemex.Folder>("Folder:group-v3");
-            Wellemex.Folder hostFolder = New<Wellemex.Folder>("Folder:group-h4");
-            InventoryTopology topology = new InventoryTopology();
-            topology.Add(dc, vmFolder, typeof(Wellemex.VirtualMachine));
-            topology.Add(dc, hostFolder, typeof(Wellemex.ComputeResource));
-
-            foreach (NavView.TreeFilters filter in new[] {
-                         NavView.TreeFilters.VirtualMachineFolders,
-                         NavView.TreeFilters.ComputeResourceFolders,
-                         NavView.TreeFilters.VirtualMachineFolders | NavView.TreeFilters.ComputeResourceFolders })
-            {
-                List<Wellemex.ManagedEntity> shown = NavViewUtils.EntitiesToExpandWhenExpanding(dc, topology, filter);
-                Console.WriteLine("{0} expanded with [{1}] -> {2}", dc, filter, string.Join(", ", shown));
-            }
-            List<Wellemex.ManagedEntity> same = NavViewUtils.EntitiesToExpandWhenExpanding(vmFolder, topology, NavView.TreeFilters.None);
-            Console.WriteLine("{0} expanded -> {1}", vmFolder, string.Join(", ", same));
         }
 
         static void ShowLocale(string folder)
@@ -117,51 +91,6 @@ namespace Examples
                 Thread.CurrentThread.CurrentCulture = culture;
                 Thread.CurrentThread.CurrentUICulture = uiCulture;
             }
-        }
-
-        /// <summary>
-        /// An inventory object as the SOAP layer makes it from a managed object reference.
-        /// </summary>
-        static T New<T>(string suid) where T : VirtualInfrastructure.ManagedObject
-        {
-            T mo = (T)Activator.CreateInstance(typeof(T), true);
-            typeof(VirtualInfrastructure.ManagedObject).GetField("mSuid", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mo, suid);
-            return mo;
-        }
-
-        /// <summary>
-        /// A fixed inventory tree in place of the one the server fills: parents, children and the
-        /// type of child each folder holds.
-        /// </summary>
-        class InventoryTopology : Topology
-        {
-            readonly Dictionary<Wellemex.ManagedEntity, List<Wellemex.ManagedEntity>> children = new Dictionary<Wellemex.ManagedEntity, List<Wellemex.ManagedEntity>>();
-            readonly Dictionary<Wellemex.ManagedEntity, Wellemex.ManagedEntity> parents = new Dictionary<Wellemex.ManagedEntity, Wellemex.ManagedEntity>();
-            readonly Dictionary<Wellemex.Folder, Type> childTypes = new Dictionary<Wellemex.Folder, Type>();
-
-            public void Add(Wellemex.ManagedEntity parent, Wellemex.Folder folder, Type childType)
-            {
-                List<Wellemex.ManagedEntity> list;
-                if (!children.TryGetValue(parent, out list))
-                    children[parent] = list = new List<Wellemex.ManagedEntity>();
-                list.Add(folder);
-                parents[folder] = parent;
-                childTypes[folder] = childType;
-            }
-
-            public WellemexSupport.Service Service { get { return null; } }
-            public Wellemex.ManagedEntity Root { get; set; }
-            public bool Exists(Wellemex.ManagedEntity entity) { return parents.ContainsKey(entity) || children.ContainsKey(entity); }
-            public string NameOf(Wellemex.ManagedEntity entity) { return entity.ToString(); }
-            public Wellemex.ManagedEntity ParentOf(Wellemex.ManagedEntity entity) { Wellemex.ManagedEntity p; parents.TryGetValue(entity, out p); return p; }
-            public Wellemex.ResourcePool ResourcePoolOf(Wellemex.VirtualMachine vm) { return null; }
-            public Type ChildTypeOf(Wellemex.Folder folder) { Type t; childTypes.TryGetValue(folder, out t); return t; }
-            public IList<Wellemex.ManagedEntity> ChildrenOf(Wellemex.ManagedEntity entity)
-            {
-                List<Wellemex.ManagedEntity> list;
-                return children.TryGetValue(entity, out list) ? list : new List<Wellemex.ManagedEntity>();
-            }
-            public event TopologyChangeListener ChangeListeners { add { } remove { } }
         }
     }
 }

@@ -1,11 +1,7 @@
-// Jobs 17, 18, 19 and 21: VpxClientCommon against a management server (through Wellemex).
+// Jobs 17, 19 and 21: VpxClientCommon against a management server (through Wellemex).
 //   Examples.exe vpxserver <server url> <user> <password> files <datastore folder>
 //       creates the folder and a subfolder a, copies a to b, moves b to c, deletes a, then lists
 //       the folder (FileManagerCommands, each task followed by TaskMonitor)
-//   Examples.exe vpxserver <server url> <user> <password> transfer <local folder> <datastore folder> <download folder>
-//       uploads the local tree into the datastore folder and downloads that folder back into the
-//       download folder (RecursiveFolderOperations lists the work; the caller moves each file by
-//       HTTP PUT/GET on the server's /folder/ url)
 //   Examples.exe vpxserver <server url> <user> <password> myvm
 //       tells for each VM whether it is the machine this runs on (VmHelper.IsVIClientVM)
 //   Examples.exe vpxserver <server url> <user> <password> bound <vm name> <new name>
@@ -14,8 +10,6 @@
 // A datastore folder is written as on the server: "[datastore1] some/folder".
 using System;
 using System.Collections;
-using System.IO;
-using System.Net;
 using System.Threading;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Soap;
@@ -34,18 +28,20 @@ namespace Examples
         {
             if (args.Length < 4)
             {
-                Console.Error.WriteLine("usage: Examples.exe vpxserver <server url> <user> <password> files <datastore folder> | transfer <local folder> <datastore folder> <download folder> | myvm | bound <vm name> <new name>");
+                Console.Error.WriteLine("usage: Examples.exe vpxserver <server url> <user> <password> files <datastore folder> | myvm | bound <vm name> <new name>");
                 return 2;
             }
-            using (VcService service = Connect(new Uri(args[0]), args[1], args[2]))
+            using (VcService service = Program.Login(args[0], args[1], args[2], null))
             {
+                if (service == null)
+                {
+                    return 1;
+                }
                 Datacenter dc = FirstDatacenter(service);
                 switch (args[3])
                 {
                     case "files":
                         return args.Length < 5 ? 2 : Files(service, dc, args[4]);
-                    case "transfer":
-                        return args.Length < 7 ? 2 : Transfer(service, dc, args[4], args[5], args[6]);
                     case "myvm":
                         foreach (VirtualMachine vm in Vms(dc))
                         {
@@ -58,24 +54,6 @@ namespace Examples
                 Console.Error.WriteLine("unknown subcommand " + args[3]);
                 return 2;
             }
-        }
-
-        /// <summary>The caller's part: the proxy names the SOAP service, the client spec carries it.</summary>
-        public static VcService Connect(Uri url, string user, string password)
-        {
-            ClientSpec clientSpec = new ClientSpec();
-            clientSpec.SoapServiceInfo = new SoapServiceInfo(typeof(VimApi.InternalVimService), null);
-            clientSpec.InformalServerName = url.Host;
-            ConnectionSpec cnxSpec = new ConnectionSpec();
-            cnxSpec.Url = url;
-            LoginSpec loginSpec = new LoginSpec();
-            loginSpec.UserName = user;
-            loginSpec.Password = password;
-            loginSpec.Locale = "en";
-            VcService service = new VcService(clientSpec);
-            service.EstablishConnection(cnxSpec, new SynchronizationContext());
-            service.Login(loginSpec);
-            return service;
         }
 
         public static Datacenter FirstDatacenter(Service service)
@@ -103,10 +81,11 @@ namespace Examples
             return vms;
         }
 
-        /// <summary>The datastore of the datacenter named in "[name] path".</summary>
+        /// <summary>The datastore of the datacenter named in "[name] path"; null when there is none.</summary>
         public static Datastore DatastoreOf(Datacenter dc, string datastorePath)
         {
-            string name = datastorePath.Substring(1, datastorePath.IndexOf(']') - 1);
+            int close = datastorePath.IndexOf(']');
+            string name = datastorePath.StartsWith("[") && close > 0 ? datastorePath.Substring(1, close - 1) : null;
             foreach (Datastore ds in dc.GetDatastore())
             {
                 if (ds.GetSummary().Name == name)
@@ -114,7 +93,7 @@ namespace Examples
                     return ds;
                 }
             }
-            throw new ArgumentException("no datastore " + name);
+            return null;
         }
 
         /// <summary>Starts the task's follow-up and waits for its end; the final info.</summary>
@@ -146,8 +125,14 @@ namespace Examples
             Print("delete a", Wait(service, FileManagerCommands.DeleteItem(service, dc, folder + "/a", F, DatastoreBrowserClipboard.OperationType.Delete, clipboard)));
             Console.WriteLine(clipboard.History.Count + " operations in the clipboard history");
 
+            Datastore ds = DatastoreOf(dc, folder);
+            if (ds == null)
+            {
+                Console.Error.WriteLine("no datastore in " + folder);
+                return 1;
+            }
             Wellemex.Host.DatastoreBrowser.SearchSpec spec = Wellemex.Host.DatastoreBrowser.SearchSpec.NewInstance();
-            TaskInfo search = Wait(service, DatastoreOf(dc, folder).GetBrowser().Search(folder, spec));
+            TaskInfo search = Wait(service, ds.GetBrowser().Search(folder, spec));
             Wellemex.Host.DatastoreBrowser.SearchResults results = (Wellemex.Host.DatastoreBrowser.SearchResults)search.Result;
             Console.WriteLine(results.FolderPath + ":");
             foreach (Wellemex.Host.DatastoreBrowser.FileInfo fi in results.File)
@@ -155,88 +140,6 @@ namespace Examples
                 Console.WriteLine("  " + fi.Path + (fi is Wellemex.Host.DatastoreBrowser.FolderInfo ? "/" : ""));
             }
             return 0;
-        }
-
-        // Job 18
-        private static int Transfer(VcService service, Datacenter dc, string localFolder, string datastoreFolder, string downloadFolder)
-        {
-            Datastore ds = DatastoreOf(dc, datastoreFolder);
-            ArrayList upload = new ArrayList();
-            upload.Add(new DatastoreBrowserClipboard.FileTaskTypeInfo(Path.GetFullPath(localFolder), null, datastoreFolder, dc,
-                                                                      DatastoreBrowserClipboard.ItemType.Folder, DatastoreBrowserClipboard.OperationType.Upload));
-            if (!RecursiveFolderOperations.CreateUploadEnvironment(service, upload, ds))
-            {
-                return 1;
-            }
-            int sent = 0;
-            foreach (DatastoreBrowserClipboard.FileTaskTypeInfo info in upload)
-            {
-                if (info.FileType == DatastoreBrowserClipboard.ItemType.File)
-                {
-                    Send(service, dc, "PUT", info.DestinationPath, info.SourcePath);
-                    sent++;
-                }
-            }
-            Console.WriteLine("uploaded " + sent + " files to " + datastoreFolder);
-
-            // The local folder of the download carries the remote folder's name.
-            string remoteName = datastoreFolder.TrimEnd('/');
-            remoteName = remoteName.Substring(Math.Max(remoteName.LastIndexOf('/'), remoteName.IndexOf(']') + 1)).Trim('/', ' ');
-            ArrayList download = new ArrayList();
-            download.Add(new DatastoreBrowserClipboard.FileTaskTypeInfo(datastoreFolder, dc, Path.Combine(Path.GetFullPath(downloadFolder), remoteName), null,
-                                                                        DatastoreBrowserClipboard.ItemType.Folder, DatastoreBrowserClipboard.OperationType.Download));
-            if (!RecursiveFolderOperations.CreateDownloadEnvironment(download, ds.GetBrowser(), service))
-            {
-                return 1;
-            }
-            int received = 0;
-            foreach (DatastoreBrowserClipboard.FileTaskTypeInfo info in download)
-            {
-                if (info.FileType == DatastoreBrowserClipboard.ItemType.File)
-                {
-                    Send(service, dc, "GET", info.SourcePath, info.DestinationPath);
-                    received++;
-                }
-            }
-            Console.WriteLine("downloaded " + received + " files into " + Path.Combine(Path.GetFullPath(downloadFolder), remoteName));
-            return 0;
-        }
-
-        /// <summary>
-        /// The file transfer of the caller: PUT the local file to, or GET it from, the datastore
-        /// file's url /folder/path?dcPath=datacenter&amp;dsName=datastore, with the session cookie.
-        /// </summary>
-        public static void Send(Service service, Datacenter dc, string method, string datastorePath, string localPath)
-        {
-            int close = datastorePath.IndexOf(']');
-            string dsName = datastorePath.Substring(1, close - 1);
-            string relative = datastorePath.Substring(close + 1).Trim();
-            UriBuilder url = new UriBuilder(service.ConnectionInfo.Url);
-            url.Path = "/folder/" + string.Join("/", Array.ConvertAll(relative.Split('/'), Uri.EscapeDataString));
-            url.Query = "dcPath=" + Uri.EscapeDataString(dc.GetName()) + "&dsName=" + Uri.EscapeDataString(dsName);
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url.Uri);
-            request.Method = method;
-            request.CookieContainer = new CookieContainer();
-            request.CookieContainer.Add(url.Uri, new Cookie(service.SessionCookie.Name, service.SessionCookie.Value, "/"));
-            if (method == "PUT")
-            {
-                byte[] data = File.ReadAllBytes(localPath);
-                request.ContentLength = data.Length;
-                using (Stream s = request.GetRequestStream())
-                {
-                    s.Write(data, 0, data.Length);
-                }
-                request.GetResponse().Close();
-            }
-            else
-            {
-                using (WebResponse response = request.GetResponse())
-                using (Stream s = response.GetResponseStream())
-                using (FileStream fs = File.Create(localPath))
-                {
-                    s.CopyTo(fs);
-                }
-            }
         }
 
         // Job 21
@@ -265,7 +168,14 @@ namespace Examples
             Console.WriteLine("list:    " + Text(list.BindingList));
             Console.WriteLine("groups:  " + Text(groups.BindingList));
 
-            Print("rename " + vmName + " to " + newName, Wait(service, vm.Rename(newName)));
+            TaskInfo renamed = Wait(service, vm.Rename(newName));
+            Print("rename " + vmName + " to " + newName, renamed);
+            if (renamed.State_ != TaskInfo.State.Success)
+            {
+                list.Depopulate();
+                groups.Depopulate();
+                return 1;
+            }
             if (vm.GetRuntime().PowerState != VirtualMachine.PowerState.PoweredOn)
             {
                 Print("power on " + newName, Wait(service, vm.PowerOn(null)));

@@ -22,24 +22,14 @@ namespace Examples
                 Console.Error.WriteLine("usage: Examples.exe vpxdebug <server url> <user> <password>");
                 return 2;
             }
-            Uri url = new Uri(args[0]);
-
             // The caller's part: the Vpx objects travel under the names of their own name map.
-            ClientSpec clientSpec = new ClientSpec();
-            clientSpec.SoapServiceInfo = new SoapServiceInfo(typeof(VimApi.InternalVimService),
-                                                             new ISoapMappingInitializer[] { VISoap.Support.SoapNameMapVpxObjects.Instance });
-            clientSpec.InformalServerName = url.Host;
-            ConnectionSpec cnxSpec = new ConnectionSpec();
-            cnxSpec.Url = url;
-            LoginSpec loginSpec = new LoginSpec();
-            loginSpec.UserName = args[1];
-            loginSpec.Password = args[2];
-            loginSpec.Locale = "en";
-
-            using (VcService service = new VcService(clientSpec))
+            using (VcService service = Program.Login(args[0], args[1], args[2],
+                                                     new ISoapMappingInitializer[] { VISoap.Support.SoapNameMapVpxObjects.Instance }))
             {
-                service.EstablishConnection(cnxSpec, new SynchronizationContext());
-                service.Login(loginSpec);
+                if (service == null)
+                {
+                    return 1;
+                }
                 Console.WriteLine("logged in as " + service.CurrentSession.UserName);
 
                 // The first datacenter's VMs and host.

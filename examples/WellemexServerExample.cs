@@ -22,30 +22,10 @@ namespace Examples
                 Console.Error.WriteLine("usage: Examples.exe server <server url> <user> <password>");
                 return 2;
             }
-            Uri url = new Uri(args[0]);
-
-            // The caller's part: the proxy type names the SOAP service, the client spec carries it.
-            ClientSpec clientSpec = new ClientSpec();
-            clientSpec.SoapServiceInfo = new SoapServiceInfo(typeof(VimApi.InternalVimService), null);
-            clientSpec.InformalServerName = url.Host;
-            ConnectionSpec cnxSpec = new ConnectionSpec();
-            cnxSpec.Url = url;
-            LoginSpec loginSpec = new LoginSpec();
-            loginSpec.UserName = args[1];
-            loginSpec.Password = args[2];
-            loginSpec.Locale = "en";
-
-            using (VcService service = new VcService(clientSpec))
+            using (VcService service = Program.Login(args[0], args[1], args[2], null))
             {
-                // A console program has no UI thread: notifications run on the pool.
-                service.EstablishConnection(cnxSpec, new SynchronizationContext());
-                try
+                if (service == null)
                 {
-                    service.Login(loginSpec);
-                }
-                catch (Wellemex.Fault.InvalidLogin fault)
-                {
-                    Console.WriteLine("login refused: " + fault.GetType().FullName + ": " + fault.Message);
                     return 1;
                 }
                 Console.WriteLine("logged in as " + service.CurrentSession.UserName + " to " + service.ServiceInstanceContent.About.FullName);

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
 
-// NavViewUtils and the datastore-browser helpers are internal; the tests and the examples call them.
+// NavViewUtils and the datastore-browser helpers are internal; the tests call them.
 [assembly: InternalsVisibleTo("Tests")]
-[assembly: InternalsVisibleTo("Examples")]

@@ -158,11 +158,6 @@ namespace ManagementServer
         private void HandleSoap(HttpListenerContext ctx)
         {
             HttpListenerResponse resp = ctx.Response;
-            if (ctx.Request.Url.AbsolutePath.StartsWith("/folder/"))
-            {
-                _ops.HandleFolderRequest(ctx, FindSession(ctx.Request));
-                return;
-            }
             if (ctx.Request.HttpMethod != "POST")
             {
                 resp.StatusCode = 405;

@@ -2,14 +2,12 @@
 // the data file is served from a local folder (the "path" of its LocalDatastoreInfo; a relative
 // path is taken beside the program), so "[datastore1] dir/file" names dir/file in that folder.
 // The file manager's tasks (MakeDirectory, Move_Task, Copy_Task, Delete_Task) and the datastore
-// browser's searches do the real work on the folder; files go up and down by HTTP PUT and GET on
-// /folder/<path>?dcPath=<datacenter>&dsName=<datastore> with the session cookie.
+// browser's searches do the real work on the folder.
 // At start, a virtual ethernet card of the data file whose macAddress is "local" is given the
 // MAC of this machine's first non-loopback adapter: the client runs on the stand-in's machine.
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.NetworkInformation;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -440,86 +438,6 @@ namespace ManagementServer
                 }
             }
             return false;
-        }
-
-        #endregion
-
-        #region File transfer (HTTP)
-
-        /// <summary>
-        /// GET or PUT of /folder/path?dcPath=..&amp;dsName=..: sends or stores the file. 401 without a
-        /// session, 404 for an unknown datastore or a missing file or folder.
-        /// </summary>
-        public void HandleFolderRequest(HttpListenerContext ctx, Session session)
-        {
-            HttpListenerResponse resp = ctx.Response;
-            int status = 200;
-            bool sent = false;
-            try
-            {
-                if (session == null)
-                {
-                    status = 401;
-                    return;
-                }
-                string relative = Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath.Substring("/folder".Length)).Trim('/');
-                string dsName = ctx.Request.QueryString["dsName"];
-                ManagedObjectState ds = (dsName != null) ? FindDatastore(dsName) : null;
-                if (ds == null)
-                {
-                    status = 404;
-                    return;
-                }
-                string path;
-                lock (Inv.Sync)
-                {
-                    path = Resolve(ds, relative, "[" + dsName + "] " + relative);
-                }
-                if (ctx.Request.HttpMethod == "GET")
-                {
-                    if (!File.Exists(path))
-                    {
-                        status = 404;
-                        return;
-                    }
-                    byte[] data = File.ReadAllBytes(path);
-                    sent = true;
-                    resp.ContentType = "application/octet-stream";
-                    resp.ContentLength64 = data.Length;
-                    resp.OutputStream.Write(data, 0, data.Length);
-                }
-                else if (ctx.Request.HttpMethod == "PUT")
-                {
-                    if (!Directory.Exists(Path.GetDirectoryName(path)) || Directory.Exists(path))
-                    {
-                        status = 404;
-                        return;
-                    }
-                    bool existed = File.Exists(path);
-                    using (FileStream fs = File.Create(path))
-                    {
-                        ctx.Request.InputStream.CopyTo(fs);
-                    }
-                    status = existed ? 200 : 201;
-                }
-                else
-                {
-                    status = 405;
-                }
-            }
-            catch (VimFaultException)
-            {
-                status = 404;
-            }
-            finally
-            {
-                if (!sent)
-                {
-                    resp.StatusCode = status;
-                }
-                resp.Close();
-                _server.Log.WriteLine(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + ": " + status);
-            }
         }
 
         #endregion

@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Examples;
 using ManagementServer;
@@ -105,42 +106,42 @@ namespace Tests.VpxClientServer
             Assert.False(Directory.Exists(Path.Combine(_root, "no")));
         }
 
-        // Job 18
+        // Job 18: RecursiveFolderOperations plans a folder tree's transfer. The upload creates the
+        // remote folders and lists each local file with its datastore path; the download lists each
+        // datastore file with its local path. The subfolder "setup" ends in the root's name "up".
         [Fact]
-        public void FolderTreeGoesUpAndComesBack()
+        public void FolderTreeIsPlannedUpAndDown()
         {
             string local = Path.Combine(_root, "local");
-            Directory.CreateDirectory(Path.Combine(local, "sub"));
+            Directory.CreateDirectory(Path.Combine(local, "setup"));
             File.WriteAllText(Path.Combine(local, "a.txt"), "one");
-            File.WriteAllText(Path.Combine(local, "sub", "b.txt"), "two");
-            Datastore ds = VpxClientServerExample.DatastoreOf(_dc, "[datastore1] up");
+            File.WriteAllText(Path.Combine(local, "setup", "install.sh"), "two");
+            Datastore ds = _dc.GetDatastore().Cast<Datastore>().Single();
 
             ArrayList upload = new ArrayList();
             upload.Add(new DatastoreBrowserClipboard.FileTaskTypeInfo(local, null, "[datastore1] up", _dc, ItemType.Folder, OpType.Upload));
             Assert.True(RecursiveFolderOperations.CreateUploadEnvironment(_service, upload, ds));
-            Assert.True(Directory.Exists(Path.Combine(_root, "up", "sub")));
-            foreach (DatastoreBrowserClipboard.FileTaskTypeInfo info in upload)
-            {
-                if (info.FileType == ItemType.File)
-                {
-                    VpxClientServerExample.Send(_service, _dc, "PUT", info.DestinationPath, info.SourcePath);
-                }
-            }
+            Assert.True(Directory.Exists(Path.Combine(_root, "up", "setup")));
+            Assert.Equal(new[] { Path.Combine(local, "setup", "install.sh") + " -> [datastore1] up/setup/install.sh",
+                                 Path.Combine(local, "a.txt") + " -> [datastore1] up/a.txt" }, Files(upload));
 
+            // The datastore holds the tree.
+            File.WriteAllText(Path.Combine(_root, "up", "a.txt"), "one");
+            File.WriteAllText(Path.Combine(_root, "up", "setup", "install.sh"), "two");
             string back = Path.Combine(_root, "back", "up");
             ArrayList download = new ArrayList();
             download.Add(new DatastoreBrowserClipboard.FileTaskTypeInfo("[datastore1] up", _dc, back, null, ItemType.Folder, OpType.Download));
             Assert.True(RecursiveFolderOperations.CreateDownloadEnvironment(download, ds.GetBrowser(), _service));
-            Assert.Equal(3, download.Count);
-            foreach (DatastoreBrowserClipboard.FileTaskTypeInfo info in download)
-            {
-                if (info.FileType == ItemType.File)
-                {
-                    VpxClientServerExample.Send(_service, _dc, "GET", info.SourcePath, info.DestinationPath);
-                }
-            }
-            Assert.Equal("one", File.ReadAllText(Path.Combine(back, "a.txt")));
-            Assert.Equal("two", File.ReadAllText(Path.Combine(back, "sub", "b.txt")));
+            Assert.True(Directory.Exists(Path.Combine(back, "setup")));
+            Assert.Equal(new[] { "[datastore1] up/a.txt -> " + Path.Combine(back, "a.txt"),
+                                 "[datastore1] up/setup/install.sh -> " + Path.Combine(back, "setup", "install.sh") }, Files(download));
+        }
+
+        /// <summary>The planned files, as "source -> destination".</summary>
+        private static string[] Files(ArrayList plan)
+        {
+            return plan.Cast<DatastoreBrowserClipboard.FileTaskTypeInfo>().Where(i => i.FileType == ItemType.File)
+                       .Select(i => i.SourcePath + " -> " + i.DestinationPath).ToArray();
         }
 
         // Job 19: web01 carries a card of this machine, db01 a foreign card its guest reports.

@@ -146,14 +146,9 @@ namespace VpxClientCommon.DatastoreBrowserClient {
                if (!folderName.EndsWith("/"))
                   folderName += "/";
                string fileName = folderName + fileInfo.Path;
-               // The last segment of the local destination is used to find where the relative part
-               // starts in the remote path. Example: destination C:\out\vm, remote "[ds]
-               // vm/disk.vmdk" gives "\disk.vmdk".
-               string folderPathParentName = System.IO.Path.GetFileName(fInfo.DestinationPath);
-
-               // If the segment is absent, LastIndexOf gives -1 and pos becomes length - 1. The
-               // substring is then the tail of the remote path rather than a relative part.
-               int pos = fileName.LastIndexOf(folderPathParentName + "/") + folderPathParentName.Length;
+               // The relative part follows the remote root folder. Example: root "[ds] vm", remote
+               // "[ds] vm/disk.vmdk" gives "\disk.vmdk".
+               int pos = fInfo.SourcePath.TrimEnd('/').Length;
                // The remote separators become local ones, and the leading separator is kept so
                // concatenation needs none.
                string filepath = fileName.Substring(pos).Replace('/', System.IO.Path.DirectorySeparatorChar);
