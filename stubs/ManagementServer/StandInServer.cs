@@ -1,6 +1,6 @@
 // Part of the management-server stand-in (see Program.cs): the HTTP side. Through SoapListener it
 // takes SOAP POSTs at any path and hands the call, with its session (found by cookie), to
-// VimOperations by the name of the request element; /folder/ paths go to the datastore files.
+// VimOperations by the name of the request element.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -68,11 +68,6 @@ namespace ManagementServer
 
         protected override void HandleRequest(HttpListenerContext ctx)
         {
-            if (ctx.Request.Url.AbsolutePath.StartsWith("/folder/"))
-            {
-                _ops.HandleFolderRequest(ctx, FindSession(ctx.Request));
-                return;
-            }
             Serve(ctx, Codec, "", delegate { return new InvalidRequest(); }, delegate(string opName, object[] args)
             {
                 CallContext call = new CallContext();
