@@ -22,23 +22,25 @@ namespace Examples
                 return RunDisk(rest);
             if (entry == "nfc")
                 return RunNfc(rest);
-            Console.Error.WriteLine("usage: disk [folder] | nfc <port> <local file> [session] [host]");
+            Console.Error.WriteLine("usage: disk [folder] [flat disk] | nfc <port> <local file> [session] [host]");
             return 2;
         }
 
         /// <summary>
-        /// disk [folder]: a 1 MiB flat disk with three written grains (flat.img) is converted to the
-        /// streamed sparse form (disk.vmdk) and back (flat-back.img), and the two flat disks compared.
+        /// disk [folder] [flat disk]: the given flat disk, or else a 1 MiB flat disk with three written
+        /// grains made in the folder (flat.img), is converted to the streamed sparse form (disk.vmdk) and
+        /// back (flat-back.img), and the two flat disks compared.
         /// </summary>
         public static int RunDisk(string[] args)
         {
             string folder = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "nfc-disk-example");
             Directory.CreateDirectory(folder);
-            string flat = Path.Combine(folder, "flat.img");
+            string flat = args.Length > 1 ? args[1] : Path.Combine(folder, "flat.img");
             string vmdk = Path.Combine(folder, "disk.vmdk");
             string back = Path.Combine(folder, "flat-back.img");
 
-            File.WriteAllBytes(flat, MakeFlatDisk(16, 0, 5, 15));
+            if (args.Length < 2)
+                File.WriteAllBytes(flat, MakeFlatDisk(16, 0, 5, 15));
             long populated = ConvertToStreamed(flat, vmdk);
             ConvertToFlat(vmdk, back);
 

@@ -38,6 +38,21 @@ namespace Tests.Nfc
             Assert.True(new FileInfo(Path.Combine(dir, "disk.vmdk")).Length < flat.Length / 4);
         }
 
+        [Fact]
+        public void DiskOfPartialLastGrainGoesToStreamedSparseAndBack()
+        {
+            // 3 grains and 5 sectors, data in the last sector.
+            string dir = NewFolder(), given = Path.Combine(dir, "given.img");
+            byte[] flat = new byte[3 * 65536 + 5 * 512];
+            for (int i = 1; i <= 512; i++)
+                flat[flat.Length - i] = (byte)i;
+            File.WriteAllBytes(given, flat);
+
+            Assert.Equal(0, NfcExample.RunDisk(new[] { dir, given }));
+            Assert.Equal(flat, File.ReadAllBytes(Path.Combine(dir, "flat-back.img")));
+            Assert.False(File.Exists(Path.Combine(dir, "flat.img")));
+        }
+
         [Theory]
         [InlineData("cut inside a grain")]
         [InlineData("grain longer than its buffer")]

@@ -20,7 +20,7 @@ namespace VirtualInfrastructure.Nfc {
                        NfcProtocol nfcProtocol, 
                        ProgressDelegate pd) {
          // Writes every sector of each grain the reader returns, so zero sectors inside a grain
-         // are sent as well.
+         // are sent as well; the last grain stops at the disk's capacity.
          NfcWriter writer;
          byte[] grainBuf;
          long grainLba;
@@ -31,7 +31,9 @@ namespace VirtualInfrastructure.Nfc {
             writer = new NfcWriter(nfcProtocol, capacity);
             grainBuf = new byte[vmdkReader.GrainSizeInBytes];
             while (vmdkReader.ReadGrain(out grainLba, grainBuf)) {
-               for (sector = 0; sector < vmdkReader.GrainSize; sector++) {
+               for (sector = 0; 
+                    sector < vmdkReader.GrainSize && (grainLba + sector) * VmdkDefs.DISK_SECTOR_SIZE < capacity; 
+                    sector++) {
                   // The grain LBA and sector are counted in sectors, and the buffer offset is
                   // sector times the sector size.
                   writer.WriteSector((uint)(grainLba + sector), 
