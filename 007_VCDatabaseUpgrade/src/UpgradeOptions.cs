@@ -82,6 +82,7 @@ namespace VCDatabaseUpgrade
 			this.MinimizeBox = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = Resource.GetString("dbupgrade.Wizard.Title");
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.window_FormClosed);
 			this.ResumeLayout(false);
 		}
 
@@ -105,6 +106,7 @@ namespace VCDatabaseUpgrade
 			}
 			this.progressWindow = new ProgressWindow();
 			this.progressWindow.upgradeOptionsWindow = this;
+			this.progressWindow.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.window_FormClosed);
 			this.progressWindow.Show();
 			this.Hide();
 			this.upgradeThread = new Thread(delegate() { RunUpgrade(connection, connectionString, scriptPath); });
@@ -115,6 +117,16 @@ namespace VCDatabaseUpgrade
 		private void buttonCancel_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.Application.Exit();
+		}
+
+		// Closing this page or the progress window with its close box ends the program, as Finish
+		// does (the welcome page is only hidden).
+		private void window_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+			if (CloseReason.UserClosing == e.CloseReason)
+			{
+				System.Windows.Forms.Application.Exit();
+			}
 		}
 
 		/// <summary>
@@ -296,6 +308,8 @@ namespace VCDatabaseUpgrade
 		{
 			OdbcCommand command = new OdbcCommand(sql, connection);
 			command.CommandType = CommandType.Text;
+			// A step may take hours: no command timeout.
+			command.CommandTimeout = 0;
 			command.ExecuteNonQuery();
 		}
 

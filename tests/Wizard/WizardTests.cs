@@ -82,6 +82,56 @@ namespace Tests.Wizard
 			});
 		}
 
+		// The program itself (Main): closing the options page, or the progress window once the upgrade
+		// is over, ends it as Finish does.
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void ClosingAWindowEndsTheProgram(bool upgraded)
+		{
+			string script = Path.Combine(Path.GetTempPath(), "wizard-" + Guid.NewGuid() + ".sql");
+			File.WriteAllLines(script, new[] { "SELECT 1;" });
+			Thread program = new Thread(delegate()
+			{
+				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+				timer.Interval = 100;
+				timer.Tick += delegate
+				{
+					timer.Stop();
+					Find<WelcomePage>().buttonNext.PerformClick();
+					UpgradeOptions options = Find<UpgradeOptions>();
+					if (!upgraded)
+					{
+						options.Close();
+						return;
+					}
+					options.textConnection.Text = Connection;
+					options.textScript.Text = script;
+					options.buttonStart.PerformClick();
+					WaitFor(() => options.progressWindow.buttonFinish.Enabled);
+					options.progressWindow.Close();
+				};
+				timer.Start();
+				Program.Main();
+			});
+			program.IsBackground = true;
+			program.SetApartmentState(ApartmentState.STA);
+			program.Start();
+			Assert.True(program.Join(TimeSpan.FromSeconds(60)), "the program still runs");
+		}
+
+		static T Find<T>() where T : Form
+		{
+			foreach (Form form in Application.OpenForms)
+			{
+				if (form is T)
+				{
+					return (T)form;
+				}
+			}
+			return null;
+		}
+
 		// One 30-second check after the upgrade has written its count: the estimate's three forms.
 		[Theory]
 		[InlineData(100, 90, "Less than a minute remaining")]
