@@ -201,15 +201,6 @@ namespace VpxClientCommon
 		}
 
 		/// <summary>
-		/// The XML has no text outside the table: a sequential header becomes a comment in the
-		/// root element.
-		/// </summary>
-		public override void AddSequentialHeader( string textToAdd )
-		{
-			mRoot.AppendChild(mXmlDoc.CreateComment(textToAdd));
-		}
-
-		/// <summary>
 		/// Returns an empty string.
 		/// </summary>
 		/// <param name="text">Not used.</param>

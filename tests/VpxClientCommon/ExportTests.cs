@@ -80,7 +80,6 @@ namespace Tests.VpxClientCommonLocal
         {
             string path = Path.Combine(dir, "h.xml");
             XmlFile xml = new XmlFile(path, 2, XmlParams());
-            xml.AddSequentialHeader("exported list");
             xml.Add("Read/Write");
             Assert.Equal(0, xml.SaveFile());
             xml.Add("CPU %");
@@ -89,7 +88,6 @@ namespace Tests.VpxClientCommonLocal
             xml.Add("3");
             xml.SaveFile();
             string text = File.ReadAllText(path);
-            Assert.Contains("<!--exported list-->", text);
             Assert.Contains("<vm><read_write>r</read_write><cpu-percent>3</cpu-percent></vm>", Tags(text));
         }
 
