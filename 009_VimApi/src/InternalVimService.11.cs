@@ -36,8 +36,8 @@ namespace VimApi {
         /// thread, and not on a pool thread.
         /// </summary>
         private void OnMoveDatastoreFile_TaskOperationCompleted(object arg) {
-            // With nothing attached to bx, the completion is dropped without notice, including any
-            // error the call produced.
+            // With nothing attached to MoveDatastoreFile_TaskCompleted, the completion is dropped
+            // without notice, including any error the call produced.
             if ((this.MoveDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array goes into the typed event args unread, so a fault or a
@@ -116,7 +116,7 @@ namespace VimApi {
         /// cancel flag and the user state.
         /// </summary>
         private void OnCopyOperationCompleted(object arg) {
-            // With nothing attached to bz, the completion is dropped, and so is any error.
+            // With nothing attached to CopyCompleted, the completion is dropped, and so is any error.
             if ((this.CopyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CopyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -186,7 +186,7 @@ namespace VimApi {
         /// therefore reaches the handler through Error instead of failing on a cast here.
         /// </summary>
         private void OnCopy_TaskOperationCompleted(object arg) {
-            // With nothing attached to ca, the completion and any error are dropped.
+            // With nothing attached to Copy_TaskCompleted, the completion and any error are dropped.
             if ((this.Copy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Copy_TaskCompleted(this, new Copy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -256,7 +256,8 @@ namespace VimApi {
         /// CopyDatastoreFile has no return value, so no Results are forwarded.
         /// </summary>
         private void OnCopyDatastoreFileOperationCompleted(object arg) {
-            // With nothing attached to cb, the completion and any error are dropped.
+            // With nothing attached to CopyDatastoreFileCompleted, the completion and any error are
+            // dropped.
             if ((this.CopyDatastoreFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CopyDatastoreFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -321,7 +322,8 @@ namespace VimApi {
         }
 
         private void OnCopyDatastoreFile_TaskOperationCompleted(object arg) {
-            // With nothing attached to cc, the completion and any error are dropped.
+            // With nothing attached to CopyDatastoreFile_TaskCompleted, the completion and any
+            // error are dropped.
             if ((this.CopyDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CopyDatastoreFile_TaskCompleted(this, new CopyDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -377,7 +379,7 @@ namespace VimApi {
         /// Delete has no result, so only the error, cancel and state values are passed on.
         /// </summary>
         private void OnDeleteOperationCompleted(object arg) {
-            // With nothing attached to cd, the completion and any error are dropped.
+            // With nothing attached to DeleteCompleted, the completion and any error are dropped.
             if ((this.DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -431,7 +433,7 @@ namespace VimApi {
         }
 
         private void OnDelete_TaskOperationCompleted(object arg) {
-            // With nothing attached to ce, the completion and any error are dropped.
+            // With nothing attached to Delete_TaskCompleted, the completion and any error are dropped.
             if ((this.Delete_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Delete_TaskCompleted(this, new Delete_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -480,7 +482,8 @@ namespace VimApi {
         }
 
         private void OnDeleteDatastoreFileOperationCompleted(object arg) {
-            // With nothing attached to cf, the completion and any error are dropped.
+            // With nothing attached to DeleteDatastoreFileCompleted, the completion and any error
+            // are dropped.
             if ((this.DeleteDatastoreFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DeleteDatastoreFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -531,7 +534,8 @@ namespace VimApi {
         }
 
         private void OnDeleteDatastoreFile_TaskOperationCompleted(object arg) {
-            // With nothing attached to cg, the completion and any error are dropped.
+            // With nothing attached to DeleteDatastoreFile_TaskCompleted, the completion and any
+            // error are dropped.
             if ((this.DeleteDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DeleteDatastoreFile_TaskCompleted(this, new DeleteDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -591,7 +595,7 @@ namespace VimApi {
         }
 
         private void OnMakeDirectoryOperationCompleted(object arg) {
-            // With nothing attached to ch, the completion and any error are dropped.
+            // With nothing attached to MakeDirectoryCompleted, the completion and any error are dropped.
             if ((this.MakeDirectoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.MakeDirectoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -641,7 +645,7 @@ namespace VimApi {
         }
 
         private void OnCreateFolderOperationCompleted(object arg) {
-            // With nothing attached to ci, the completion and any error are dropped.
+            // With nothing attached to CreateFolderCompleted, the completion and any error are dropped.
             if ((this.CreateFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CreateFolderCompleted(this, new CreateFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

@@ -55,8 +55,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     /// <summary>
-    /// Runs after InvokeAsync finishes, on the posted-to context. While dj is null nothing is
-    /// reported, and that includes an error from the call.
+    /// Runs after InvokeAsync finishes, on the posted-to context. While
+    /// EnterMaintenanceMode_TaskCompleted is null nothing is reported, and that includes an error
+    /// from the call.
     /// </summary>
     private void OnEnterMaintenanceMode_TaskOperationCompleted(object arg) {
         if ((this.EnterMaintenanceMode_TaskCompleted != null)) {
@@ -161,7 +162,8 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnExitMaintenanceMode_TaskOperationCompleted(object arg) {
-        // While dl is null, the completion, including any error, is not reported.
+        // While ExitMaintenanceMode_TaskCompleted is null, the completion, including any error, is
+        // not reported.
         if ((this.ExitMaintenanceMode_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.ExitMaintenanceMode_TaskCompleted(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -204,7 +206,7 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnRebootHostOperationCompleted(object arg) {
-        // While dm is null, the completion, including any error, is not reported.
+        // While RebootHostCompleted is null, the completion, including any error, is not reported.
         if ((this.RebootHostCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.RebootHostCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -252,7 +254,7 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnRebootHost_TaskOperationCompleted(object arg) {
-        // While dn is null, the completion, including any error, is not reported.
+        // While RebootHost_TaskCompleted is null, the completion, including any error, is not reported.
         if ((this.RebootHost_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.RebootHost_TaskCompleted(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -295,7 +297,7 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnShutdownHostOperationCompleted(object arg) {
-        // While dp is null, the completion, including any error, is not reported.
+        // While ShutdownHostCompleted is null, the completion, including any error, is not reported.
         if ((this.ShutdownHostCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.ShutdownHostCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -343,7 +345,8 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnShutdownHost_TaskOperationCompleted(object arg) {
-        // While dq is null, the completion, including any error, is not reported.
+        // While ShutdownHost_TaskCompleted is null, the completion, including any error, is not
+        // reported.
         if ((this.ShutdownHost_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.ShutdownHost_TaskCompleted(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -399,7 +402,8 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnPowerDownHostToStandByOperationCompleted(object arg) {
-        // While dr is null, the completion, including any error, is not reported.
+        // While PowerDownHostToStandByCompleted is null, the completion, including any error, is
+        // not reported.
         if ((this.PowerDownHostToStandByCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.PowerDownHostToStandByCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -457,7 +461,8 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnPowerDownHostToStandBy_TaskOperationCompleted(object arg) {
-        // While dt is null, the completion, including any error, is not reported.
+        // While PowerDownHostToStandBy_TaskCompleted is null, the completion, including any error,
+        // is not reported.
         if ((this.PowerDownHostToStandBy_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.PowerDownHostToStandBy_TaskCompleted(this, new PowerDownHostToStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -500,7 +505,8 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnPowerUpHostFromStandByOperationCompleted(object arg) {
-        // While du is null, the completion, including any error, is not reported.
+        // While PowerUpHostFromStandByCompleted is null, the completion, including any error, is
+        // not reported.
         if ((this.PowerUpHostFromStandByCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.PowerUpHostFromStandByCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -548,7 +554,8 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnPowerUpHostFromStandBy_TaskOperationCompleted(object arg) {
-        // While dv is null, the completion, including any error, is not reported.
+        // While PowerUpHostFromStandBy_TaskCompleted is null, the completion, including any error,
+        // is not reported.
         if ((this.PowerUpHostFromStandBy_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.PowerUpHostFromStandBy_TaskCompleted(this, new PowerUpHostFromStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -613,7 +620,8 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnQueryMemoryOverheadOperationCompleted(object arg) {
-        // While dw is null, the completion, including any error, is not reported.
+        // While QueryMemoryOverheadCompleted is null, the completion, including any error, is not
+        // reported.
         if ((this.QueryMemoryOverheadCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error is forwarded, so a failed query reaches the handler through the event args

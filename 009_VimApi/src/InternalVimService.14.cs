@@ -74,8 +74,8 @@ namespace VimApi
         }
         
         private void OnQuerySupportedFeaturesOperationCompleted(object arg) {
-            // If el is null nothing further happens. The result, and any Error, of this completed
-            // call is then dropped without notice.
+            // If QuerySupportedFeaturesCompleted is null nothing further happens. The result, and
+            // any Error, of this completed call is then dropped without notice.
             if ((this.QuerySupportedFeaturesCompleted != null)) {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, which is the type
                 // this cast expects.
@@ -128,7 +128,8 @@ namespace VimApi
         }
         
         private void OnQueryLicenseSourceAvailabilityOperationCompleted(object arg) {
-            // With em null the completion, including any Error, is dropped.
+            // With QueryLicenseSourceAvailabilityCompleted null the completion, including any
+            // Error, is dropped.
             if ((this.QueryLicenseSourceAvailabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.QueryLicenseSourceAvailabilityCompleted(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -176,7 +177,7 @@ namespace VimApi
         }
         
         private void OnQueryLicenseUsageOperationCompleted(object arg) {
-            // With en null the completion is dropped.
+            // With QueryLicenseUsageCompleted null the completion is dropped.
             if ((this.QueryLicenseUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.QueryLicenseUsageCompleted(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -229,7 +230,8 @@ namespace VimApi
         }
         
         private void OnSetLicenseEditionOperationCompleted(object arg) {
-            // With eo null the completion is dropped, including any Error from the server.
+            // With SetLicenseEditionCompleted null the completion is dropped, including any Error
+            // from the server.
             if ((this.SetLicenseEditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation has no result part, so plain AsyncCompletedEventArgs carries only
@@ -284,7 +286,7 @@ namespace VimApi
         }
         
         private void OnCheckLicenseFeatureOperationCompleted(object arg) {
-            // With ep null the completion is dropped.
+            // With CheckLicenseFeatureCompleted null the completion is dropped.
             if ((this.CheckLicenseFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CheckLicenseFeatureCompleted(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -335,7 +337,7 @@ namespace VimApi
         }
         
         private void OnEnableFeatureOperationCompleted(object arg) {
-            // With eq null the completion is dropped.
+            // With EnableFeatureCompleted null the completion is dropped.
             if ((this.EnableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.EnableFeatureCompleted(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -385,7 +387,7 @@ namespace VimApi
         }
         
         private void OnDisableFeatureOperationCompleted(object arg) {
-            // With er null the completion is dropped.
+            // With DisableFeatureCompleted null the completion is dropped.
             if ((this.DisableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DisableFeatureCompleted(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -435,7 +437,7 @@ namespace VimApi
         }
         
         private void OnConfigureLicenseSourceOperationCompleted(object arg) {
-            // With es null the completion is dropped.
+            // With ConfigureLicenseSourceCompleted null the completion is dropped.
             if ((this.ConfigureLicenseSourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result part, so only Error, Cancelled and UserState reach the handler.
@@ -478,7 +480,7 @@ namespace VimApi
         }
         
         private void OnReloadOperationCompleted(object arg) {
-            // With et null the completion is dropped.
+            // With ReloadCompleted null the completion is dropped.
             if ((this.ReloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ReloadCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -523,7 +525,7 @@ namespace VimApi
         }
         
         private void OnRenameOperationCompleted(object arg) {
-            // With eu null the completion is dropped.
+            // With RenameCompleted null the completion is dropped.
             if ((this.RenameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.RenameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -573,7 +575,7 @@ namespace VimApi
         }
         
         private void OnRename_TaskOperationCompleted(object arg) {
-            // With ev null the completion and its returned reference are dropped.
+            // With Rename_TaskCompleted null the completion and its returned reference are dropped.
             if ((this.Rename_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Rename_TaskCompleted(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -614,7 +616,7 @@ namespace VimApi
         }
         
         private void OnDestroyOperationCompleted(object arg) {
-            // With ew null the completion is dropped.
+            // With DestroyCompleted null the completion is dropped.
             if ((this.DestroyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DestroyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -661,7 +663,7 @@ namespace VimApi
         }
         
         private void OnDestroy_TaskOperationCompleted(object arg) {
-            // With ex null the completion and its returned reference are dropped.
+            // With Destroy_TaskCompleted null the completion and its returned reference are dropped.
             if ((this.Destroy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Destroy_TaskCompleted(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -703,7 +705,7 @@ namespace VimApi
         }
         
         private void OnDestroyNetworkOperationCompleted(object arg) {
-            // With ey null the completion is dropped.
+            // With DestroyNetworkCompleted null the completion is dropped.
             if ((this.DestroyNetworkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DestroyNetworkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

@@ -94,7 +94,8 @@ namespace VimApi
         }
 
         /// <summary>
-        /// When ke is null, the call still runs, but nobody observes its result or error.
+        /// When DeletePhysicalEntityCompleted is null, the call still runs, but nobody observes its
+        /// result or error.
         /// </summary>
         private void OnDeletePhysicalEntityOperationCompleted(object arg)
         {
@@ -651,7 +652,7 @@ namespace VimApi
 
         private void OnCreateAlarmOperationCompleted(object arg)
         {
-            // When kp is null, the created reference and any error are lost.
+            // When CreateAlarmCompleted is null, the created reference and any error are lost.
             if ((this.CreateAlarmCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

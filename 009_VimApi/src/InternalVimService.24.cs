@@ -60,9 +60,9 @@ namespace VimApi {
         /// synchronization context, for example a UI thread, where one exists.
         /// </summary>
         private void OnGetAlarmStateOperationCompleted(object arg) {
-            // When kr is null the completion is dropped, including any error in invokeArgs.Error.
-            // Nothing is thrown to the code that started the call, so a failure goes unseen unless
-            // a handler is attached.
+            // When GetAlarmStateCompleted is null the completion is dropped, including any error in
+            // invokeArgs.Error. Nothing is thrown to the code that started the call, so a failure
+            // goes unseen unless a handler is attached.
             if ((this.GetAlarmStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are all handed on as received. Results
@@ -120,7 +120,8 @@ namespace VimApi {
         }
         
         private void OnReadNextEventsOperationCompleted(object arg) {
-            // As with the other completions, a null ks drops both the result and any error.
+            // As with the other completions, a null ReadNextEventsCompleted drops both the result
+            // and any error.
             if ((this.ReadNextEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ReadNextEventsCompleted(this, new ReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

@@ -11,7 +11,8 @@ namespace VimApi {
         
         /// <summary>
         /// Runs on the context captured when the async call began, so subscribers may touch UI
-        /// state. If cj is null the outcome is dropped without notice, error included.
+        /// state. If MoveIntoFolderCompleted is null the outcome is dropped without notice, error
+        /// included.
         /// </summary>
         private void OnMoveIntoFolderOperationCompleted(object arg) {
             if ((this.MoveIntoFolderCompleted != null)) {
@@ -151,7 +152,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cl is null the result, including any error, is discarded.
+        /// If CreateVMCompleted is null the result, including any error, is discarded.
         /// </summary>
         private void OnCreateVMOperationCompleted(object arg) {
             if ((this.CreateVMCompleted != null)) {
@@ -210,7 +211,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cm is null the outcome is dropped.
+        /// If CreateVM_TaskCompleted is null the outcome is dropped.
         /// </summary>
         private void OnCreateVM_TaskOperationCompleted(object arg) {
             if ((this.CreateVM_TaskCompleted != null)) {
@@ -276,7 +277,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cn is null the result and any error are lost.
+        /// If RegisterVMCompleted is null the result and any error are lost.
         /// </summary>
         private void OnRegisterVMOperationCompleted(object arg) {
             if ((this.RegisterVMCompleted != null)) {
@@ -340,7 +341,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If co is null the completion is ignored.
+        /// If RegisterVM_TaskCompleted is null the completion is ignored.
         /// </summary>
         private void OnRegisterVM_TaskOperationCompleted(object arg) {
             if ((this.RegisterVM_TaskCompleted != null)) {
@@ -394,7 +395,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cp is null the outcome is dropped.
+        /// If CreateClusterCompleted is null the outcome is dropped.
         /// </summary>
         private void OnCreateClusterOperationCompleted(object arg) {
             if ((this.CreateClusterCompleted != null)) {
@@ -449,7 +450,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cq is null the outcome is dropped.
+        /// If CreateClusterExCompleted is null the outcome is dropped.
         /// </summary>
         private void OnCreateClusterExOperationCompleted(object arg) {
             if ((this.CreateClusterExCompleted != null)) {
@@ -507,7 +508,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cr is null the outcome is dropped.
+        /// If AddStandaloneHostCompleted is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHostOperationCompleted(object arg) {
             if ((this.AddStandaloneHostCompleted != null)) {
@@ -564,7 +565,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cs is null the outcome is dropped.
+        /// If AddStandaloneHost_TaskCompleted is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHost_TaskOperationCompleted(object arg) {
             if ((this.AddStandaloneHost_TaskCompleted != null)) {
@@ -622,7 +623,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If ct is null the outcome is dropped.
+        /// If AddStandaloneHostWithAdminDisabledCompleted is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHostWithAdminDisabledOperationCompleted(object arg) {
             if ((this.AddStandaloneHostWithAdminDisabledCompleted != null)) {
@@ -679,7 +680,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If cu is null the outcome is dropped.
+        /// If AddStandaloneHostWithAdminDisabled_TaskCompleted is null the outcome is dropped.
         /// </summary>
         private void OnAddStandaloneHostWithAdminDisabled_TaskOperationCompleted(object arg) {
             if ((this.AddStandaloneHostWithAdminDisabled_TaskCompleted != null)) {

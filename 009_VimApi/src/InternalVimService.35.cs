@@ -39,8 +39,9 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Event-based pattern: the outcome is raised through the handler held in qq, not returned.
-        /// Errors arrive in the event args instead of being thrown.
+        /// Event-based pattern: the outcome is raised through the handler held in
+        /// ResetListViewCompleted, not returned. Errors arrive in the event args instead of being
+        /// thrown.
         /// </summary>
         public void ResetListViewAsync(ManagedObjectReference _this, ManagedObjectReference[] obj, object userState) {
             // The SendOrPostCallback delegate is created once, on first use, and reused for every
@@ -56,8 +57,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs on the captured context when the call ends. If nothing is subscribed to qq, the
-        /// outcome, including any error, is dropped.
+        /// Runs on the captured context when the call ends. If nothing is subscribed to
+        /// ResetListViewCompleted, the outcome, including any error, is dropped.
         /// </summary>
         private void OnResetListViewOperationCompleted(object arg) {
             if ((this.ResetListViewCompleted != null)) {
@@ -104,7 +105,7 @@ namespace VimApi {
         
         /// <summary>
         /// The same lazy delegate setup as the other Async overloads. This operation reports
-        /// through qr.
+        /// through ResetListViewFromViewCompleted.
         /// </summary>
         public void ResetListViewFromViewAsync(ManagedObjectReference _this, ManagedObjectReference view, object userState) {
             if ((this.ResetListViewFromViewOperationCompleted == null)) {
@@ -150,7 +151,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Completion is reported through qs with no result payload.
+        /// Completion is reported through DestroyViewCompleted with no result payload.
         /// </summary>
         public void DestroyViewAsync(ManagedObjectReference _this, object userState) {
             if ((this.DestroyViewOperationCompleted == null)) {
@@ -161,7 +162,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// The handler is skipped when qs has no subscribers. A failed destroy then goes unnoticed.
+        /// The handler is skipped when DestroyViewCompleted has no subscribers. A failed destroy
+        /// then goes unnoticed.
         /// </summary>
         private void OnDestroyViewOperationCompleted(object arg) {
             if ((this.DestroyViewCompleted != null)) {
@@ -199,7 +201,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// The new view reference is delivered through qt in CreateInventoryViewCompletedEventArgs.
+        /// The new view reference is delivered through CreateInventoryViewCompleted in
+        /// CreateInventoryViewCompletedEventArgs.
         /// </summary>
         public void CreateInventoryViewAsync(ManagedObjectReference _this, object userState) {
             if ((this.CreateInventoryViewOperationCompleted == null)) {
@@ -266,8 +269,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// qu receives CreateContainerViewCompletedEventArgs, which wraps the returned view
-        /// reference.
+        /// CreateContainerViewCompleted receives CreateContainerViewCompletedEventArgs, which wraps
+        /// the returned view reference.
         /// </summary>
         private void OnCreateContainerViewOperationCompleted(object arg) {
             if ((this.CreateContainerViewCompleted != null)) {
@@ -305,8 +308,9 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Result delivery goes through qv. Reading the result from the args throws if the call
-        /// failed or was cancelled, following the standard generated args pattern.
+        /// Result delivery goes through CreateListViewCompleted. Reading the result from the args
+        /// throws if the call failed or was cancelled, following the standard generated args
+        /// pattern.
         /// </summary>
         public void CreateListViewAsync(ManagedObjectReference _this, ManagedObjectReference[] obj, object userState) {
             if ((this.CreateListViewOperationCompleted == null)) {
@@ -362,7 +366,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// qw receives the new list view reference in CreateListViewFromViewCompletedEventArgs.
+        /// CreateListViewFromViewCompleted receives the new list view reference in
+        /// CreateListViewFromViewCompletedEventArgs.
         /// </summary>
         private void OnCreateListViewFromViewOperationCompleted(object arg) {
             if ((this.CreateListViewFromViewCompleted != null)) {
@@ -452,8 +457,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// qy carries the task reference. An event arriving here means the request was answered,
-        /// not that the revert has finished.
+        /// RevertToSnapshot_TaskCompleted carries the task reference. An event arriving here means
+        /// the request was answered, not that the revert has finished.
         /// </summary>
         private void OnRevertToSnapshot_TaskOperationCompleted(object arg) {
             if ((this.RevertToSnapshot_TaskCompleted != null)) {
@@ -540,7 +545,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// ra receives the task reference in RemoveSnapshot_TaskCompletedEventArgs.
+        /// RemoveSnapshot_TaskCompleted receives the task reference in
+        /// RemoveSnapshot_TaskCompletedEventArgs.
         /// </summary>
         private void OnRemoveSnapshot_TaskOperationCompleted(object arg) {
             if ((this.RemoveSnapshot_TaskCompleted != null)) {
@@ -587,7 +593,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// rb gets only the error, cancel and state, because the rename returns no value.
+        /// RenameSnapshotCompleted gets only the error, cancel and state, because the rename
+        /// returns no value.
         /// </summary>
         private void OnRenameSnapshotOperationCompleted(object arg) {
             if ((this.RenameSnapshotCompleted != null)) {
@@ -643,7 +650,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// rc receives the returned string in CreateLinkedCloneCompletedEventArgs.
+        /// CreateLinkedCloneCompleted receives the returned string in
+        /// CreateLinkedCloneCompletedEventArgs.
         /// </summary>
         private void OnCreateLinkedCloneOperationCompleted(object arg) {
             if ((this.CreateLinkedCloneCompleted != null)) {

@@ -28,8 +28,8 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs when InvokeAsync completes. If dx is null, the outcome, including any error, is
-        /// dropped without notice.
+        /// Runs when InvokeAsync completes. If QueryMemoryOverheadExCompleted is null, the outcome,
+        /// including any error, is dropped without notice.
         /// </summary>
         private void OnQueryMemoryOverheadExOperationCompleted(object arg) {
             if ((this.QueryMemoryOverheadExCompleted != null)) {
