@@ -14,6 +14,7 @@ namespace SoldeTro.StandIn
     public static class ComEventBinding
     {
         private static readonly ConditionalWeakTable<object, Dictionary<Type, object>> Providers = new ConditionalWeakTable<object, Dictionary<Type, object>>();
+        private static readonly MethodBase ReleaseComObject = typeof(Marshal).GetMethod("ReleaseComObject", new[] { typeof(object) });
 
         /// <summary>Adds handler to the event eventName of eventInterface (e.g. _DTSGraphEditorEvents_Event) on source.</summary>
         public static void Add(object source, Type eventInterface, string eventName, Delegate handler)
@@ -21,6 +22,11 @@ namespace SoldeTro.StandIn
             Accessor(Provider(source, eventInterface), "add_" + eventName, handler);
         }
 
+        /// <summary>
+        /// Removes handler. Removing the provider's last handler ends in Marshal.ReleaseComObject of the connection
+        /// point, which releases the runtime's wrapper of a COM object; the stand-in's connection point is a managed
+        /// object with no wrapper to release, which ReleaseComObject refuses, and the handler is unadvised by then.
+        /// </summary>
         public static void Remove(object source, Type eventInterface, string eventName, Delegate handler)
         {
             Accessor(Provider(source, eventInterface), "remove_" + eventName, handler);
@@ -73,6 +79,10 @@ namespace SoldeTro.StandIn
             }
             catch (TargetInvocationException e)
             {
+                if (e.InnerException is ArgumentException && e.InnerException.TargetSite == ReleaseComObject)
+                {
+                    return; // see Remove
+                }
                 ExceptionDispatchInfo.Capture(e.InnerException).Throw();
             }
         }

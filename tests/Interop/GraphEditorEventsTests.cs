@@ -35,15 +35,22 @@ namespace Tests.Interop
             }
         }
 
-        [Fact]
-        public void DisposingTheProviderUnadvisesItsHandlers()
+        // The caller removes its (last) handler, or the provider is disposed.
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void RemovingTheHandlerOrDisposingTheProviderUnadvisesIt(bool remove)
         {
             TSUnicodeGraphEditorControl editor = new GraphEditorControl().Editor;
             int added = 0;
-            ComEventBinding.Add(editor, Events, "postAddObject", new _DTSGraphEditorEvents_postAddObjectEventHandler((TSGraphObject o, ref bool keep) => added++));
+            var handler = new _DTSGraphEditorEvents_postAddObjectEventHandler((TSGraphObject o, ref bool keep) => added++);
+            ComEventBinding.Add(editor, Events, "postAddObject", handler);
             TSGraph graph = editor.graphAtPoint(0, 0);
             graph.addNode();
-            ComEventBinding.Release(editor);
+            if (remove)
+                ComEventBinding.Remove(editor, Events, "postAddObject", handler);
+            else
+                ComEventBinding.Release(editor);
             graph.addNode();
             Assert.Equal(1, added);
         }
