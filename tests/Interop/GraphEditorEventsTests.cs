@@ -31,5 +31,20 @@ namespace Tests.Interop
                 ComEventBinding.Release(editor);
             }
         }
+
+        // The caller removes its last handler: 004's remove_ unadvises it.
+        [Fact]
+        public void RemovingTheHandlerUnadvisesIt()
+        {
+            TSUnicodeGraphEditorControl editor = new GraphEditorControl().Editor;
+            int added = 0;
+            var handler = new _DTSGraphEditorEvents_postAddObjectEventHandler((TSGraphObject o, ref bool keep) => added++);
+            ComEventBinding.Add(editor, Events, "postAddObject", handler);
+            TSGraph graph = editor.graphAtPoint(0, 0);
+            graph.addNode();
+            ComEventBinding.Remove(editor, Events, "postAddObject", handler);
+            graph.addNode();
+            Assert.Equal(1, added);
+        }
     }
 }
