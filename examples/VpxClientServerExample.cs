@@ -12,7 +12,6 @@ using System;
 using System.Collections;
 using System.Threading;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Soap;
 using VpxClientCommon.DatastoreBrowserClient;
 using VpxClientCommon.PropertyCollectorData;
 using VpxClientCommon.Util;

@@ -4,9 +4,7 @@
 // shows the task ending with it; runs the CPU compatibility check; calls the debug manager.
 //   Examples.exe vpxdebug <server url> <user> <password>
 using System;
-using System.Threading;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Soap;
 using VirtualInfrastructure.Soap.Interfaces;
 using Wellemex;
 using WellemexSupport;

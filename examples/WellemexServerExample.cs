@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Soap;
 using Wellemex;
 using WellemexSupport;
 
