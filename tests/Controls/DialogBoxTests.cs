@@ -17,24 +17,29 @@ namespace Tests.Controls
         static int Answer(DialogResult button, bool remember, System.Func<DialogResult> ask, out DialogResult result)
         {
             int shown = 0;
-            using (var timer = new Timer { Interval = 100 })
+            DialogResult answer = DialogResult.None;
+            ControlsCollection.OnUiThread(delegate
             {
-                timer.Tick += (s, e) =>
+                using (var timer = new Timer { Interval = 100 })
                 {
-                    foreach (Form f in Application.OpenForms)
+                    timer.Tick += (s, e) =>
                     {
-                        if (!(f is DialogBox)) continue;
-                        shown++;
-                        foreach (Control c in f.Controls)
-                            if (c is CheckBox) ((CheckBox)c).Checked = remember;
-                        foreach (Control c in f.Controls)
-                            if (c is Button && ((Button)c).DialogResult == button) ((Button)c).PerformClick();
-                        break;
-                    }
-                };
-                timer.Start();
-                result = ask();
-            }
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (!(f is DialogBox)) continue;
+                            shown++;
+                            foreach (Control c in f.Controls)
+                                if (c is CheckBox) ((CheckBox)c).Checked = remember;
+                            foreach (Control c in f.Controls)
+                                if (c is Button && ((Button)c).DialogResult == button) ((Button)c).PerformClick();
+                            break;
+                        }
+                    };
+                    timer.Start();
+                    answer = ask();
+                }
+            });
+            result = answer;
             return shown;
         }
 

@@ -40,32 +40,35 @@ namespace Tests.Controls
         [Fact]
         public void AnIPAddressOctetAboveTwoHundredFiftyFiveIsRefused()
         {
-            using (var form = new Form())
-            using (var timer = new Timer { Interval = 100 })
+            ControlsCollection.OnUiThread(delegate
             {
-                var octet = new IPAddressEditControl(30, 20);
-                form.Controls.Add(octet);
-                form.Show();
-
-                var errors = new List<string>();
-                timer.Tick += (s, e) =>
+                using (var form = new Form())
+                using (var timer = new Timer { Interval = 100 })
                 {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (f == form) continue;
-                        errors.Add(f.Text);
-                        f.Close();
-                        break;
-                    }
-                };
-                timer.Start();
+                    var octet = new IPAddressEditControl(30, 20);
+                    form.Controls.Add(octet);
+                    form.Show();
 
-                octet.Text = "255";
-                Assert.Empty(errors);
-                octet.Text = "256";
-                Assert.Equal(new[] { "Invalid Entry" }, errors);
-                Assert.Equal("256", octet.SelectedText);
-            }
+                    var errors = new List<string>();
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f == form) continue;
+                            errors.Add(f.Text);
+                            f.Close();
+                            break;
+                        }
+                    };
+                    timer.Start();
+
+                    octet.Text = "255";
+                    Assert.Empty(errors);
+                    octet.Text = "256";
+                    Assert.Equal(new[] { "Invalid Entry" }, errors);
+                    Assert.Equal("256", octet.SelectedText);
+                }
+            });
         }
     }
 }

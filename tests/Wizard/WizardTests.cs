@@ -241,8 +241,8 @@ namespace Tests.Wizard
 			}
 		}
 
-		// Each run gets its own STA thread, as the program's Main: Finish's Application.Exit ends that
-		// thread's message loop only.
+		// Each run gets its own STA thread, as the program's Main. With no message loop on it, Finish's
+		// Application.Exit posts its quit to the thread that first used Windows Forms (see ControlsCollection).
 		static void OnUiThread(ThreadStart body)
 		{
 			Exception failure = null;
