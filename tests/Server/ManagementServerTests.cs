@@ -264,14 +264,21 @@ namespace Tests.Server
             StandInServer server = StandInFixture.StartServer();
             try
             {
-                using (VcService service = StandInFixture.Login(server.Url, "admin", "secret"))
+                VcService service = StandInFixture.Login(server.Url, "admin", "secret");
+                ManualResetEvent lost = new ManualResetEvent(false);
+                service.ConnectionLost += delegate { lost.Set(); };
+                // The client's own filters keep its poller waiting in WaitForUpdates.
+                Thread.Sleep(2000);
+                server.Stop();
+                Assert.True(lost.WaitOne(30000));
+                // The poller tells of the loss before its thread ends: a dispose in between still
+                // cancels its wait, on a server that is gone.
+                try
                 {
-                    ManualResetEvent lost = new ManualResetEvent(false);
-                    service.ConnectionLost += delegate { lost.Set(); };
-                    // The client's own filters keep its poller waiting in WaitForUpdates.
-                    Thread.Sleep(2000);
-                    server.Stop();
-                    Assert.True(lost.WaitOne(30000));
+                    service.Dispose();
+                }
+                catch (VirtualInfrastructure.Exceptions.ConnectionError)
+                {
                 }
             }
             finally
