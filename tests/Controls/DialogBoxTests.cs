@@ -18,7 +18,7 @@ namespace Tests.Controls
         {
             int shown = 0;
             DialogResult answer = DialogResult.None;
-            ControlsCollection.OnUiThread(delegate
+            UiThread.Run(delegate
             {
                 using (var timer = new Timer { Interval = 100 })
                 {

@@ -40,7 +40,7 @@ namespace Tests.Controls
         [Fact]
         public void AnIPAddressOctetAboveTwoHundredFiftyFiveIsRefused()
         {
-            ControlsCollection.OnUiThread(delegate
+            UiThread.Run(delegate
             {
                 using (var form = new Form())
                 using (var timer = new Timer { Interval = 100 })

@@ -2,7 +2,6 @@ using System;
 using System.Data.Odbc;
 using System.IO;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using VCDatabaseUpgrade;
@@ -25,7 +24,7 @@ namespace Tests.Wizard
 		[Fact]
 		public void UpgradeRunsToSuccessAndFinishes()
 		{
-			OnUiThread(delegate
+			UiThread.Run(delegate
 			{
 				Sql("DROP TABLE IF EXISTS wizard_ok");
 				UpgradeOptions options = Start("CREATE TABLE wizard_ok (id INTEGER);", "SELECT pg_sleep(2);", "INSERT INTO wizard_ok (id) VALUES (1);");
@@ -53,7 +52,7 @@ namespace Tests.Wizard
 		[Fact]
 		public void FailingStatementStopsTheUpgrade()
 		{
-			OnUiThread(delegate
+			UiThread.Run(delegate
 			{
 				Sql("DROP TABLE IF EXISTS wizard_fail");
 				ProgressWindow window = Start("INSERT INTO no_such_table (id) VALUES (1);", "CREATE TABLE wizard_fail (id INTEGER);").progressWindow;
@@ -68,7 +67,7 @@ namespace Tests.Wizard
 		[Fact]
 		public void CancelStopsTheUpgradeAtTheNextSafePoint()
 		{
-			OnUiThread(delegate
+			UiThread.Run(delegate
 			{
 				Sql("DROP TABLE IF EXISTS wizard_cancel");
 				ProgressWindow window = Start("SELECT pg_sleep(3);", "CREATE TABLE wizard_cancel (id INTEGER);").progressWindow;
@@ -139,7 +138,7 @@ namespace Tests.Wizard
 		[InlineData(100000, 30, "About 27 hour(s) and 46 minute(s) remaining")]
 		public void TimeEstimate(int maximum, int count, string expected)
 		{
-			OnUiThread(delegate
+			UiThread.Run(delegate
 			{
 				Sql("DROP TABLE IF EXISTS TEMP_progressUpgrade");
 				Sql("CREATE TABLE TEMP_progressUpgrade (COUNT_CURRENT INTEGER)");
@@ -238,31 +237,6 @@ namespace Tests.Wizard
 			{
 				connection.Open();
 				new OdbcCommand(sql, connection).ExecuteNonQuery();
-			}
-		}
-
-		// Each run gets its own STA thread, as the program's Main. With no message loop on it, Finish's
-		// Application.Exit posts its quit to the thread that first used Windows Forms (see ControlsCollection).
-		static void OnUiThread(ThreadStart body)
-		{
-			Exception failure = null;
-			Thread thread = new Thread(delegate()
-			{
-				try
-				{
-					body();
-				}
-				catch (Exception ex)
-				{
-					failure = ex;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			if (null != failure)
-			{
-				ExceptionDispatchInfo.Capture(failure).Throw();
 			}
 		}
 	}
