@@ -711,7 +711,7 @@ namespace Vpx.CompatChecker {
                 return mVendor;
             }
             // required
-            protected internal set {
+            set {
                 mVendor = value;
             }
         }
