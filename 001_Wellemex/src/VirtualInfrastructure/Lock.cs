@@ -47,7 +47,15 @@ namespace VirtualInfrastructure
             // The monitor is taken before the Enter callback, so the callback runs while the lock
             // is held.
             System.Threading.Monitor.Enter(mObjToLock);
-            action(WhereAt.Enter);
+            try
+            {
+                action(WhereAt.Enter);
+            }
+            catch
+            {
+                System.Threading.Monitor.Exit(mObjToLock);
+                throw;
+            }
         }
         #region IDisposable Members
 
@@ -57,8 +65,14 @@ namespace VirtualInfrastructure
         public void Dispose()
         {
             // The Exit callback runs before the monitor is released, still inside the lock.
-            mCustomAction(WhereAt.Exit);
-            System.Threading.Monitor.Exit(mObjToLock);
+            try
+            {
+                mCustomAction(WhereAt.Exit);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(mObjToLock);
+            }
         }
 
         #endregion
