@@ -55,11 +55,11 @@ namespace VirtualInfrastructure {
       }
 
       /// <summary>
-      /// This constructor leaves _fullName null, so GetHashCode throws and two such names compare
-      /// equal whatever their values.
+      /// This constructor uses the value as the full name, as CreateUnknown(string) does.
       /// </summary>
       protected internal MethodName(string value) {
          _value = value;
+         _fullName = value;
       }
 
       public static MethodName From(MethodInfo mi) {
