@@ -264,20 +264,21 @@ namespace VirtualInfrastructure.Nfc
                 mCapacity = capacity;
 
 
-                // Both branches set mCursor to 0, and readFileData overwrites it at once; a
-                // passed-in reply is reused only as a buffer, because a new header is always read
-                // into it.
+                // A passed-in reply is the first packet, whose disk header (magic and meta) has
+                // already been read, so its data starts after those 8 bytes; otherwise the first
+                // packet is read now.
                 if (reply == null)
                 {
                     mReply = new NfcMsg();
                     mCursor = 0;
+                    readFileData();
                 }
                 else
                 {
                     mReply = reply;
-                    mCursor = 0;
+                    mCursor = 8;
+                    mPos = 8;
                 }
-                readFileData();
             }
 
             public long Capacity
