@@ -459,11 +459,13 @@ namespace VirtualInfrastructure.Nfc
             for (int i = 0; i < zeroBlocks; i++) {
                 WriteNfcFileDskRLEHdr(32767, true);
                 remZeroSectors -= 32767;
+                mDirty = true;
                 FlushIfAtLimit();
             }
 
             /* Now submit the remainder */
             WriteNfcFileDskRLEHdr(remZeroSectors, true);
+            mDirty = true;
             FlushIfAtLimit();
             mZeroSectors = 0;
 
