@@ -370,7 +370,12 @@ using System.Text;
 
                // A grain must inflate to exactly one full grain. Any shorter result is treated as
                // corruption.
-               int nbytes = inflStream.Read(grain, 0, (int)header.grainSizeInBytes);
+               int nbytes = 0;
+               int n;
+               while (nbytes < (int)header.grainSizeInBytes
+                      && (n = inflStream.Read(grain, nbytes, (int)header.grainSizeInBytes - nbytes)) > 0) {
+                  nbytes += n;
+               }
                if (nbytes != (int)header.grainSizeInBytes) {
                   throw new VmdkFormatException("Failed to decompress grain: "
                                                 + sector);
