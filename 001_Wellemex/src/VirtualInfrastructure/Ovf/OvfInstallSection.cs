@@ -10,7 +10,7 @@ namespace VirtualInfrastructure.Ovf
    /// </summary>
    public class OvfInstallSection : OvfSection
    {
-      public const string XML_TYPE = "OvfInstallSection_Type";
+      public const string XML_TYPE = "InstallSection_Type";
 
       private OvfStringAttribute mTransport;
 
