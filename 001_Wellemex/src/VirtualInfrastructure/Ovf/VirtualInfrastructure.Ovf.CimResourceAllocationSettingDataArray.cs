@@ -11,9 +11,9 @@ namespace VirtualInfrastructure.Ovf
         public static List<CimResourceAllocationSettingData> FromXml(XmlReader reader, XmlNs ns)
         {
             List<CimResourceAllocationSettingData> items = new List<CimResourceAllocationSettingData>();
-            // Matches on the qualified Name, so a prefixed element such as "ovf:Item" ends the
-            // loop. If no Item is next, an empty list comes back.
-            while (reader.NodeType == XmlNodeType.Element && reader.Name == "Item")
+            // Matches on the LocalName, so a prefixed element such as "ovf:Item" is read as
+            // well. If no Item is next, an empty list comes back.
+            while (reader.NodeType == XmlNodeType.Element && reader.LocalName == "Item")
             {
                 CimResourceAllocationSettingData item = new CimResourceAllocationSettingData(reader, ns);
                 items.Add(item);
