@@ -55,8 +55,8 @@ namespace VirtualInfrastructure.Ovf
         }
 
         /// <summary>
-        /// Two attributes with different names but equal text count as equal. If this StringValue
-        /// is null, the call throws.
+        /// Two attributes with different names but equal text count as equal. A null StringValue
+        /// equals only another null StringValue.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -71,13 +71,13 @@ namespace VirtualInfrastructure.Ovf
                 return false;
             }
 
-            return StringValue.Equals(attr.StringValue);
+            return string.Equals(StringValue, attr.StringValue);
 
         }
 
         public override int GetHashCode()
         {
-            return this.StringValue.GetHashCode();
+            return this.StringValue == null ? 0 : this.StringValue.GetHashCode();
         }
 
         /// <summary>
