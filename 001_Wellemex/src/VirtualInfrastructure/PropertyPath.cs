@@ -121,8 +121,7 @@ namespace VirtualInfrastructure
       public override int GetHashCode()
       {
          return
-             ( mProvider != null ) ?
-             mPath.GetHashCode() + mProvider.GetHashCode() : mPath.GetHashCode();
+             mPath.GetHashCode();
       }
 
       /// <summary>
