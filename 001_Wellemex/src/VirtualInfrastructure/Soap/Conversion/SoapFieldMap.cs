@@ -95,7 +95,7 @@ namespace VirtualInfrastructure.Soap.Conversion
 
             // Client fields are private backing fields whose names are the property name with a
             // one-character prefix, for example "_Name" for Name.
-            FieldInfo[] csFields = lanriraType.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy);
+            FieldInfo[] csFields = GetInstanceFields(lanriraType);
 
             foreach (FieldInfo csField in csFields)
             {
@@ -205,6 +205,16 @@ namespace VirtualInfrastructure.Soap.Conversion
          }
 
          return soapName;
+      }
+
+      private static FieldInfo[] GetInstanceFields(Type type)
+      {
+         List<FieldInfo> fields = new List<FieldInfo>();
+         for (Type t = type; t != null; t = t.BaseType)
+         {
+            fields.AddRange(t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
+         }
+         return fields.ToArray();
       }
    }
 }
