@@ -46,7 +46,7 @@ namespace VirtualInfrastructure.Soap.Conversion
                   }
                   else
                   {
-                     res[resTuplePtr++] = ov.Value;
+                     res[resTuplePtr++] = ToSoapVisitor.ToSoap(_context, ov.Value, resSoapType);
                      res[resTuplePtr++] = true;
                   }
                   continue;
