@@ -71,15 +71,14 @@ namespace VirtualInfrastructure.Soap
             var source = o as IListSource;
             if (source != null)
             {
-                // A list source that is not a list collection is treated as null, so nothing is
-                // written for it.
+                // Nothing is written for a list source that is not a list collection.
                 if (source.ContainsListCollection)
                 {
                     o = source.GetList();
                 }
                 else
                 {
-                    o = null;
+                    return;
                 }
             }
             
