@@ -178,7 +178,7 @@ namespace VirtualInfrastructure.Soap
 			System.Type soapArrayType = soapType.MakeArrayType();
 			_csTypeToSoapTypeMap[lanriraArrayType] = soapArrayType;
 			// This capitialization rule is enforced by vmodlast when generating the names of all array type names.
-			string lanriraArrayTypeName = VirtualInfrastructure.Soap.SoapNameMap.XML_ARRAY_OF + Char.ToUpper(soapTypeName[0]) + soapTypeName.Substring(1);
+			string lanriraArrayTypeName = VirtualInfrastructure.Soap.SoapNameMap.XML_ARRAY_OF + Char.ToUpperInvariant(soapTypeName[0]) + soapTypeName.Substring(1);
 			_csTypeToStringMap[lanriraArrayType] = lanriraArrayTypeName;
 		}
 
