@@ -342,7 +342,7 @@ namespace VirtualInfrastructure
          object[] faAttrs = pi.GetCustomAttributes( typeof( FilteredAsAttribute ), false );
          Unknown.Assert( faAttrs.Length == 1, "Emitter is assumed to define FilteredAs attribute on all DataObject properties" );
 
-         return ( ( FilteredAsAttribute )faAttrs[0] ).Name;
+         return faAttrs.Length == 0 ? null : ( ( FilteredAsAttribute )faAttrs[0] ).Name;
       }
 
       public static MethodInfo CsPropertyGetter( string propLanriraName, Type managedType )
