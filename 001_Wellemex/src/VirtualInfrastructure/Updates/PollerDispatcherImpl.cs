@@ -719,7 +719,7 @@ namespace VirtualInfrastructure.Updates
          lock (this)
          {
             mFilterIsHandledBy[filter] = handler;
-            mHandlerAppliesTo[handler].Filters.Add(filter);
+            LookupFilters(handler).Filters.Add(filter);
 
             // Ends the poll delay early so updates for the new filter are fetched without waiting
             // out the full delay.
