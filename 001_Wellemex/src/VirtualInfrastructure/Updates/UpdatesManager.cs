@@ -366,11 +366,12 @@ namespace VirtualInfrastructure.Updates
 
             public void OnCreateCompleted(Wellemex.Core.PropertyCollector.Filter filter, Exception error)
             {
-                // The ticket was disposed while creation was still pending. Dispose is run again
-                // so the filter is not kept, and with no filter stored yet this only resets the
-                // state and error.
+                // The ticket was disposed while creation was still pending. The new filter is
+                // stored and Dispose is run again, so the server-side filter is removed and not
+                // kept.
                 if (this._state == FilterTicketState.Disposed)
                 {
+                    this._filter = filter;
                     this.Dispose();
                     return;
                 }
