@@ -112,6 +112,19 @@ namespace VirtualInfrastructure.Utils
 			}
 		}
 
+		private static readonly Dictionary<string, System.Xml.Serialization.XmlSerializer> serializerCache =
+			new Dictionary<string, System.Xml.Serialization.XmlSerializer>();
+
+		private static string BuildSerializerKey(Type soapType, Type[] types)
+		{
+			StringBuilder key = new StringBuilder(soapType.AssemblyQualifiedName);
+			foreach (Type type in types)
+			{
+				key.Append('|').Append(type.AssemblyQualifiedName);
+			}
+			return key.ToString();
+		}
+
 		private static System.Xml.Serialization.XmlSerializer CreateXmlSerializer(Type soapType, Type[] types)
 		{
 			System.Xml.Serialization.XmlSerializer serializer;
@@ -121,7 +134,15 @@ namespace VirtualInfrastructure.Utils
 				// types are to be treated as derived types for the default array entry and each
 				// will be serialized without a type attribute. This overload would yield the
 				// desirable xsi:type referencing.
-				serializer = new XmlSerializer(soapType, null, types, null, "uri:vim");
+				string key = BuildSerializerKey(soapType, types);
+				lock (serializerCache)
+				{
+					if (!serializerCache.TryGetValue(key, out serializer))
+					{
+						serializer = new XmlSerializer(soapType, null, types, null, "uri:vim");
+						serializerCache[key] = serializer;
+					}
+				}
 			}
 			else
 			{
