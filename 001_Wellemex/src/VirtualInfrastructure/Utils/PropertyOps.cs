@@ -351,7 +351,7 @@ namespace VirtualInfrastructure.Utils
          for ( int i = 0; i < propChain.Length; i++ )
          {
             propInfo = PropertyByServerGivenName( propDAO, propChain[i] );
-            propVal = propInfo.GetValue( propVal, null );
+            propVal = IsIndexedPropertyPath( propChain[i] ) ? ImmediatePropertyValueByServerGivenName( propVal, propChain[i] ) : propInfo.GetValue( propVal, null );
             propDAO = propInfo.PropertyType;
             propVals[i] = propVal;
          }
