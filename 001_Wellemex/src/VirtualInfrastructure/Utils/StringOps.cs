@@ -140,6 +140,8 @@ namespace VirtualInfrastructure.Utils
          // first and the last search.
          int op = endIndex < startIndex ? -1 : +1;
 
+         if ( s.Length == 0 ) { return -1; }
+
          if ( skipQuotedSegments )
          {
             int level = 0;
@@ -161,9 +163,9 @@ namespace VirtualInfrastructure.Utils
          }
          else
          {
-            // Without SkipQuotedSegments, the range and direction are ignored and this always
-            // returns the first match in the whole string, even for the LastIndex callers.
-            return (int)s.IndexOf( c );
+            // Without SkipQuotedSegments, a plain search is made over the same range and direction.
+            return op > 0 ? s.IndexOf( c, startIndex, endIndex - startIndex + 1 )
+                          : s.LastIndexOf( c, startIndex, startIndex - endIndex + 1 );
          }
       }
 
@@ -175,12 +177,14 @@ namespace VirtualInfrastructure.Utils
 
          delim = '\0';
 
+         if ( s.Length == 0 ) { return -1; }
+
          if ( skipQuotedSegments )
          {
             int level = 0;
 
             // An empty string gives start 0 and end -1. The step is then -1 and the stop value is
-            // -2, so this loop reads s[0] on an empty string.
+            // -2, so an empty string returns before this loop.
             for ( int i = startIndex; i != endIndex + op; i += op )
             {
                char ch = s[i];
@@ -203,7 +207,8 @@ namespace VirtualInfrastructure.Utils
          }
          else
          {
-            return (int)s.IndexOfAny( charsLookedFor );
+            return op > 0 ? s.IndexOfAny( charsLookedFor, startIndex, endIndex - startIndex + 1 )
+                          : s.LastIndexOfAny( charsLookedFor, startIndex, startIndex - endIndex + 1 );
          }
       }
 
@@ -326,7 +331,7 @@ namespace VirtualInfrastructure.Utils
          while ( pos0 <= pos1 )
          {
             pos0 = pos1 + 1;
-            pos1 = FindIndex( s, splitCs, searchOptions, '"', '"', pos0, (int)fillCount );
+            pos1 = pos0 > fillCount ? -1 : FindIndex( s, splitCs, searchOptions, '"', '"', pos0, (int)fillCount );
 
             int end = (pos1 == -1) ? fillCount : pos1 - 1;
             words.Append( s.Substring( pos0, end - pos0 + 1 ) );
