@@ -100,12 +100,16 @@ public class SyncSet<T> : ICollection<T>
     }
 
     /// <summary>
-    /// Count is read outside the lock, so a concurrent Add can overflow the array in CopyTo.
+    /// Count and copy happen under one read lock, so the array always matches the collection.
     /// </summary>
     public T[] ToArray()
     {
-        T[] ret = new T[Count];
-        CopyTo(ret,0);
+        T[] ret;
+        using (Lock.ReaderLock)
+        {
+            ret = new T[mCollection.Count];
+            mCollection.CopyTo(ret,0);
+        }
         return ret;
     }
 
