@@ -60,7 +60,14 @@ public abstract class WeakMap
                         WeakMap live = weak.Target;
                         if (live != null)
                         {
-                            live.Cleanup();
+                            try
+                            {
+                                live.Cleanup();
+                            }
+                            catch (Exception e)
+                            {
+                                Logs.Trace(e);
+                            }
                             lock (mLiveMapsLock)
                                 mLiveMaps.Add(live);
                         }
