@@ -24,18 +24,19 @@ namespace VirtualInfrastructure.Utils
 			FileStream fstream = new FileStream(targetPath,
 				FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
 
-			WebRequest req = WebRequest.CreateDefault(new Uri(url));
-			// An empty WebProxy sends the request directly and skips the system proxy settings.
-			req.Proxy = new WebProxy();
-			req.Timeout = connectTimeoutSecs * 1000;
-			// ReadWriteTimeout is a member of HttpWebRequest only.
-			if (req is HttpWebRequest)
-			{
-				(req as HttpWebRequest).ReadWriteTimeout = readTimeoutSecs * 1000;
-			}
-			WebResponse response = req.GetResponse();
+			WebResponse response = null;
 			try
 			{
+				WebRequest req = WebRequest.CreateDefault(new Uri(url));
+				// An empty WebProxy sends the request directly and skips the system proxy settings.
+				req.Proxy = new WebProxy();
+				req.Timeout = connectTimeoutSecs * 1000;
+				// ReadWriteTimeout is a member of HttpWebRequest only.
+				if (req is HttpWebRequest)
+				{
+					(req as HttpWebRequest).ReadWriteTimeout = readTimeoutSecs * 1000;
+				}
+				response = req.GetResponse();
 				// The file is opened with OpenOrCreate, so it is truncated here; otherwise a
 				// shorter download would leave old bytes at the end of the file.
 				fstream.SetLength(0);
@@ -50,7 +51,10 @@ namespace VirtualInfrastructure.Utils
 			{
 				// Runs even if the read fails. The file is created before GetResponse, so an empty
 				// file can remain when the request fails.
-				response.Close();
+				if (response != null)
+				{
+					response.Close();
+				}
 				fstream.Close();
 			}
 		}
