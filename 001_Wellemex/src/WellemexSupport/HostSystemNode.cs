@@ -110,12 +110,12 @@ namespace WellemexSupport {
       }
 
       /// <summary>
-      /// Returns false when ProductVersion is null, for the "gsx" product line, and for esx or
+      /// Returns false when ProductVersion or AboutInfo is null, for the "gsx" product line, and for esx or
       /// embeddedEsx lines whose version does not start with "2". Any other product line with a
       /// version returns true.
       /// </summary>
       public bool IsLegacy() {
-         if (this.ProductVersion == null) {
+         if (this.ProductVersion == null || mAboutInfo == null) {
             return false;
          } else if (mAboutInfo.ProductLineId == "gsx") {
             // GSX3 is a non escher product with version of 3.0.x
@@ -387,9 +387,11 @@ namespace WellemexSupport {
                   mDatastores = (DatastoreArray)change.Val;
                }
                else if (change.Name.Super == MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore) {
-                  if (change.Op_ == Change.Op.Add) {
-                     // Assumes mDatastores is already set by a whole-list change; unlike the
-                     // network handler there is no null guard here.
+                  if (mDatastores == null) {
+                     Owner.Service.VIDebug.Log.Trace("mDatastores was null (WellemexSupport.HostSystemNode.OnDatastoreUpdates)");
+                  }
+                  else if (change.Op_ == Change.Op.Add) {
+                     // mDatastores was set by an earlier whole-list change.
                      mDatastores.Append((Datastore)change.Val);
                   }
                   else if (change.Op_ == Change.Op.Remove ||
