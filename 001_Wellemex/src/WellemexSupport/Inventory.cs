@@ -589,7 +589,10 @@ namespace WellemexSupport
          AlarmData alarmData = sAlarmsData[alarm];
          if (alarmData != null)
          {
-            mAlarms.Append(alarmData);
+            if (!mAlarms.Contains(alarmData))
+            {
+               mAlarms.Append(alarmData);
+            }
          }
          else
          {
@@ -725,7 +728,12 @@ namespace WellemexSupport
             }            
 
             mParent = value;
-            mParentNode = null;
+            // The old parent node stays until the new one is linked, which takes this node out of
+            // the old parent's rollups; with no parent or owner, no link follows.
+            if (mParent == null || mOwner == null)
+            {
+               mParentNode = null;
+            }
 
             RecomputeParentNodeIfNeeded(NodeLookupType.IfAvailable); 
          }
