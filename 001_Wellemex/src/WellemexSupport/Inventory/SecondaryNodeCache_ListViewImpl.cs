@@ -370,6 +370,7 @@ namespace WellemexSupport.Inventory
              * for this mo.
              */
             mWeakNodes[node.ManagedObject] = new WeakReference(node);
+            node.OnHasDataClientsChange += OnNodeHasDataClientsChange;
             cachedNodes.Add(node);
          }
 
