@@ -114,7 +114,8 @@ namespace WellemexSupport.Inventory {
         private static IList<ManagedEntity> sEmptyEntityList;
         private TopologyChangeListener _listeners;
         /// <summary>
-        /// Set by the first update batch and never cleared here. Until then, lookups may query the
+        /// Set by the first update batch and cleared with the map when Root, Service or ViewManager
+        /// changes. Until then, lookups may query the
         /// server directly.
         /// </summary>
         private bool _isCachePopulated;
@@ -463,11 +464,13 @@ namespace WellemexSupport.Inventory {
             {
                 _listeners += value;
                 // A late subscriber gets one synthetic event listing every known entity as added,
-                // so it starts from the same state as earlier listeners. This accessor takes no
-                // lock.
+                // so it starts from the same state as earlier listeners. The keys are copied under
+                // the lock.
                 if (_isCachePopulated)
                 {
-                    List<ManagedEntity> entities = new List<ManagedEntity>(_entityInfo.Keys);
+                    List<ManagedEntity> entities;
+                    lock (this)
+                        entities = new List<ManagedEntity>(_entityInfo.Keys);
                     Notify(value, entities, sEmptyEntityList, sEmptyEntityList);
                 }
             }
@@ -843,6 +846,11 @@ namespace WellemexSupport.Inventory {
             // must run after this.
             DestroyFiltersIfAny();
             DestroyViewsIfAny();
+            lock (this)
+            {
+                _entityInfo.Clear();
+                _isCachePopulated = false;
+            }
         }
 
         private void ResetProperties()
