@@ -57,8 +57,10 @@ namespace WellemexSupport {
          if (failedToOpen == null) {
             return;
          }
-         foreach (Wellemex.ManagedEntity entity in failedToOpen) {
-            mContainerOpenStatus.Remove(entity);
+         lock (mPendingCloseFolder) {
+            foreach (Wellemex.ManagedEntity entity in failedToOpen) {
+               mContainerOpenStatus.Remove(entity);
+            }
          }
       }
 
@@ -187,9 +189,11 @@ namespace WellemexSupport {
       private void OnInventoryChange(InventoryData inventory, List<InventoryTreeNode> changedNodes, List<InventoryTreeNode> removedNodes) {
          // Removed nodes lose their open mark so the dictionary does not keep entries for entities
          // that are gone.
-         foreach (InventoryTreeNode node in removedNodes) {
-            if (node.ManagedObject is Wellemex.ManagedEntity) {
-               mContainerOpenStatus.Remove((Wellemex.ManagedEntity)node.ManagedObject);
+         lock (mPendingCloseFolder) {
+            foreach (InventoryTreeNode node in removedNodes) {
+               if (node.ManagedObject is Wellemex.ManagedEntity) {
+                  mContainerOpenStatus.Remove((Wellemex.ManagedEntity)node.ManagedObject);
+               }
             }
          }
       }
@@ -342,6 +346,7 @@ namespace WellemexSupport {
                return;
             }
             if (mi.MethodName == MetaTypes.Wellemex.View.InventoryView.OpenFolder) {
+               MarkAsUnopened((Wellemex.ManagedEntityArray)mi.Args[0]); // for callback errors, conservatively mark ALL entities unopened
                HandleOpenFolderError(mi.Error);
             }
          }
@@ -369,7 +374,9 @@ namespace WellemexSupport {
             ManagedObjectNotFound mException = (ManagedObjectNotFound)exception;
             if (mException.Obj is Wellemex.ManagedEntity) {
                Wellemex.ManagedEntity mEntity = (Wellemex.ManagedEntity)mException.Obj;
-               mContainerOpenStatus.Remove(mEntity);
+               lock (mPendingCloseFolder) {
+                  mContainerOpenStatus.Remove(mEntity);
+               }
             }
          }
          // we do not know what do to with other exceptions, handed back asynchronously
