@@ -77,10 +77,10 @@ namespace EvteTo.CustomControls.GridViewEx.Data
          // Load the instance into the stack.
          ilg.Emit(OpCodes.Ldarg_0);
          // Castclass throws InvalidCastException when the instance is not of the cached type.
-         ilg.Emit(OpCodes.Castclass, type);
+         ilg.Emit(type.IsValueType ? OpCodes.Unbox : OpCodes.Castclass, type);
 
          // Call the instance's getter
-         ilg.Emit(OpCodes.Callvirt, pi.GetGetMethod());
+         ilg.Emit(type.IsValueType ? OpCodes.Call : OpCodes.Callvirt, pi.GetGetMethod());
 
          // If it is a value type, we have to cast it to object.
          if (pi.PropertyType.IsValueType)
