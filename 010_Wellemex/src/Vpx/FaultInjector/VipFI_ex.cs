@@ -190,7 +190,8 @@ namespace  Vpx.Profiler {
       {
          // Equality is decided by the wrapped value alone, so an optional equals a bare boxed
          // CounterType holding the same value, but that comparison does not run the other way.
-         return object.Equals(mValue, other);
+         CounterTypeOptional otherOpt = other as CounterTypeOptional;
+         return object.Equals(mValue, otherOpt != null ? otherOpt.mValue : other);
       }
 
       public override int GetHashCode()
