@@ -798,9 +798,9 @@ namespace EvteTo.CustomControls
             int nonClientHeight = Height - ClientSize.Height;
 
             int widthIcon = mRtbMessage.Width + ICON_MESSAGE_PADDING + mPanelIcon.Width;
-            // The checkbox width counts only half the icon width, unlike the message width on the
-            // line before.
-            int widthChb  = mChbSaveResponse.Width + mPanelIcon.Width/2;
+            // The checkbox width counts the full icon width and its padding, matching the
+            // checkbox position in LayoutControls.
+            int widthChb  = mChbSaveResponse.Width + mPanelIcon.Width + ICON_MESSAGE_PADDING*(mPanelIcon.Width==0?0:1);
             int widthButton = GetWidthOfAllButtons();
             Size sizeCaption = GetCaptionSize();
             int widthCaption = sizeCaption.Width;
