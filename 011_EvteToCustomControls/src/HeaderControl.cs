@@ -314,6 +314,7 @@ namespace EvteTo.CustomControls
 				{
 					itemSender.Checked = false;
 
+					WidthEx(iIndex);
 					m_listView.m_columns[iIndex].Hidden = true;
 					m_listView.m_columns[iIndex].Width = 0;
 
