@@ -129,7 +129,7 @@ namespace EvteTo.CustomControls
 						offsetX				= obj.OffsetText;
 					}
 
-					for (int j = 0; j < item.SubItems.Count; j++)
+					for (int j = 0; j < Columns.Count; j++)
 					{
 						// j is the display position and index is the data column. Subitems beyond
 						// the row's count have no data to draw.
