@@ -49,10 +49,9 @@ public partial class ListViewEx : System.Windows.Forms.ListView
       if (m_collapseExpandColumn != null)
       {
          // The indent offset is taken only for a selected text object or the row under the context
-         // menu, and only in the collapse/expand column. If obj were null here, reading OffsetText
-         // would throw.
-         if (selected && obj is EvteTo.CustomControls.TextObject ||
-             ShowingContextMenuItem(item))
+         // menu, and only in the collapse/expand column.
+         if (obj != null && (selected && obj is EvteTo.CustomControls.TextObject ||
+             ShowingContextMenuItem(item)))
          {
             int collapseExpandIndex =
                   m_headerControl.OrderToIndex(m_collapseExpandColumn.Index);
