@@ -69,9 +69,9 @@ namespace EvteTo.CustomControls
 			// Only allow sorting of valid items that have the same parent item
 			// Valid items with same parent item may be child items, or top-level items with same parent (null)
 			if (parentItem1 != parentItem2) return result;	// If not equal then cannot sort; return
-			// Only a pair where both rows are categories or separators stops here. A pair with one
-			// data row and one category still goes on to compare cell values.
-			if (!isValidItem1 && !isValidItem2) return result;
+			// A pair where either row is a category or separator stops here; only two data rows
+			// go on to compare cell values.
+			if (!isValidItem1 || !isValidItem2) return result;
 
 			// Read subitems for comparison
 			ListViewItem.ListViewSubItem listSubItem1 = item1.SubItems[m_col];
