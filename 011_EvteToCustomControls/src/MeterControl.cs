@@ -127,6 +127,8 @@ namespace EvteTo.CustomControls {
             }
             set {
                 mSegments = value;
+                mBack = null;
+                mFore = null;
                 this.Invalidate();
             }
         }
@@ -149,6 +151,7 @@ namespace EvteTo.CustomControls {
             }
             set {
                 mThreshold1 = value;
+                mFore = null;
                 this.Invalidate();
             }
         }
@@ -166,6 +169,7 @@ namespace EvteTo.CustomControls {
             }
             set {
                 mThreshold2 = value;
+                mFore = null;
                 this.Invalidate();
             }
         }
@@ -183,6 +187,7 @@ namespace EvteTo.CustomControls {
             }
             set {
                 mColor1 = value;
+                mFore = null;
                 this.Invalidate();
             }
         }
@@ -200,6 +205,7 @@ namespace EvteTo.CustomControls {
             }
             set {
                 mColor2 = value;
+                mFore = null;
                 this.Invalidate();
             }
         }
@@ -217,6 +223,7 @@ namespace EvteTo.CustomControls {
             }
             set {
                 mColor3 = value;
+                mFore = null;
                 this.Invalidate();
             }
         }
@@ -224,8 +231,8 @@ namespace EvteTo.CustomControls {
 
         /// <summary>
         /// mBack and mFore are composed lazily in OnPaint only while they are null. After that they
-        /// are reused, so the cached images keep their size and colors until these properties are
-        /// set back to null.
+        /// are reused until a resize, a change to the segment, threshold or color properties, or
+        /// setting these properties back to null clears them.
         /// </summary>
         private Bitmap mBack = null;
         /// <summary>
@@ -387,7 +394,7 @@ namespace EvteTo.CustomControls {
             }
 
             // The middle band is drawn only when Threshold2 is above Threshold1.
-            if (mThreshold2 > mThreshold1 && mThreshold1 < mSegments-1) {
+            if (mThreshold2 > mThreshold1 && mThreshold1 < mSegments) {
                 DrawSegments(g, mThreshold1, mThreshold2 - 1, mColor2);
             }
 
@@ -460,7 +467,9 @@ namespace EvteTo.CustomControls {
         /// <param name="e"></param>
         protected override void OnResize(System.EventArgs e) {
             base.OnResize(e);
-            // This repaints at the new size but does not recompose the cached images.
+            // The cached images are cleared so they are recomposed at the new size.
+            mBack = null;
+            mFore = null;
             this.Invalidate(this.ClientRectangle);
         }
 
@@ -484,8 +493,8 @@ namespace EvteTo.CustomControls {
             // Paint the background image
 
             if (mBack == null) {        // Lazy-evaluate
-                // The background is composed once at the current client size and reused on later
-                // paints.
+                // The background is composed at the current client size and reused on later
+                // paints until cleared.
                 ComposeBack();
             }
 
