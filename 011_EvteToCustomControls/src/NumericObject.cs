@@ -15,9 +15,9 @@ namespace EvteTo.CustomControls
         #region Draw
         public override void DoDraw(Graphics g, ItemInfo itemInfo, SubitemInfo subitemInfo)
         {
-            // A non-null TextList must have at least one entry. An empty first string draws
+            // A null or empty TextList draws nothing. An empty first string draws
             // nothing.
-            if (TextList != null && TextList[0] != "")
+            if (TextList != null && TextList.Count > 0 && TextList[0] != "")
             {
                 Rectangle rect = Bounds;
 
