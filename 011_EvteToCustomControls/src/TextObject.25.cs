@@ -409,6 +409,7 @@ namespace EvteTo.CustomControls
 				}
 
 				int index = 0;
+				Font font = subitemInfo.m_font;
 				Color color = ForeColor;
 				SizeF size = SizeF.Empty;
 				Rectangle rectangle;
@@ -431,9 +432,9 @@ namespace EvteTo.CustomControls
 							subitemInfo.m_linkBehavior == LinkBehavior.HoverUnderline &&
 							MouseOver)
 						{
-							// This replaces the shared font in subitemInfo, so later cells drawn
-							// with the same info also get the underline.
-							subitemInfo.m_font = new Font(subitemInfo.m_font,
+							// The underlined copy is used for this draw only, so the shared font in
+							// subitemInfo is left as it was.
+							font = new Font(subitemInfo.m_font,
 								subitemInfo.m_font.Style | FontStyle.Underline);
 						}
 
@@ -446,7 +447,7 @@ namespace EvteTo.CustomControls
 					}
 
 					int vertPos = 1;
-					size = g.MeasureString(TextList[0], subitemInfo.m_font,
+					size = g.MeasureString(TextList[0], font,
 						new PointF(0, 0), sf);
 
 					int height = (int)size.Height;
@@ -501,10 +502,10 @@ namespace EvteTo.CustomControls
 					//  draw text at center
 					//
 					int pos = 1;
+					size = g.MeasureString(TextList[m_multiLineIndex],
+						font, new PointF(0, 0), sf);
 					if (subitemInfo.m_centerDraw)
 					{
-						size = g.MeasureString(TextList[m_multiLineIndex],
-							subitemInfo.m_font, new PointF(0, 0), sf);
 						
 						if (itemInfo != null && itemInfo.HeightExtend > 0)
 						{
@@ -531,7 +532,7 @@ namespace EvteTo.CustomControls
 					//
 					//  replace CRLF( it's used for other form )
 					//
-					DrawA.DrawString(g, subitemInfo.m_font,
+					DrawA.DrawString(g, font,
 						StringA.ReplaceCRLF(TextList[index], " "),
 						rectangle, color, subitemInfo.m_antiAliasedText, sf,
 						(int)Math.Ceiling(size.Width));
@@ -561,7 +562,7 @@ namespace EvteTo.CustomControls
 								// It is created only once; if the text or link starts change
 								// later, this stale head and the NextLink gaps are not rebuilt.
 								FirstLink = NewLink(g, 0, head.Start,
-									text, subitemInfo.m_font, sf);
+									text, font, sf);
 							}
 
 							Rectangle r = FirstLink.Bounds;
@@ -585,7 +586,7 @@ namespace EvteTo.CustomControls
 								//
 								//  set link text and width
 								//
-								SetLinkTextWidth(l1, g, text, subitemInfo.m_font, sf);
+								SetLinkTextWidth(l1, g, text, font, sf);
 							}
 
 							Rectangle r = l1.Bounds;
@@ -607,7 +608,7 @@ namespace EvteTo.CustomControls
 									// Substring would throw.
 									int s = l1.Start + l1.Length;
 									l1.NextLink = NewLink(g, s, l2.Start - s,
-										text, subitemInfo.m_font, sf);
+										text, font, sf);
 								}
 
 								r = l1.NextLink.Bounds;
@@ -631,7 +632,7 @@ namespace EvteTo.CustomControls
 									{
 										l1.NextLink = NewLink(g, n,
 											text.Length - n, text,
-											subitemInfo.m_font, sf);
+											font, sf);
 									}
 
 									r = l1.NextLink.Bounds;
@@ -659,7 +660,7 @@ namespace EvteTo.CustomControls
 							//
 							limit = FirstLink.Width;
 							
-							DrawA.DrawStringLink(g, subitemInfo.m_font, 
+							DrawA.DrawStringLink(g, font, 
 								FirstLink.Text, FirstLink.Bounds, ForeColor,
 								subitemInfo.m_antiAliasedText, sf, limit, rectangle);
 
@@ -674,7 +675,7 @@ namespace EvteTo.CustomControls
 						foreach (LinkEx link in Links)
 						{
 							limit += link.Width;
-							DrawA.DrawStringLink(g, subitemInfo.m_font,
+							DrawA.DrawStringLink(g, font,
 								link.Text, link.Bounds, color,
 								subitemInfo.m_antiAliasedText, sf, limit, rectangle);
 
@@ -686,7 +687,7 @@ namespace EvteTo.CustomControls
 							if (link.NextLink != null)
 							{
 								limit += link.NextLink.Width;
-								DrawA.DrawStringLink(g, subitemInfo.m_font, 
+								DrawA.DrawStringLink(g, font, 
 									link.NextLink.Text, link.NextLink.Bounds, ForeColor,
 									subitemInfo.m_antiAliasedText, sf, limit, rectangle);
 
@@ -700,7 +701,7 @@ namespace EvteTo.CustomControls
 					}
 					else
 					{
-						DrawA.DrawString(g, subitemInfo.m_font, text,
+						DrawA.DrawString(g, font, text,
 							rectangle, color, subitemInfo.m_antiAliasedText,
 							sf, (int)Math.Ceiling(size.Width));
 					}
@@ -996,7 +997,7 @@ namespace EvteTo.CustomControls
 			
 			// The width runs from the end of the expander slot to the text offset, which is
 			// negative when the text begins inside the slot.
-			int text_width = ( m_offsetText - rc.Right ) ;
+			int text_width = ( m_rc.Left + m_offsetText - rc.Right ) ;
 			
 			return ( new Rectangle( rc.Left, rc.Top, rc.Width + text_width, rc.Height ) ) ;
 		}
