@@ -30,13 +30,13 @@ namespace VpxClientCommon
             // columns.
             if (mLocation == mNumCols)
             {
-                mTextOut.Append(field.Replace(',', ';').Replace('\r', ' '));
+                mTextOut.Append(field.Replace(',', ';').Replace('\r', ' ').Replace('\n', ' '));
                 mTextOut.Append("\r\n");
                 mLocation = 1;
             }
             else
             {
-                mTextOut.Append(field.Replace(',', ';').Replace('\r', ' ') + ",");
+                mTextOut.Append(field.Replace(',', ';').Replace('\r', ' ').Replace('\n', ' ') + ",");
                 mLocation++;
             }
         }
