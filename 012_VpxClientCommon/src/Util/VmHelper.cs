@@ -97,6 +97,8 @@ namespace VpxClientCommon.Util
                            haveGuestOSNetInfo = true;           
                         foreach (NicInfo ni in niArray) {
                            // Check for all the known IPs for a given interface
+                           if (String.IsNullOrEmpty(ni.MacAddress))
+                              continue;
                            string mac = ni.MacAddress.ToLower();
                            // The list is reused per NIC, so it must be cleared before each NIC's
                            // IPs are gathered.
