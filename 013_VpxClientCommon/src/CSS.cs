@@ -87,7 +87,7 @@ namespace VpxClientCommon
 			output += AddField("border-color", m_border_color);
 			output += AddField("border-width", m_border_width);
 			output += AddField("border-style", m_border_style);		
-			output += AddField("table-spacing", m_table_spacing );
+			output += AddField("border-spacing", m_table_spacing );
 			output += AddField("padding", m_table_padding);
 			output += AddField("background-color", m_bgcolor);
 			output += AddField("color", m_fontColor);
