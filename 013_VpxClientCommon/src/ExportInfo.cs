@@ -38,11 +38,11 @@ namespace VpxClientCommon
 		public override void Add( string field )
 		{
 			// Remove carriage returns in text that was pass, as CSV files do not support them.
-			string newField = field.Replace( '\r', ' ' );
+			string newField = field.Replace( '\r', ' ' ).Replace( '\n', ' ' );
 
 			// If there are commas in the passed text surround with quotes.
 			if( newField.Contains(",") )
-				newField = String.Format( "\"{0}\"", newField );
+				newField = String.Format( "\"{0}\"", newField.Replace( "\"", "\"\"" ) );
 
 			// Columns are counted within the row, and after the last one the counter goes back to
 			// 1. With 3 columns, the fields a, b and c that follow a finished row are written as
@@ -189,14 +189,15 @@ namespace VpxClientCommon
 					mRoot.LastChild.AppendChild(mXmlDoc.CreateElement((string)mColumnHeaders[getRowNum(mCurrentPosition)]));
 					mRoot.LastChild.LastChild.AppendChild(mXmlDoc.CreateTextNode(textToAdd));
 				}
-				// If a field throws, it is logged and dropped without advancing the position, so
-				// the next field takes its slot.
+				// If a field throws, it is logged and dropped, but the position still advances so
+				// the next field keeps its own slot.
 				mCurrentPosition++;
 			
 			}
 			catch(Exception e)
 			{
 				Log.Trace(e);
+				mCurrentPosition++;
 			}
 		}
 
