@@ -279,7 +279,7 @@ namespace VirtualInfrastructure
                   // becomes GetRuntime; data objects use a case-insensitive property lookup.
                   if ( typeof( ManagedObject ).IsAssignableFrom( t ) )
                   {
-                     string getterName = string.Format( "Get{0}{1}", char.ToUpper( slotName[0] ), slotName.Substring( 1 ) );
+                     string getterName = string.Format( "Get{0}{1}", char.ToUpperInvariant( slotName[0] ), slotName.Substring( 1 ) );
                      MethodInfo mi = t.GetMethod( getterName, Type.EmptyTypes );
                      if ( mi == null )
                      {
