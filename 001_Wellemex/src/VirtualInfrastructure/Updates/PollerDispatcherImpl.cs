@@ -592,7 +592,6 @@ namespace VirtualInfrastructure.Updates
             }
 
             FilterCreationInfo creationInfo = mFilterCreationsInProgress[mi];
-            creationInfo.Args.OnCreateCompleted(newFilter, mi.Error);
 
             if (newFilter != null)
             {
@@ -601,6 +600,7 @@ namespace VirtualInfrastructure.Updates
                hKey.Target = creationInfo.UpdatesHandler.Target;
                OnFilterCreated(newFilter, hKey);
             }
+            creationInfo.Args.OnCreateCompleted(newFilter, mi.Error);
 
             mFilterCreationsInProgress.Remove(mi);
 
