@@ -18,8 +18,7 @@ namespace VirtualInfrastructure.Utils
 
       /// <summary>
       /// The monitor is taken before the Enter action runs, so the action runs under the lock. If
-      /// the action throws, the constructor fails while the monitor is still held and nothing
-      /// releases it.
+      /// the action throws, the monitor is released before the constructor fails.
       /// </summary>
       public Lock( object objToLock, CustomLockingAction action )
       {
@@ -27,17 +26,30 @@ namespace VirtualInfrastructure.Utils
          mCustomAction = action;
 
          Monitor.Enter( mObjToLock );
-         action( WhereAt.Enter );
+         try
+         {
+            action( WhereAt.Enter );
+         }
+         catch
+         {
+            Monitor.Exit( mObjToLock );
+            throw;
+         }
       }
 
       #region IDisposable Members
 
       public void Dispose()
       {
-         // The Exit action runs before the monitor is released. If it throws, Monitor.Exit is
-         // skipped.
-         mCustomAction( WhereAt.Exit );
-         Monitor.Exit( mObjToLock );
+         // The Exit action runs before the monitor is released, which happens even if it throws.
+         try
+         {
+            mCustomAction( WhereAt.Exit );
+         }
+         finally
+         {
+            Monitor.Exit( mObjToLock );
+         }
       }
 
       #endregion
