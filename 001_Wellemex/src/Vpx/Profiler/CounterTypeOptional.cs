@@ -23,8 +23,9 @@ namespace Vpx.Profiler {
          return !(obj == val);
       }
       public override bool Equals(Object other) {
-         // other is compared as a bare CounterType value, not as another wrapper.
-         return Object.Equals(mValue, other);
+         // other is compared as a bare CounterType value, or as another wrapper by its value.
+         CounterTypeOptional otherOpt = other as CounterTypeOptional;
+         return Object.Equals(mValue, otherOpt != null ? otherOpt.mValue : other);
       }
       public override int GetHashCode() {
          return mValue.GetHashCode();
