@@ -258,6 +258,71 @@ namespace Tests.Server
             }
         }
 
+        // Job 4: a watch given up while its filter is being made tells of nothing.
+        [Fact]
+        public void WatchDisposedWhileCreatedTellsNothing()
+        {
+            using (VcService service = _f.Login())
+            {
+                ManualResetEvent created = new ManualResetEvent(false);
+                ManualResetEvent told = new ManualResetEvent(false);
+                FilterTicket ticket = service.UpdatesManager.CreateFilter(delegate { created.Set(); }, VmFolderSpec(service), false, delegate { told.Set(); });
+                ticket.Dispose();
+                Assert.True(created.WaitOne(30000));
+                ((Folder)service.ManagedObjectIdentifiedBy[typeof(Folder), "group-v3"]).CreateFolder("given-up");
+                Assert.False(told.WaitOne(5000));
+            }
+        }
+
+        // Job 4: a handler whose only filter is given up while its next one is being made is told
+        // by the next one.
+        [Fact]
+        public void HandlerToldByFilterMadeWhileItsOnlyFilterWentAway()
+        {
+            using (VcService service = _f.Login())
+            {
+                List<PC.Filter> told = new List<PC.Filter>();
+                UpdatesHandler handler = delegate(PC.FilterUpdateArray updates)
+                {
+                    lock (told)
+                    {
+                        foreach (PC.FilterUpdate fu in updates)
+                        {
+                            told.Add(fu.Filter);
+                        }
+                    }
+                };
+                AutoResetEvent created = new AutoResetEvent(false);
+                FilterTicket first = service.UpdatesManager.CreateFilter(delegate { created.Set(); }, VmFolderSpec(service), false, handler);
+                Assert.True(created.WaitOne(30000));
+                FilterTicket second = service.UpdatesManager.CreateFilter(delegate { created.Set(); }, VmFolderSpec(service), false, handler);
+                first.Dispose();
+                Assert.True(created.WaitOne(30000));
+                ((Folder)service.ManagedObjectIdentifiedBy[typeof(Folder), "group-v3"]).CreateFolder("watched-next");
+                DateTime deadline = DateTime.Now.AddSeconds(30);
+                bool seen = false;
+                while (!seen && DateTime.Now < deadline)
+                {
+                    Thread.Sleep(100);
+                    lock (told)
+                    {
+                        seen = told.Contains(second.Filter);
+                    }
+                }
+                Assert.True(seen);
+            }
+        }
+
+        private static PC.FilterSpec VmFolderSpec(VcService service)
+        {
+            PC.FilterSpec spec = PC.FilterSpec.NewInstance();
+            PC.ObjectSpec objSpec = PC.ObjectSpec.NewInstance();
+            objSpec.Obj = service.ManagedObjectIdentifiedBy[typeof(Folder), "group-v3"];
+            spec.ObjectSet.Append(objSpec);
+            spec.PropSet = VirtualInfrastructure.Utils.PropertyCollectorOps.ToPropSpecs(WellemexSupport.MetaTypes.Wellemex.Folder.PropertyPath.ChildEntity);
+            return spec;
+        }
+
         [Fact]
         public void ServerGoneMidWatchRaisesConnectionLost()
         {
