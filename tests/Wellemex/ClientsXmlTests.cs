@@ -49,6 +49,27 @@ namespace Tests.WellemexCore
         }
 
         [Fact]
+        public void AFailedDownloadLeavesTheTargetFreeForTheNextTry()
+        {
+            using (var server = new StaticServer())
+            {
+                string url = "http://127.0.0.1:" + server.Port + "/client/VIClient.exe";
+                string target = Path.GetTempFileName();
+                try
+                {
+                    Assert.Throws<WebException>(() => WebQuery.DownloadFile(url, target, 10, 10));
+                    server.Files["/client/VIClient.exe"] = new byte[] { 1, 2, 3 };
+                    WebQuery.DownloadFile(url, target, 10, 10);
+                    Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(target));
+                }
+                finally
+                {
+                    File.Delete(target);
+                }
+            }
+        }
+
+        [Fact]
         public void VersionsArePaddedToThreeParts()
         {
             Assert.Equal(new Version(5, 0, 0), ClientsXml.ToVersion("5"));
