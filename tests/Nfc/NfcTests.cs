@@ -1,6 +1,7 @@
 // Jobs 9 and 10: NFC transfers against the daemon stand-in (stubs/NfcDaemon) and the streamed sparse
 // disk conversion, through the NFC example's code.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -90,6 +91,37 @@ namespace Tests.Nfc
                 Assert.Equal(data, File.ReadAllBytes(local + ".back"));
                 Assert.Equal(NfcExample.ReadStreamed(local + ".vmdk"),
                              File.ReadAllBytes(Path.Combine(daemon.Folder, "small-disk-flat.vmdk")));
+            }
+        }
+
+        [Fact]
+        public void MostlyEmptyTerabyteDiskGoesToTheDaemon()
+        {
+            // Its leading zeros take more RLE headers than one data packet holds.
+            const long capacity = 1L << 40;
+            byte[] grain = NfcExample.MakeFlatDisk(1, 0);
+            MemoryStream vmdk = new MemoryStream();
+            StreamedSparseExtentWriter writer = new StreamedSparseExtentWriter(vmdk, capacity, new Dictionary<string, string>());
+            writer.WriteGrain((capacity - grain.Length) / 512, grain);
+            writer.WriteTrailer();
+            writer.Dispose();
+
+            using (Daemon daemon = new Daemon(NewFolder()))
+            using (NfcProtocol protocol = new NfcProtocol(Authd.ProxyConnect("127.0.0.1", daemon.Port, "nfc", Session)))
+            {
+                protocol.StartDiskPut("big-flat.vmdk", capacity);
+                DiskConversion.ConvertVmdkToNfc(
+                    new StreamedSparseExtentReader(new BinaryReader(new MemoryStream(vmdk.ToArray()))), protocol, null);
+                protocol.Shutdown();
+
+                using (FileStream stored = File.OpenRead(Path.Combine(daemon.Folder, "big-flat.vmdk")))
+                {
+                    Assert.Equal(capacity, stored.Length);
+                    byte[] last = new byte[grain.Length];
+                    stored.Seek(-grain.Length, SeekOrigin.End);
+                    Assert.Equal(grain.Length, stored.Read(last, 0, last.Length));
+                    Assert.Equal(grain, last);
+                }
             }
         }
 
