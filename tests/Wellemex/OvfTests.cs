@@ -115,6 +115,19 @@ namespace Tests.WellemexCore
             Assert.Equal(2, skipped.Sections.Count);
         }
 
+        [Fact]
+        public void AnInstallSectionIsReadAndWrittenBack()
+        {
+            const string eula = "<Section xsi:type=\"ovf:EulaSection_Type\">";
+            string install = "<Section xsi:type=\"ovf:InstallSection_Type\" ovf:transport=\"iso\"><Info>Tools</Info></Section>" + eula;
+
+            OvfEnvelope read = OvfEnvelope.FromFile(Write("install.ovf", Descriptor.Replace(eula, install)));
+            string written = Path.Combine(_folder, "install-out.ovf");
+            read.ToFile(written);
+            OvfVm vm = Assert.IsType<OvfVm>(OvfEnvelope.FromFile(written).Entity);
+            Assert.Equal("iso", Assert.IsType<OvfInstallSection>(vm.Sections[0]).Transport);
+        }
+
         private static void AssertTree(OvfEnvelope envelope)
         {
             Assert.Equal("0.9", envelope.Version);
