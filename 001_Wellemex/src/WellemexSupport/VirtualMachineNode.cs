@@ -95,8 +95,8 @@ namespace WellemexSupport
 
 		/// <summary>
 		/// Takes either a whole new datastore list or single element changes, then notifies
-		/// listeners with the full list. The element path assumes the whole list arrived first,
-		/// since mDatastores must be non-null.
+		/// listeners with the full list. An element change that arrives before any whole list is
+		/// skipped.
 		/// </summary>
 		private void OnDatastoreUpdates(Wellemex.Core.PropertyCollector.FilterUpdateArray fUpdates)
 		{
@@ -107,7 +107,7 @@ namespace WellemexSupport
 				{
 					if (change.Name == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Datastore)
 						mDatastores = (Wellemex.DatastoreArray)change.Val;
-					else if (change.Name.Super == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Datastore)
+					else if (change.Name.Super == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Datastore && mDatastores != null)
 					{
 						if (change.Op_ == Wellemex.Core.PropertyCollector.Change.Op.Add)
 							mDatastores.Append((Wellemex.Datastore)change.Val);
@@ -184,7 +184,7 @@ namespace WellemexSupport
 				{
 					if (change.Name == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Network)
 						mNetworks = (Wellemex.NetworkArray)change.Val;
-					else if (change.Name.Super == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Network)
+					else if (change.Name.Super == MetaTypes.Wellemex.VirtualMachine.PropertyPath.Network && mNetworks != null)
 					{
 						if (change.Op_ == Wellemex.Core.PropertyCollector.Change.Op.Add)
 							mNetworks.Append((Wellemex.Network)change.Val);
