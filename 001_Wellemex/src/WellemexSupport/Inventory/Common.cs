@@ -220,20 +220,19 @@ namespace WellemexSupport.Inventory {
             } else if (propName.Super == MetaTypes.Wellemex.Datacenter.PropertyPath.Datastore
                 || propName.Super == MetaTypes.Wellemex.HostSystem.PropertyPath.Datastore
             ) {
-                // Append assumes the array was already set by an earlier whole-array assignment.
-                // Nothing here creates it when it is missing.
+                // An element change that arrives before any whole-array assignment is skipped.
                 if (changeOp == Change.Op.Add) {
-                    if (node is DatacenterNode) {
+                    if (node is DatacenterNode && ((DatacenterNode)node).Datastores != null) {
                         ((DatacenterNode)node).Datastores.Append((Wellemex.Datastore)propVal);
-                    } else if (node is HostSystemNode) {
+                    } else if (node is HostSystemNode && ((HostSystemNode)node).Datastores != null) {
                         ((HostSystemNode)node).Datastores.Append((Wellemex.Datastore)propVal);
                     }
                 } else if ((changeOp == Change.Op.Remove || changeOp == Change.Op.IndirectRemove) && node.Owner != null) {
                     string objId = propName.ArrayKey;
                     Wellemex.Datastore deadObj = (Wellemex.Datastore)node.Owner.Service.ManagedObjectIdentifiedBy[typeof(Wellemex.Datastore), objId];
-                    if (node is DatacenterNode) {
+                    if (node is DatacenterNode && ((DatacenterNode)node).Datastores != null) {
                         ((DatacenterNode)node).Datastores.Remove(deadObj);
-                    } else if (node is HostSystemNode) {
+                    } else if (node is HostSystemNode && ((HostSystemNode)node).Datastores != null) {
                         ((HostSystemNode)node).Datastores.Remove(deadObj);
                     }
                 }
@@ -249,17 +248,17 @@ namespace WellemexSupport.Inventory {
                 || propName.Super == MetaTypes.Wellemex.HostSystem.PropertyPath.Network
             ) {
                 if (changeOp == Change.Op.Add) {
-                    if (node is DatacenterNode) {
+                    if (node is DatacenterNode && ((DatacenterNode)node).Networks != null) {
                         ((DatacenterNode)node).Networks.Append((Wellemex.Network)propVal);
-                    } else if (node is HostSystemNode) {
+                    } else if (node is HostSystemNode && ((HostSystemNode)node).Networks != null) {
                         ((HostSystemNode)node).Networks.Append((Wellemex.Network)propVal);
                     }
                 } else if ((changeOp == Change.Op.Remove || changeOp == Change.Op.IndirectRemove) && node.Owner != null) {
                     string objId = propName.ArrayKey;
                     Wellemex.Network deadObj = (Wellemex.Network)node.Owner.Service.ManagedObjectIdentifiedBy[typeof(Wellemex.Network), objId];
-                    if (node is DatacenterNode) {
+                    if (node is DatacenterNode && ((DatacenterNode)node).Networks != null) {
                         ((DatacenterNode)node).Networks.Remove(deadObj);
-                    } else if (node is HostSystemNode) {
+                    } else if (node is HostSystemNode && ((HostSystemNode)node).Networks != null) {
                         ((HostSystemNode)node).Networks.Remove(deadObj);
                     }
                 }
