@@ -108,6 +108,49 @@ namespace Tests.Server
             }
         }
 
+        // A node outside the opened containers, given a listener, is still told of a change
+        // after a collection.
+        [Fact]
+        public void NodeOutsideTheTreeKeepsItsListener()
+        {
+            using (VcService service = _f.Login())
+            {
+                InventoryData inventory = service.Inventory;
+                AutoResetEvent changed = new AutoResetEvent(false);
+                inventory.InventoryChangeListeners += delegate { changed.Set(); };
+                inventory.Activated = true;
+                Assert.True(changed.WaitOne(60000));
+
+                Folder vmFolder = (Folder)service.ManagedObjectIdentifiedBy[typeof(Folder), "group-v3"];
+                Folder folder = vmFolder.CreateFolder("listened");
+                DateTime deadline = DateTime.Now.AddSeconds(30);
+                while (!inventory.Topology.Exists(folder) && DateTime.Now < deadline)
+                {
+                    Thread.Sleep(100);
+                }
+                ManualResetEvent renamed = new ManualResetEvent(false);
+                // On a thread of its own, so that no stack of this one keeps the node.
+                Thread subscriber = new Thread(delegate()
+                {
+                    inventory.GetNode(folder).DataChangeListeners += delegate(InventoryTreeNode node)
+                    {
+                        if (node.Name == "listened-renamed")
+                        {
+                            renamed.Set();
+                        }
+                    };
+                });
+                subscriber.Start();
+                subscriber.Join();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                GC.Collect();
+
+                Examples.WellemexServerExample.WaitForTask(service, folder.Rename("listened-renamed"));
+                Assert.True(renamed.WaitOne(30000));
+            }
+        }
+
         private static IEnumerable<ManagedEntity> TreeEntities(WellemexSupport.Inventory.Topology topology, ManagedEntity entity)
         {
             yield return entity;
