@@ -148,7 +148,7 @@ namespace EvteTo.CustomControls.GridViewEx.Data
          ilg.Emit(OpCodes.Ldarg_0);
          // The cast must come before the value is loaded so the instance sits below the value on
          // the stack, matching the setter's argument order.
-         ilg.Emit(OpCodes.Castclass, type);
+         ilg.Emit(type.IsValueType ? OpCodes.Unbox : OpCodes.Castclass, type);
          ilg.Emit(OpCodes.Ldarg_1);
 
          if (pi.PropertyType.IsValueType)
@@ -162,7 +162,7 @@ namespace EvteTo.CustomControls.GridViewEx.Data
          // GetSetMethod returns only a public setter; a read-only property or private setter
          // yields null here.
          MethodInfo setter = pi.GetSetMethod();
-         ilg.Emit(OpCodes.Callvirt, setter);
+         ilg.Emit(type.IsValueType ? OpCodes.Call : OpCodes.Callvirt, setter);
          ilg.Emit(OpCodes.Ret);
 
          // Create a delegate to the dynamic method and return it.
