@@ -126,7 +126,8 @@ namespace EvteTo.CustomControls
 					{
 						int columnIndex		= m_headerControl.OrderToIndex(m_collapseExpandColumn.Index);
 						ObjectEx obj		= GetObject(item.SubItems[columnIndex]);
-						offsetX				= obj.OffsetText;
+						if (obj != null)
+							offsetX			= obj.OffsetText;
 					}
 
 					for (int j = 0; j < Columns.Count; j++)
