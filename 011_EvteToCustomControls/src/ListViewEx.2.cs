@@ -295,7 +295,7 @@ public partial class ListViewEx : System.Windows.Forms.ListView
 
       // i walks display order and OrderToIndex maps it to the logical column, so subitems are
       // painted left to right as shown even after the user reorders columns.
-      for (int i = 0; i < item.SubItems.Count; ++i)
+      for (int i = 0; i < Columns.Count; ++i)
       {
          int col = m_headerControl.OrderToIndex(i);
          // A header column with no matching subitem on this row is skipped, so rows with fewer
