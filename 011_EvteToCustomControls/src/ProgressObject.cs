@@ -53,7 +53,7 @@ namespace EvteTo.CustomControls
          int voffset;
 
          /* if there’s text given, ignore imageList/m_level and use as the display text */
-         if (TextList != null && TextList[0] != "")
+         if (TextList != null && TextList.Count > 0 && TextList[0] != "")
          {
             // The image is drawn only when its index is in range; otherwise the text keeps the
             // full cell width.
