@@ -395,7 +395,7 @@ namespace EvteTo.CustomControls
 			//
 			//  draw text alone
 			//
-			if (TextList != null)
+			if (TextList != null && TextList.Count > 0)
 			{
 				//
 				//  get offset to use ( center aligned or other )
