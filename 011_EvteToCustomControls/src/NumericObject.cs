@@ -31,6 +31,7 @@ namespace EvteTo.CustomControls
                     g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
                 }
 
+                Font font = subitemInfo.m_font;
                 Color color = ForeColor;
                 if (LinkLabelText.Length > 0)
                 {
@@ -38,7 +39,7 @@ namespace EvteTo.CustomControls
                     if (subitemInfo.m_linkBehavior == LinkBehavior.AlwaysUnderline
                         || (subitemInfo.m_linkBehavior == LinkBehavior.HoverUnderline && MouseOver == true))
                     {
-                        subitemInfo.m_font = new Font(subitemInfo.m_font, subitemInfo.m_font.Style | FontStyle.Underline);
+                        font = new Font(subitemInfo.m_font, subitemInfo.m_font.Style | FontStyle.Underline);
                     }
                 }
 
@@ -48,7 +49,7 @@ namespace EvteTo.CustomControls
                     color = SystemColors.GrayText;
                 }
 
-                SizeF textSize = g.MeasureString(TextList[0], subitemInfo.m_font, new PointF(0, 0), sf);
+                SizeF textSize = g.MeasureString(TextList[0], font, new PointF(0, 0), sf);
                 int height = DrawA.GetVertOffset(itemInfo, subitemInfo.m_centerDraw, (int)textSize.Height, rect.Height);
 
                 // Left and centered text is inset 4 px. Far-aligned text gets no inset, and with
@@ -62,7 +63,7 @@ namespace EvteTo.CustomControls
                 Rectangle textRect = new Rectangle(rect.Left + padding, rect.Top + height, rect.Width - 4, (int)textSize.Height);
                 // The measured width is rounded up so DrawA gets a whole-pixel width that is not
                 // smaller than the text.
-                DrawA.DrawString(g, subitemInfo.m_font, TextList[0], textRect, color, subitemInfo.m_antiAliasedText, sf, (int)Math.Ceiling(textSize.Width));
+                DrawA.DrawString(g, font, TextList[0], textRect, color, subitemInfo.m_antiAliasedText, sf, (int)Math.Ceiling(textSize.Width));
             }
         }
         #endregion
