@@ -1,5 +1,6 @@
 // Job 23: a question asked with "do not ask again" is answered once; later the saved answer is
 // returned without a dialog (saved under HKCU, file-backed on Mono; needs a display, e.g. Xvfb).
+using System.Drawing;
 using System.Windows.Forms;
 using EvteTo.CustomControls;
 using Microsoft.Win32;
@@ -14,7 +15,7 @@ namespace Tests.Controls
 
         // Answers every DialogBox that opens with the given button, ticking "do not ask again"
         // when remember is set; returns how many were shown.
-        static int Answer(DialogResult button, bool remember, System.Func<DialogResult> ask, out DialogResult result)
+        static int Answer(DialogResult button, bool remember, System.Func<DialogResult> ask, out DialogResult result, System.Action<Form> look = null)
         {
             int shown = 0;
             DialogResult answer = DialogResult.None;
@@ -28,6 +29,7 @@ namespace Tests.Controls
                         {
                             if (!(f is DialogBox)) continue;
                             shown++;
+                            if (look != null) look(f);
                             foreach (Control c in f.Controls)
                                 if (c is CheckBox) ((CheckBox)c).Checked = remember;
                             foreach (Control c in f.Controls)
@@ -79,6 +81,30 @@ namespace Tests.Controls
                 Assert.Equal(1, Answer(DialogResult.Yes, false, () => DialogBox.ShowYesNoQs("Go?", null, "Confirm", null, true, key), out result));
                 Assert.Equal(1, Answer(DialogResult.No, false, () => DialogBox.ShowYesNoQs("Go?", null, "Confirm", null, true, key), out result));
                 Assert.Equal(DialogResult.No, result);
+            }
+            finally
+            {
+                Forget(key);
+            }
+        }
+
+        [Fact]
+        public void TheRememberCheckBoxBesideTheIconIsNotCutOff()
+        {
+            const string key = "Tests.Controls.Wide";
+            Forget(key);
+            try
+            {
+                DialogResult result;
+                Rectangle box = Rectangle.Empty;
+                Size client = Size.Empty;
+                Answer(DialogResult.No, false, () => DialogBox.ShowYesNoQs("Go?", null, "Confirm", null, true, key), out result, f =>
+                {
+                    foreach (Control c in f.Controls)
+                        if (c is CheckBox) box = c.Bounds;
+                    client = f.ClientSize;
+                });
+                Assert.True(box.Right <= client.Width, box + " in " + client);
             }
             finally
             {

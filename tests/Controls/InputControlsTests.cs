@@ -1,6 +1,7 @@
 // Job 25: the input controls keep their values in range: NumericTextBox replaces bad input by its
 // default, an IP address octet accepts 0 to 255 only (needs a display, e.g. Xvfb).
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using EvteTo.CustomControls;
 using Xunit;
@@ -69,6 +70,19 @@ namespace Tests.Controls
                     Assert.Equal("256", octet.SelectedText);
                 }
             });
+        }
+
+        [Fact]
+        public void AMeterWidenedAfterItsFirstPaintFillsItsNewWidth()
+        {
+            using (var meter = new MeterControl { Maximum = 100, Value = 100, Size = new Size(100, 10) })
+            using (var picture = new Bitmap(200, 10))
+            {
+                meter.DrawToBitmap(picture, new Rectangle(0, 0, 100, 10));
+                meter.Width = 200;
+                meter.DrawToBitmap(picture, new Rectangle(0, 0, 200, 10));
+                Assert.Equal(meter.Color1.ToArgb(), picture.GetPixel(150, 5).ToArgb());
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 // Job 24: the list sorts its rows by a column, the column style deciding how cells compare.
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using EvteTo.CustomControls;
@@ -51,6 +52,48 @@ namespace Tests.Controls
                 // Numbers compare as numbers; an empty cell comes first.
                 list.DoSort(3);
                 Assert.Equal(new[] { "mail", "build", "web01", "db01" }, Names(list));
+            }
+        }
+
+        [Fact]
+        public void ACategoryRowKeepsItsPlaceWhenTheListIsSorted()
+        {
+            using (ListViewEx list = NewList(new[] { "web01", "2 GB", "5 Hours", "35" }, new[] { "db01", "512 MB", "3 Days", "100" }))
+            {
+                list.Items.Insert(0, new ListViewItem(new[] { "Virtual machines", "", "", "" }) { Tag = new ItemInfo(ItemStyle.Category) });
+                list.DoSort(0);
+                Assert.Equal(new[] { "Virtual machines", "db01", "web01" }, Names(list));
+            }
+        }
+
+        [Fact]
+        public void ASelectedRowWithoutCellObjectsInTheTreeColumnPaints()
+        {
+            using (var list = new ListViewEx { Size = new Size(200, 100) })
+            using (var picture = new Bitmap(200, 100))
+            {
+                list.AddColumn(new ColumnHeaderEx { Text = "Name", Width = 100, ColumnStyle = ColumnStyle.Text, CanCollapseExpand = true });
+                list.Items.Add(new ListViewItem("web01") { Tag = new ItemInfo() });
+                IntPtr unused = list.Handle;
+                list.Items[0].Selected = true;
+                list.DrawToBitmap(picture, new Rectangle(0, 0, 200, 100));
+            }
+        }
+
+        [Fact]
+        public void ACellWhoseTextListWasClearedPaints()
+        {
+            using (var list = new ListViewEx { Size = new Size(200, 100) })
+            using (var picture = new Bitmap(200, 100))
+            {
+                list.AddColumn(new ColumnHeaderEx { Text = "CPU", Width = 100, ColumnStyle = ColumnStyle.NumericText });
+                ListViewItem item = list.Items.Add(new ListViewItem("35") { Tag = new ItemInfo() });
+                var cpu = new NumericObject();
+                cpu.Add("35");
+                list.SetObject(item.SubItems[0], cpu);
+                IntPtr unused = list.Handle;
+                cpu.ClearTextList();
+                list.DrawToBitmap(picture, new Rectangle(0, 0, 200, 100));
             }
         }
     }
