@@ -62,6 +62,28 @@ namespace Tests.VpxClientCommonLocal
         }
 
         [Fact]
+        public void Csv_ReplacesLineFeeds_SoAFieldKeepsItsRow()
+        {
+            string path = Path.Combine(dir, "n.csv");
+            CsvFile csv = new CsvFile(path, 2);
+            csv.Add("web01");
+            csv.Add("line1\nline2");
+            csv.SaveFile();
+            Assert.Equal("web01,line1 line2\r\n" + Environment.NewLine, File.ReadAllText(path, Encoding.Unicode));
+        }
+
+        [Fact]
+        public void Csv_DoublesQuotesInAQuotedField()
+        {
+            string path = Path.Combine(dir, "d.csv");
+            CsvFile csv = new CsvFile(path, 2);
+            csv.Add("say \"hi\", then go");
+            csv.Add("x");
+            csv.SaveFile();
+            Assert.Equal("\"say \"\"hi\"\", then go\",x\r\n" + Environment.NewLine, File.ReadAllText(path, Encoding.Unicode));
+        }
+
+        [Fact]
         public void Text_PadsToTheConstructorWidth_AndBreaksAfterTheLastColumn()
         {
             string path = Path.Combine(dir, "p.txt");
@@ -89,6 +111,21 @@ namespace Tests.VpxClientCommonLocal
             xml.SaveFile();
             string text = File.ReadAllText(path);
             Assert.Contains("<vm><read_write>r</read_write><cpu-percent>3</cpu-percent></vm>", Tags(text));
+        }
+
+        [Fact]
+        public void Xml_AFieldUnderABadHeaderIsDropped_AndTheNextKeepsItsColumn()
+        {
+            string path = Path.Combine(dir, "b.xml");
+            XmlFile xml = new XmlFile(path, 2, XmlParams());
+            xml.Add("Size (GB)");
+            xml.Add("Name");
+            xml.Add("40");
+            xml.Add("web01");
+            xml.Add("2");
+            xml.Add("db01");
+            xml.SaveFile();
+            Assert.Contains("<vm><name>web01</name></vm><vm><name>db01</name></vm>", Tags(File.ReadAllText(path)));
         }
 
         [Fact]
