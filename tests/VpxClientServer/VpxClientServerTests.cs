@@ -145,5 +145,24 @@ namespace Tests.VpxClientServer
                 Assert.Equal(vm.GetName() == "web01", VmHelper.IsVIClientVM(_service, vm));
             }
         }
+
+        // Job 19: a guest NIC that reports no MAC is passed over.
+        [Fact]
+        public void AGuestNicWithoutAMacIsPassedOver()
+        {
+            ManagedObjectState db01 = _f.Server.Inventory.All.First(mo => mo.Type == "VirtualMachine" && "db01".Equals(mo.Properties["name"]));
+            VimApi.GuestInfo guest = (VimApi.GuestInfo)db01.Properties["guest"];
+            VimApi.GuestNicInfo noMac = new VimApi.GuestNicInfo { network = "VM Network", ipAddress = new[] { "192.0.2.22" }, connected = true };
+            _f.Server.Inventory.Set(db01, "guest", new VimApi.GuestInfo { net = new[] { noMac, guest.net[0] } });
+            try
+            {
+                VirtualMachine vm = VpxClientServerExample.Vms(_dc).Cast<VirtualMachine>().First(v => v.GetName() == "db01");
+                Assert.False(VmHelper.IsVIClientVM(_service, vm));
+            }
+            finally
+            {
+                _f.Server.Inventory.Set(db01, "guest", guest);
+            }
+        }
     }
 }
