@@ -126,10 +126,11 @@ namespace EvteTo.CustomControls
 					{
 						int columnIndex		= m_headerControl.OrderToIndex(m_collapseExpandColumn.Index);
 						ObjectEx obj		= GetObject(item.SubItems[columnIndex]);
-						offsetX				= obj.OffsetText;
+						if (obj != null)
+							offsetX			= obj.OffsetText;
 					}
 
-					for (int j = 0; j < item.SubItems.Count; j++)
+					for (int j = 0; j < Columns.Count; j++)
 					{
 						// j is the display position and index is the data column. Subitems beyond
 						// the row's count have no data to draw.

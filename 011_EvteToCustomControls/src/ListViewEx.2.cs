@@ -49,10 +49,9 @@ public partial class ListViewEx : System.Windows.Forms.ListView
       if (m_collapseExpandColumn != null)
       {
          // The indent offset is taken only for a selected text object or the row under the context
-         // menu, and only in the collapse/expand column. If obj were null here, reading OffsetText
-         // would throw.
-         if (selected && obj is EvteTo.CustomControls.TextObject ||
-             ShowingContextMenuItem(item))
+         // menu, and only in the collapse/expand column.
+         if (obj != null && (selected && obj is EvteTo.CustomControls.TextObject ||
+             ShowingContextMenuItem(item)))
          {
             int collapseExpandIndex =
                   m_headerControl.OrderToIndex(m_collapseExpandColumn.Index);
@@ -296,7 +295,7 @@ public partial class ListViewEx : System.Windows.Forms.ListView
 
       // i walks display order and OrderToIndex maps it to the logical column, so subitems are
       // painted left to right as shown even after the user reorders columns.
-      for (int i = 0; i < item.SubItems.Count; ++i)
+      for (int i = 0; i < Columns.Count; ++i)
       {
          int col = m_headerControl.OrderToIndex(i);
          // A header column with no matching subitem on this row is skipped, so rows with fewer
