@@ -1,4 +1,4 @@
-// Job 29: the remote console: AxQuickMksAxCtl on a form connects to a VM console with host, port and ticket,
+// The remote console: AxQuickMksAxCtl on a form connects to a VM console with host, port and ticket,
 // attaches a remote CD-ROM and prints the control's events. Under Mono the wrapper is hosted by
 // AxQuickMksAxCtlHost and the console control is the stand-in of stubs/QuickMksAxLib.
 using System;

@@ -1,4 +1,4 @@
-// Job 28: the graph editor: create the control, build a small graph through the editor interfaces and print
+// The graph editor: create the control, build a small graph through the editor interfaces and print
 // the editor events, which reach the caller through Interop.SoldeTro's event provider and sink helper. The
 // control is the stand-in of stubs/SoldeTro (the COM control can't be created under Mono), and
 // ComEventBinding binds the handlers as the runtime does for a COM object.

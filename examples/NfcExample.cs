@@ -1,4 +1,4 @@
-// Jobs 9 and 10: file and disk transfer over NFC (against the NFC daemon stand-in) and the streamed
+// File and disk transfer over NFC (against the NFC daemon stand-in) and the streamed
 // sparse disk conversion on local files.
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace Examples
         const int GrainBytes = 65536;
         const int SectorBytes = 512;
 
-        /// <summary>First argument: "disk" (job 10) or "nfc" (job 9), then that entry's arguments.</summary>
+        /// <summary>First argument: "disk" or "nfc", then that entry's arguments.</summary>
         public static int Run(string[] args)
         {
             string entry = args.Length > 0 ? args[0] : "";

@@ -1,4 +1,4 @@
-// Job 27: the host's part of loading a plug-in: read its assembly attributes, create it, Load it
+// The host's part of loading a plug-in: read its assembly attributes, create it, Load it
 // with a VIApp, Unload it.
 using System;
 using System.Collections;

@@ -1,4 +1,4 @@
-// Jobs 6, 13, 14 and 16: the services beside the management server, reached with the main
+// The services beside the management server, reached with the main
 // server's session. Logs in to the management server, gets the conversion service and the update
 // service through ServiceManager.GetService, adds and lists a conversion job, opens the source
 // computer (its disks and volumes), queries it (a task holding its volumes), writes and reads a

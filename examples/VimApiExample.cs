@@ -1,4 +1,4 @@
-// Job 15: calls the server's SOAP operations directly on the generated proxy
+// Calls the server's SOAP operations directly on the generated proxy
 // VimApi.InternalVimService, once blocking and once with ...Async and its ...Completed event.
 //   Examples.exe vimapi <server url> <user> <password>
 using System;

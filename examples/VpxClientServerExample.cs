@@ -1,4 +1,4 @@
-// Jobs 17, 19 and 21: VpxClientCommon against a management server (through Wellemex).
+// VpxClientCommon against a management server (through Wellemex).
 //   Examples.exe vpxserver <server url> <user> <password> files <datastore folder>
 //       creates the folder and a subfolder a, copies a to b, moves b to c, deletes a, then lists
 //       the folder (FileManagerCommands, each task followed by TaskMonitor)
@@ -109,7 +109,6 @@ namespace Examples
             Console.WriteLine(what + ": " + info.State_ + (info.Error != null ? " (" + info.Error.GetType().Name + ")" : ""));
         }
 
-        // Job 17
         private static int Files(Service service, Datacenter dc, string folder)
         {
             DatastoreBrowserClipboard clipboard = new DatastoreBrowserClipboard();
@@ -141,7 +140,6 @@ namespace Examples
             return 0;
         }
 
-        // Job 21
         private static int Bound(Service service, Datacenter dc, string vmName, string newName)
         {
             VirtualMachine vm = null;

@@ -1,4 +1,4 @@
-// Job 12: the server's internal debugging objects (Vpx.*) through the client runtime (Wellemex)
+// The server's internal debugging objects (Vpx.*) through the client runtime (Wellemex)
 // and the generated proxy (VimApi.InternalVimService). Turns profiler collection on for the
 // VMs, makes a few calls and queries the counters; registers a fault for the power-on task and
 // shows the task ending with it; runs the CPU compatibility check; calls the debug manager.

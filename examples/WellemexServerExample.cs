@@ -1,4 +1,4 @@
-// Jobs 1-5: the client runtime (Wellemex) against a management server, through its generated
+// The client runtime (Wellemex) against a management server, through its generated
 // SOAP proxy (VimApi.InternalVimService). Connects and logs in, builds the inventory tree through
 // the server's views (opening the containers its topology names), prints it, a few topology
 // answers and a VM's properties, powers the VM on and waits for its task, prints the change it is

@@ -1,4 +1,4 @@
-// Job 23: a question asked with "do not ask again" is answered once; later the saved answer is
+// A question asked with "do not ask again" is answered once; later the saved answer is
 // returned without a dialog (saved under HKCU, file-backed on Mono; needs a display, e.g. Xvfb).
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Job 26: the grid turns bound values into what its check box, progress, traffic-light and meter
+// The grid turns bound values into what its check box, progress, traffic-light and meter
 // columns draw (needs a display, e.g. Xvfb).
 using System.ComponentModel;
 using System.Windows.Forms;

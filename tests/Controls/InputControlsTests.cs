@@ -1,4 +1,4 @@
-// Job 25: the input controls keep their values in range: NumericTextBox replaces bad input by its
+// The input controls keep their values in range: NumericTextBox replaces bad input by its
 // default, an IP address octet accepts 0 to 255 only (needs a display, e.g. Xvfb).
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Job 24: the list sorts its rows by a column, the column style deciding how cells compare.
+// The list sorts its rows by a column, the column style deciding how cells compare.
 using System;
 using System.Drawing;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Jobs 6, 13, 14 and 16: the conversion and update services reached through ServiceManager.GetService
+// The conversion and update services reached through ServiceManager.GetService
 // with a session cookie, against the extension-servers stand-in (stubs/ExtensionServers) started
 // in-process on a free loopback port.
 using System;
@@ -69,7 +69,7 @@ namespace Tests.Extension
             get { return _f.Get<global::Telnetra.RegistryHive>(_f.Conversion, "registryHive-1"); }
         }
 
-        // Job 6: the same url and session give the same service.
+        // The same url and session give the same service.
         [Fact]
         public void GetServiceReusesTheServiceOfAUrlAndSession()
         {
@@ -77,7 +77,7 @@ namespace Tests.Extension
             Assert.NotSame(_f.Conversion, _f.Update);
         }
 
-        // Job 13: conversion jobs, the source computer, its registry and its device.
+        // Conversion jobs, the source computer, its registry and its device.
         [Fact]
         public void ConversionServiceKeepsJobsRegistryValuesAndDeviceBlocks()
         {
@@ -105,7 +105,7 @@ namespace Tests.Extension
             Assert.Equal(new byte[] { 1, 2, 3 }, Convert.FromBase64String(device.Read(3).Data));
         }
 
-        // Job 14: a scheduled update task is created, read back and reconfigured; its recurring
+        // A scheduled update task is created, read back and reconfigured; its recurring
         // scheduler (and the enums of the monthly-by-weekday one) convert both ways.
         [Fact]
         public void UpdateServiceCreatesReadsAndReconfiguresAScheduledTask()
@@ -133,7 +133,7 @@ namespace Tests.Extension
             Assert.Equal(global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler.DayOfWeek.Friday, ((global::Wellemex.Scheduler.MonthlyByWeekdayTaskScheduler)info.Scheduler).Weekday);
         }
 
-        // Job 16: the update service's generated proxy raises its Completed event for an async call.
+        // The update service's generated proxy raises its Completed event for an async call.
         [Fact]
         public void IntegrityProxyRaisesCompletedForAnAsyncCall()
         {

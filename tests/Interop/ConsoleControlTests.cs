@@ -1,4 +1,4 @@
-// Job 29: AxQuickMksAxCtl on a form connects, attaches a device and raises its events (against the console
+// AxQuickMksAxCtl on a form connects, attaches a device and raises its events (against the console
 // stand-in, hosted by AxQuickMksAxCtlHost; needs a display, e.g. Xvfb).
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// Job 28: editor events reach the caller through Interop.SoldeTro's event provider and sink helper (against
+// Editor events reach the caller through Interop.SoldeTro's event provider and sink helper (against
 // the graph-editor stand-in).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Jobs 9 and 10: NFC transfers against the daemon stand-in (stubs/NfcDaemon) and the streamed sparse
+// NFC transfers against the daemon stand-in (stubs/NfcDaemon) and the streamed sparse
 // disk conversion, through the NFC example's code.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Jobs 1-5 and 15 against the management-server stand-in, through the real client chain
+// The client runtime and the generated proxy against the management-server stand-in, through the real client chain
 // (VcService -> SoapTransport -> SoapServiceWrapper -> VimApi.InternalVimService -> HTTP).
 using System;
 using System.Collections.Generic;
@@ -30,7 +30,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 1: log in, join the session with its cookie, log out on dispose.
+        // Log in, join the session with its cookie, log out on dispose.
         [Fact]
         public void LoginJoinByCookieAndLogoutOnDispose()
         {
@@ -56,7 +56,7 @@ namespace Tests.Server
             Assert.Throws<Wellemex.Fault.InvalidLogin>(() => StandInFixture.Login(_f.Url, "admin", "wrong"));
         }
 
-        // Job 2: the inventory tree through the server's views (the default path), its topology,
+        // The inventory tree through the server's views (the default path), its topology,
         // and property reads.
         [Fact]
         public void InventoryThroughViewsAndPropertyReads()
@@ -213,7 +213,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 3: a sync call with its result and its typed fault, an async call, a task.
+        // A sync call with its result and its typed fault, an async call, a task.
         [Fact]
         public void InvokeSyncAsyncAndTask()
         {
@@ -247,7 +247,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 4: a filter tells of a change made by a call.
+        // A filter tells of a change made by a call.
         [Fact]
         public void UpdatesTellOfChanges()
         {
@@ -301,7 +301,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 4: a watch given up while its filter is being made tells of nothing.
+        // A watch given up while its filter is being made tells of nothing.
         [Fact]
         public void WatchDisposedWhileCreatedTellsNothing()
         {
@@ -317,7 +317,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 4: a handler whose only filter is given up while its next one is being made is told
+        // A handler whose only filter is given up while its next one is being made is told
         // by the next one.
         [Fact]
         public void HandlerToldByFilterMadeWhileItsOnlyFilterWentAway()
@@ -395,7 +395,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 5: privileges per user and role.
+        // Privileges per user and role.
         [Fact]
         public void PrivilegesFollowTheUsersRoles()
         {
@@ -410,7 +410,7 @@ namespace Tests.Server
             }
         }
 
-        // Job 15: the generated proxy on its own, blocking, with Begin/End and with ...Async.
+        // The generated proxy on its own, blocking, with Begin/End and with ...Async.
         [Fact]
         public void ProxyBlockingAndAsync()
         {

@@ -34,7 +34,7 @@ namespace Tests.VpxClientCommonLocal
             return p;
         }
 
-        // job 20: one table, four formats
+        // One table, four formats
         [Fact]
         public void Table_ExportsToCsvTextXmlAndHtmlSpreadsheet()
         {

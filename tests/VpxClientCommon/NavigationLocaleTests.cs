@@ -42,7 +42,7 @@ namespace Tests.VpxClientCommonLocal
             public event TopologyChangeListener ChangeListeners { add { } remove { } }
         }
 
-        // job 22: an expanded datacenter is replaced by the root folders the tree filter allows
+        // An expanded datacenter is replaced by the root folders the tree filter allows
         [Fact]
         public void ExpandedDatacenter_ShowsTheFoldersTheFilterAllows()
         {

@@ -1,4 +1,4 @@
-// Job 21: lists bound to property-collector updates follow changes made through the server. The
+// Lists bound to property-collector updates follow changes made through the server. The
 // subclasses are the example's (the library's providers are abstract). Own stand-in: it changes VMs.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Jobs 17, 18, 19 and 21: VpxClientCommon against the management-server stand-in, through the real
+// VpxClientCommon against the management-server stand-in, through the real
 // client chain (VcService -> SOAP -> the stand-in), which serves a temporary folder as datastore1.
 using System;
 using System.Collections;
@@ -56,7 +56,6 @@ namespace Tests.VpxClientServer
             return VpxClientServerExample.Wait(_service, task);
         }
 
-        // Job 17
         [Fact]
         public void FolderIsCreatedCopiedMovedAndDeleted()
         {
@@ -98,7 +97,7 @@ namespace Tests.VpxClientServer
             Assert.False(Directory.Exists(Path.Combine(_root, "no")));
         }
 
-        // Job 18: RecursiveFolderOperations plans a folder tree's transfer. The upload creates the
+        // RecursiveFolderOperations plans a folder tree's transfer. The upload creates the
         // remote folders and lists each local file with its datastore path; the download lists each
         // datastore file with its local path. The subfolder "setup" ends in the root's name "up".
         [Fact]
@@ -136,7 +135,7 @@ namespace Tests.VpxClientServer
                        .Select(i => i.SourcePath + " -> " + i.DestinationPath).ToArray();
         }
 
-        // Job 19: web01 carries a card of this machine, db01 a foreign card its guest reports.
+        // web01 carries a card of this machine, db01 a foreign card its guest reports.
         [Fact]
         public void OnlyTheVmWithALocalCardIsThisMachine()
         {
@@ -146,7 +145,7 @@ namespace Tests.VpxClientServer
             }
         }
 
-        // Job 19: a guest NIC that reports no MAC is passed over.
+        // A guest NIC that reports no MAC is passed over.
         [Fact]
         public void AGuestNicWithoutAMacIsPassedOver()
         {

@@ -1,4 +1,4 @@
-// Job 12: the server's debugging objects (profiler, fault injector, compatibility checker, debug
+// The server's debugging objects (profiler, fault injector, compatibility checker, debug
 // manager) through the client runtime, against the management-server stand-in.
 using System;
 using VirtualInfrastructure;

@@ -15,7 +15,7 @@ namespace Tests.Wizard
 	{
 	}
 
-	// Job 30: the database-upgrade wizard against the PostgreSQL database that .ci/postgres-setup.sh makes.
+	// The database-upgrade wizard against the PostgreSQL database that .ci/postgres-setup.sh makes.
 	[Collection("Wizard")]
 	public class WizardTests
 	{
