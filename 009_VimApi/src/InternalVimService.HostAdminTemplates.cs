@@ -18,13 +18,11 @@ namespace VimApi {
             // This name must stay identical to the name of the synchronous method. InvokeAsync
             // uses it to find that method's SOAP attributes, so renaming either one breaks the
             // call.
-            string inValue = "QueryMemoryOverheadEx";
             // The slots must follow the parameter order of the synchronous QueryMemoryOverheadEx.
             // The wrapped request writes its child elements in that order.
-            object[] parameters = new object[2];
-            parameters[0] = _this;
-            parameters[1] = vmConfigInfo;
-            base.InvokeAsync(inValue, parameters, this.QueryMemoryOverheadExOperationCompleted, userState);
+            base.InvokeAsync("QueryMemoryOverheadEx", new object[] {
+                        _this,
+                        vmConfigInfo}, this.QueryMemoryOverheadExOperationCompleted, userState);
         }
         
         /// <summary>
@@ -79,10 +77,8 @@ namespace VimApi {
             }
             // This must match the C# method name ReconfigureHostForDAS, because the library looks
             // up the SOAP attributes by that name.
-            string inValue = "ReconfigureHostForDAS";
-            object[] parameters = new object[1];
-            parameters[0] = _this;
-            base.InvokeAsync(inValue, parameters, this.ReconfigureHostForDASOperationCompleted, userState);
+            base.InvokeAsync("ReconfigureHostForDAS", new object[] {
+                        _this}, this.ReconfigureHostForDASOperationCompleted, userState);
         }
         
         /// <summary>
@@ -133,10 +129,8 @@ namespace VimApi {
             }
             // The name must match ReconfigureHostForDAS_Task, including the suffix. Using the name
             // without the suffix would call the void operation instead.
-            string inValue = "ReconfigureHostForDAS_Task";
-            object[] parameters = new object[1];
-            parameters[0] = _this;
-            base.InvokeAsync(inValue, parameters, this.ReconfigureHostForDAS_TaskOperationCompleted, userState);
+            base.InvokeAsync("ReconfigureHostForDAS_Task", new object[] {
+                        _this}, this.ReconfigureHostForDAS_TaskOperationCompleted, userState);
         }
         
         private void OnReconfigureHostForDAS_TaskOperationCompleted(object arg) {
@@ -180,13 +174,11 @@ namespace VimApi {
             if ((this.UpdateFlagsOperationCompleted == null)) {
                 this.UpdateFlagsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateFlagsOperationCompleted);
             }
-            string inValue = "UpdateFlags";
             // The array length must equal the number of parameters of the synchronous UpdateFlags,
             // which is 2 here.
-            object[] parameters = new object[2];
-            parameters[0] = _this;
-            parameters[1] = flagInfo;
-            base.InvokeAsync(inValue, parameters, this.UpdateFlagsOperationCompleted, userState);
+            base.InvokeAsync("UpdateFlags", new object[] {
+                        _this,
+                        flagInfo}, this.UpdateFlagsOperationCompleted, userState);
         }
         
         private void OnUpdateFlagsOperationCompleted(object arg) {
@@ -230,12 +222,10 @@ namespace VimApi {
             if ((this.SendWakeOnLanPacketOperationCompleted == null)) {
                 this.SendWakeOnLanPacketOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendWakeOnLanPacketOperationCompleted);
             }
-            string inValue = "SendWakeOnLanPacket";
             // Two slots are needed, _this and the whole array, not one slot per array item.
-            object[] parameters = new object[2];
-            parameters[0] = _this;
-            parameters[1] = wakeOnLanConfig;
-            base.InvokeAsync(inValue, parameters, this.SendWakeOnLanPacketOperationCompleted, userState);
+            base.InvokeAsync("SendWakeOnLanPacket", new object[] {
+                        _this,
+                        wakeOnLanConfig}, this.SendWakeOnLanPacketOperationCompleted, userState);
         }
         
         private void OnSendWakeOnLanPacketOperationCompleted(object arg) {
@@ -277,10 +267,8 @@ namespace VimApi {
             }
             // This must match the method name DisableAdmin. EnableAdmin below follows the same
             // pattern and must not be swapped with it.
-            string inValue = "DisableAdmin";
-            object[] parameters = new object[1];
-            parameters[0] = _this;
-            base.InvokeAsync(inValue, parameters, this.DisableAdminOperationCompleted, userState);
+            base.InvokeAsync("DisableAdmin", new object[] {
+                        _this}, this.DisableAdminOperationCompleted, userState);
         }
         
         private void OnDisableAdminOperationCompleted(object arg) {
@@ -320,10 +308,8 @@ namespace VimApi {
             }
             // This must match the method name EnableAdmin so that its own SOAP attributes are
             // used.
-            string inValue = "EnableAdmin";
-            object[] parameters = new object[1];
-            parameters[0] = _this;
-            base.InvokeAsync(inValue, parameters, this.EnableAdminOperationCompleted, userState);
+            base.InvokeAsync("EnableAdmin", new object[] {
+                        _this}, this.EnableAdminOperationCompleted, userState);
         }
         
         private void OnEnableAdminOperationCompleted(object arg) {
@@ -365,11 +351,9 @@ namespace VimApi {
                 this.UpdateManagementServerIpOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateManagementServerIpOperationCompleted);
             }
             // This must match the method name UpdateManagementServerIp.
-            string inValue = "UpdateManagementServerIp";
-            object[] parameters = new object[2];
-            parameters[0] = _this;
-            parameters[1] = serverIp;
-            base.InvokeAsync(inValue, parameters, this.UpdateManagementServerIpOperationCompleted, userState);
+            base.InvokeAsync("UpdateManagementServerIp", new object[] {
+                        _this,
+                        serverIp}, this.UpdateManagementServerIpOperationCompleted, userState);
         }
         
         private void OnUpdateManagementServerIpOperationCompleted(object arg) {
@@ -414,10 +398,8 @@ namespace VimApi {
                 this.AcquireCimServicesTicketOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAcquireCimServicesTicketOperationCompleted);
             }
             // This must match the method name AcquireCimServicesTicket.
-            string inValue = "AcquireCimServicesTicket";
-            object[] parameters = new object[1];
-            parameters[0] = _this;
-            base.InvokeAsync(inValue, parameters, this.AcquireCimServicesTicketOperationCompleted, userState);
+            base.InvokeAsync("AcquireCimServicesTicket", new object[] {
+                        _this}, this.AcquireCimServicesTicketOperationCompleted, userState);
         }
         
         private void OnAcquireCimServicesTicketOperationCompleted(object arg) {
@@ -462,10 +444,8 @@ namespace VimApi {
                 this.GetLegacyTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLegacyTemplatesOperationCompleted);
             }
             // This must match the method name GetLegacyTemplates.
-            string inValue = "GetLegacyTemplates";
-            object[] parameters = new object[1];
-            parameters[0] = _this;
-            base.InvokeAsync(inValue, parameters, this.GetLegacyTemplatesOperationCompleted, userState);
+            base.InvokeAsync("GetLegacyTemplates", new object[] {
+                        _this}, this.GetLegacyTemplatesOperationCompleted, userState);
         }
         
         private void OnGetLegacyTemplatesOperationCompleted(object arg) {
@@ -515,16 +495,14 @@ namespace VimApi {
             if ((this.UpgradeTemplateOperationCompleted == null)) {
                 this.UpgradeTemplateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpgradeTemplateOperationCompleted);
             }
-            string inValue = "UpgradeTemplate";
             // Five slots, one per parameter. Index 1 holds the boxed templateId, and indices 2 to
             // 4 hold folder, host and datastore, in that order.
-            object[] parameters = new object[5];
-            parameters[0] = _this;
-            parameters[1] = templateId;
-            parameters[2] = folder;
-            parameters[3] = host;
-            parameters[4] = datastore;
-            base.InvokeAsync(inValue, parameters, this.UpgradeTemplateOperationCompleted, userState);
+            base.InvokeAsync("UpgradeTemplate", new object[] {
+                        _this,
+                        templateId,
+                        folder,
+                        host,
+                        datastore}, this.UpgradeTemplateOperationCompleted, userState);
         }
         
         /// <summary>
@@ -580,16 +558,14 @@ namespace VimApi {
                 this.UpgradeTemplate_TaskOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpgradeTemplate_TaskOperationCompleted);
             }
             // The name must keep the _Task suffix to reach the operation that returns a reference.
-            string inValue = "UpgradeTemplate_Task";
             // The slot layout is the same as in UpgradeTemplateAsync: index 0 is _this and index 4
             // is datastore.
-            object[] parameters = new object[5];
-            parameters[0] = _this;
-            parameters[1] = templateId;
-            parameters[2] = folder;
-            parameters[3] = host;
-            parameters[4] = datastore;
-            base.InvokeAsync(inValue, parameters, this.UpgradeTemplate_TaskOperationCompleted, userState);
+            base.InvokeAsync("UpgradeTemplate_Task", new object[] {
+                        _this,
+                        templateId,
+                        folder,
+                        host,
+                        datastore}, this.UpgradeTemplate_TaskOperationCompleted, userState);
         }
         
         private void OnUpgradeTemplate_TaskOperationCompleted(object arg) {
@@ -631,11 +607,9 @@ namespace VimApi {
                 this.RemoveTemplateFromInventoryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveTemplateFromInventoryOperationCompleted);
             }
             // This must match the method name RemoveTemplateFromInventory.
-            string inValue = "RemoveTemplateFromInventory";
-            object[] parameters = new object[2];
-            parameters[0] = _this;
-            parameters[1] = templateId;
-            base.InvokeAsync(inValue, parameters, this.RemoveTemplateFromInventoryOperationCompleted, userState);
+            base.InvokeAsync("RemoveTemplateFromInventory", new object[] {
+                        _this,
+                        templateId}, this.RemoveTemplateFromInventoryOperationCompleted, userState);
         }
         
         private void OnRemoveTemplateFromInventoryOperationCompleted(object arg) {
@@ -682,11 +656,9 @@ namespace VimApi {
                 this.RemoveTemplateFromInventory_TaskOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveTemplateFromInventory_TaskOperationCompleted);
             }
             // The name must keep the _Task suffix, otherwise the void removal is called.
-            string inValue = "RemoveTemplateFromInventory_Task";
-            object[] parameters = new object[2];
-            parameters[0] = _this;
-            parameters[1] = templateId;
-            base.InvokeAsync(inValue, parameters, this.RemoveTemplateFromInventory_TaskOperationCompleted, userState);
+            base.InvokeAsync("RemoveTemplateFromInventory_Task", new object[] {
+                        _this,
+                        templateId}, this.RemoveTemplateFromInventory_TaskOperationCompleted, userState);
         }
         
         private void OnRemoveTemplateFromInventory_TaskOperationCompleted(object arg) {
