@@ -450,7 +450,7 @@ namespace SoldeTro {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610940450)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool layoutLabel([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TSDEdgeLabel label, [System.Runtime.InteropServices.InAttribute()] TSLabelLayoutQuality quality=TSLabelLayoutQuality.TS_LABEL_QUALITY_PROOF, [System.Runtime.InteropServices.InAttribute()] short allowedOverlapPermil=((short)(0)));
+        bool layoutLabel([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TSDEdgeLabel label, [System.Runtime.InteropServices.InAttribute()] TSLabelLayoutQuality quality=TSLabelLayoutQuality.TS_LABEL_QUALITY_PROOF, [System.Runtime.InteropServices.InAttribute()] short allowedOverlapPermil=0);
         
         /// <summary>
         /// Lays out every label in the given list with the same quality and overlap rules as
@@ -458,7 +458,7 @@ namespace SoldeTro {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610940451)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool layoutLabelsInList([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList labelList, [System.Runtime.InteropServices.InAttribute()] TSLabelLayoutQuality quality=TSLabelLayoutQuality.TS_LABEL_QUALITY_PROOF, [System.Runtime.InteropServices.InAttribute()] short allowedOverlapPermil=((short)(0)));
+        bool layoutLabelsInList([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList labelList, [System.Runtime.InteropServices.InAttribute()] TSLabelLayoutQuality quality=TSLabelLayoutQuality.TS_LABEL_QUALITY_PROOF, [System.Runtime.InteropServices.InAttribute()] short allowedOverlapPermil=0);
         
         /// <summary>
         /// The route comes from a caller-supplied point list. The inOwnCoordSystem flag must match

@@ -160,7 +160,7 @@ namespace SoldeTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940419)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TSDConnector addConnector([In][Optional][DefaultParameterValue((short)0)] short perMilX, [In][Optional][DefaultParameterValue((short)0)] short perMilY, [In][Optional][DefaultParameterValue((int)0)] int offsetX, [In][Optional][DefaultParameterValue((int)0)] int offsetY, [In][Optional][DefaultParameterValue(false)] bool inOwnCoordSystem);
+        TSDConnector addConnector([In][Optional][DefaultParameterValue((short)0)] short perMilX, [In][Optional][DefaultParameterValue((short)0)] short perMilY, [In][Optional][DefaultParameterValue(0)] int offsetX, [In][Optional][DefaultParameterValue(0)] int offsetY, [In][Optional][DefaultParameterValue(false)] bool inOwnCoordSystem);
         /// <summary>
         /// Both lists are optional and go over as null when omitted. By default multi-edges are
         /// compressed and reflexive replacement is off.
@@ -201,28 +201,28 @@ namespace SoldeTro
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940428)]
-        void findChildren([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue((int)-2)] int depth);
+        void findChildren([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue(-2)] int depth);
         /// <summary>
         /// Same parameter shape and defaults as findChildren. Only foundNodeList is required, and
         /// depth defaults to -2.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940429)]
-        void findHiddenChildren([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue((int)-2)] int depth);
+        void findHiddenChildren([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue(-2)] int depth);
         /// <summary>
         /// Same parameter shape and defaults as findChildren: foundEdgeList null and depth -2
         /// unless given.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940430)]
-        void findHiddenParents([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue((int)-2)] int depth);
+        void findHiddenParents([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue(-2)] int depth);
         /// <summary>
         /// Same parameter shape and defaults as findChildren: foundEdgeList null and depth -2
         /// unless given.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940431)]
-        void findParents([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue((int)-2)] int depth);
+        void findParents([In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foundNodeList, [In][Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)][DefaultParameterValue(null)] TSDList foundEdgeList, [In][Optional][DefaultParameterValue(-2)] int depth);
         /// <summary>
         /// Six optional parameters, all positional. Supplying only includeSelf from C# needs named
         /// arguments, otherwise the values shift into depth and compressMultiEdges. includeSelf and
@@ -231,7 +231,7 @@ namespace SoldeTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940432)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TSDNode foldChildren([In][Optional][DefaultParameterValue((int)-2)] int depth, [In][Optional][DefaultParameterValue(false)] bool compressMultiEdges, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedEdgeList, [In][Optional][DefaultParameterValue(true)] bool includeSelf, [In][Optional][DefaultParameterValue(true)] bool keepHidden);
+        TSDNode foldChildren([In][Optional][DefaultParameterValue(-2)] int depth, [In][Optional][DefaultParameterValue(false)] bool compressMultiEdges, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedEdgeList, [In][Optional][DefaultParameterValue(true)] bool includeSelf, [In][Optional][DefaultParameterValue(true)] bool keepHidden);
         /// <summary>
         /// Same six optional parameters and defaults as foldChildren. Keep the two signatures in
         /// step when either changes.
@@ -239,7 +239,7 @@ namespace SoldeTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940433)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TSDNode foldParents([In][Optional][DefaultParameterValue((int)-2)] int depth, [In][Optional][DefaultParameterValue(false)] bool compressMultiEdges, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedEdgeList, [In][Optional][DefaultParameterValue(true)] bool includeSelf, [In][Optional][DefaultParameterValue(true)] bool keepHidden);
+        TSDNode foldParents([In][Optional][DefaultParameterValue(-2)] int depth, [In][Optional][DefaultParameterValue(false)] bool compressMultiEdges, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList foldedEdgeList, [In][Optional][DefaultParameterValue(true)] bool includeSelf, [In][Optional][DefaultParameterValue(true)] bool keepHidden);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940434)]
         bool hasConnectors();
@@ -252,13 +252,13 @@ namespace SoldeTro
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940436)]
-        void hideChildren([In][Optional][DefaultParameterValue((int)-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenEdgeList, [In][Optional][DefaultParameterValue(true)] bool findUnhiddenOnly);
+        void hideChildren([In][Optional][DefaultParameterValue(-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenEdgeList, [In][Optional][DefaultParameterValue(true)] bool findUnhiddenOnly);
         /// <summary>
         /// Same optional parameters and defaults as hideChildren.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940437)]
-        void hideParents([In][Optional][DefaultParameterValue((int)-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenEdgeList, [In][Optional][DefaultParameterValue(true)] bool findUnhiddenOnly);
+        void hideParents([In][Optional][DefaultParameterValue(-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList hiddenEdgeList, [In][Optional][DefaultParameterValue(true)] bool findUnhiddenOnly);
         /// <summary>
         /// The connector passed here must be a component object reached through COM. The bool
         /// result comes back from the component.
@@ -378,7 +378,7 @@ namespace SoldeTro
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940455)]
-        void unhideChildren([In][Optional][DefaultParameterValue((int)-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenEdgeList);
+        void unhideChildren([In][Optional][DefaultParameterValue(-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenEdgeList);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940456)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -388,7 +388,7 @@ namespace SoldeTro
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610940457)]
-        void unhideParents([In][Optional][DefaultParameterValue((int)-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenEdgeList);
+        void unhideParents([In][Optional][DefaultParameterValue(-2)] int depth, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenNodeList, [In][Optional][DefaultParameterValue(null)][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] TSDList unhiddenEdgeList);
         /// <summary>
         /// With no argument, the rectangle is requested with inOwnCoordSystem false.
         /// </summary>
