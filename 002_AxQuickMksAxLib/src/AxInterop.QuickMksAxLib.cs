@@ -172,8 +172,7 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Connect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Connect(hostName, authPort, vmCfgPath, userName, password);
-            return retVal;
+            return this.ocx.Connect(hostName, authPort, vmCfgPath, userName, password);
         }
 
         public virtual void Disconnect() {
@@ -187,8 +186,7 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Reconnect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Reconnect(hostName, authPort, vmCfgPath, userName, password);
-            return retVal;
+            return this.ocx.Reconnect(hostName, authPort, vmCfgPath, userName, password);
         }
 
         /// <summary>
@@ -200,9 +198,8 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AttachRemoteCDROM", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AttachRemoteCDROM(hostName, authPort, vmCfgPath, userName, password, deviceNode, rawDevice, 
+            return this.ocx.AttachRemoteCDROM(hostName, authPort, vmCfgPath, userName, password, deviceNode, rawDevice, 
                     exclusiveDevice, imageISO, localDevicePath);
-            return retVal;
         }
 
         /// <summary>
@@ -213,9 +210,8 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AttachRemoteFloppy", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AttachRemoteFloppy(hostName, authPort, vmCfgPath, userName, password, deviceNode, fileType, 
+            return this.ocx.AttachRemoteFloppy(hostName, authPort, vmCfgPath, userName, password, deviceNode, fileType, 
                     driveNumber, localDevicePath);
-            return retVal;
         }
 
         /// <summary>
@@ -233,24 +229,21 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsRemoteDeviceConnected", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsRemoteDeviceConnected(localDevicePath);
-            return retVal;
+            return this.ocx.IsRemoteDeviceConnected(localDevicePath);
         }
 
         public virtual string GetLocalDevicePath(string deviceNode, string vmCfgPath) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetLocalDevicePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetLocalDevicePath(deviceNode, vmCfgPath);
-            return retVal;
+            return this.ocx.GetLocalDevicePath(deviceNode, vmCfgPath);
         }
 
         public virtual int GetRemoteBackingType(string deviceNode, string vmCfgPath) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetRemoteBackingType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetRemoteBackingType(deviceNode, vmCfgPath);
-            return retVal;
+            return this.ocx.GetRemoteBackingType(deviceNode, vmCfgPath);
         }
 
         /// <summary>
@@ -261,8 +254,7 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Echo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Echo(inString);
-            return retVal;
+            return this.ocx.Echo(inString);
         }
 
         /// <summary>
@@ -274,8 +266,7 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Connect2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Connect2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password);
-            return retVal;
+            return this.ocx.Connect2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password);
         }
 
         /// <summary>
@@ -286,8 +277,7 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Reconnect2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Reconnect2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password);
-            return retVal;
+            return this.ocx.Reconnect2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password);
         }
 
         public virtual bool AttachRemoteCDROM2(string hostName, int authPort, string sslThumbprint, string vmCfgPath, 
@@ -296,9 +286,8 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AttachRemoteCDROM2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AttachRemoteCDROM2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password, 
+            return this.ocx.AttachRemoteCDROM2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password, 
                     deviceNode, rawDevice, exclusiveDevice, imageISO, localDevicePath);
-            return retVal;
         }
 
         public virtual bool AttachRemoteFloppy2(string hostName, int authPort, string sslThumbprint, string vmCfgPath, 
@@ -306,9 +295,8 @@ namespace AxQuickMksAxLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AttachRemoteFloppy2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AttachRemoteFloppy2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password, 
+            return this.ocx.AttachRemoteFloppy2(hostName, authPort, sslThumbprint, vmCfgPath, userName, password, 
                     deviceNode, fileType, driveNumber, localDevicePath);
-            return retVal;
         }
 
         /// <summary>
