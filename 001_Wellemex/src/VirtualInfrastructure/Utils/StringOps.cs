@@ -114,22 +114,22 @@ namespace VirtualInfrastructure.Utils
 
       static public int LastIndex( string s, char c, StringOps.SearchOptions options, char startQuote, char endQuote )
       {
-         return FindIndex( s, c, options, startQuote, endQuote, (int)s.Length - 1, 0 );
+         return FindIndex( s, c, options, startQuote, endQuote, s.Length - 1, 0 );
       }
 
       static public int LastIndex( string s, char[] anyOf, StringOps.SearchOptions options, char startQuote, char endQuote )
       {
-         return FindIndex( s, anyOf, options, startQuote, endQuote, (int)s.Length - 1, 0 );
+         return FindIndex( s, anyOf, options, startQuote, endQuote, s.Length - 1, 0 );
       }
 
       static public int FirstIndex( string s, char[] anyOf, StringOps.SearchOptions options, char startQuote, char endQuote )
       {
-         return FindIndex( s, anyOf, options, startQuote, endQuote, 0, (int)s.Length - 1 );
+         return FindIndex( s, anyOf, options, startQuote, endQuote, 0, s.Length - 1 );
       }
 
       static public int FirstIndex( string s, char c, StringOps.SearchOptions options, char startQuote, char endQuote )
       {
-         return FindIndex( s, c, options, startQuote, endQuote, 0, (int)s.Length - 1 );
+         return FindIndex( s, c, options, startQuote, endQuote, 0, s.Length - 1 );
       }
 
       static private int FindIndex( string s, char c, StringOps.SearchOptions options, char startQuote, char endQuote
@@ -153,7 +153,7 @@ namespace VirtualInfrastructure.Utils
             {
                char ch = s[i];
 
-               if ( ch == c && level == 0 ) { return (int) i; }
+               if ( ch == c && level == 0 ) { return i; }
 
                if ( ch == endQuote && level > 0 ) { --level; }
                else if ( ch == startQuote ) { ++level; }
@@ -195,7 +195,7 @@ namespace VirtualInfrastructure.Utils
                   {
                      delim = ch;
 
-                     return (int) i;
+                     return i;
                   }
                }
 
@@ -271,7 +271,7 @@ namespace VirtualInfrastructure.Utils
 
       public static string FirstWord( string s, string delims, StringOps.SearchOptions options )
       {
-         int i = FindIndex( s, delims.ToCharArray(), options, '"', '"', 0, (int)s.Length - 1 );
+         int i = FindIndex( s, delims.ToCharArray(), options, '"', '"', 0, s.Length - 1 );
 
          if ( i > -1 )
             return s.Substring( 0, i );
@@ -282,7 +282,7 @@ namespace VirtualInfrastructure.Utils
 
       public static string FirstWord( string s, string delims, StringOps.SearchOptions options, out char delim )
       {
-         int i = FindIndex( s, delims.ToCharArray(), options, '"', '"', 0, (int)s.Length - 1, out delim );
+         int i = FindIndex( s, delims.ToCharArray(), options, '"', '"', 0, s.Length - 1, out delim );
 
          if ( i > -1 )
             return s.Substring( 0, i );
@@ -293,7 +293,7 @@ namespace VirtualInfrastructure.Utils
 
       public static string LastWord( string s, string delims, StringOps.SearchOptions options )
       {
-         int i = FindIndex( s, delims.ToCharArray(), options, '"', '"', (int)s.Length - 1, 0 );
+         int i = FindIndex( s, delims.ToCharArray(), options, '"', '"', s.Length - 1, 0 );
 
          if ( i > -1 )
             return s.Substring( i + 1 );
@@ -331,7 +331,7 @@ namespace VirtualInfrastructure.Utils
          while ( pos0 <= pos1 )
          {
             pos0 = pos1 + 1;
-            pos1 = pos0 > fillCount ? -1 : FindIndex( s, splitCs, searchOptions, '"', '"', pos0, (int)fillCount );
+            pos1 = pos0 > fillCount ? -1 : FindIndex( s, splitCs, searchOptions, '"', '"', pos0, fillCount );
 
             int end = (pos1 == -1) ? fillCount : pos1 - 1;
             words.Append( s.Substring( pos0, end - pos0 + 1 ) );
