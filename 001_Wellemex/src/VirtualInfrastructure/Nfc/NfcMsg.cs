@@ -239,7 +239,7 @@ namespace VirtualInfrastructure.Nfc
 
          // A fresh 8-byte array on each call, so a previous message's data header is never reused.
          mBuf2 = new byte [8];
-         if (!ReadByteBuffer(s, mBuf2, (int)mBuf2.Length)) {
+         if (!ReadByteBuffer(s, mBuf2, mBuf2.Length)) {
             throw new NfcFormatException ("Unexpected end of stream");
          }
 
@@ -262,7 +262,7 @@ namespace VirtualInfrastructure.Nfc
          s.Write(mBuf, 0, mBuf.Length);
          if (mDataString != null) {
             byte[] data = ASCIIEncoding.ASCII.GetBytes(mDataString);
-            s.Write(data, 0, (int)data.Length);
+            s.Write(data, 0, data.Length);
             s.WriteByte(0);
          }
 
@@ -304,7 +304,7 @@ namespace VirtualInfrastructure.Nfc
           uint conv, long fileSize, long spaceRequired)
       {
           // The length sent counts the NUL terminator that WriteToStream appends after the name.
-          int filenameL = (int)filename.Length + 1; //filename + NULL
+          int filenameL = filename.Length + 1; //filename + NULL
 
           NfcMsg msg = new NfcMsg(NfcCmd.FILE_PUT);
           // FILE_PUT layout: type at 4, conv at 8, name length at 12, file size at 16, space

@@ -487,7 +487,7 @@ namespace VirtualInfrastructure.Nfc
             // now output this data sector. we can write one at a time because
             // even if the sector size is 512, the data block size is 128 so
             // one write translate to sending a grain.
-            WriteNfcFileDskRLEHdr(1, (bool)false); // zero == false
+            WriteNfcFileDskRLEHdr(1, false); // zero == false
             mBw.Write(data, offset, SECTOR_SIZE);
             mRawSize += SECTOR_SIZE;
             mDirty = true;
@@ -587,7 +587,7 @@ namespace VirtualInfrastructure.Nfc
         }
 
         private void WriteNfcFileDskDDBEntry(string key, string value) {
-            mBw.Write((uint) NFCFILE_DDB_MAGIC_VALUE);
+            mBw.Write(NFCFILE_DDB_MAGIC_VALUE);
             mRawSize += 4;
 
             // A null key writes the terminator entry: magic followed by two zero lengths.

@@ -1242,7 +1242,7 @@ using System.Collections.Generic;
 
       public bool HasValue
       {
-         get { return (bool)mValue.HasValue; }
+         get { return mValue.HasValue; }
       }
 
       internal static CimBoolean FromXml(XmlReader reader, string xmlName,
