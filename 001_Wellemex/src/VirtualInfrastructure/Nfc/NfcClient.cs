@@ -46,7 +46,7 @@ namespace VirtualInfrastructure.Nfc {
             NfcProtocol.NfcInputStream inputStream = mProtocol.GetFileInputStream(sourceRemotePath);
             long capacity = inputStream.Capacity;
             // Reads 256 KiB at a time.
-            byte[] buf = new byte[262144];
+            byte[] buf = new byte[NfcDefs.MAX_XFER_SIZE];
             int numRead = inputStream.Read(buf, 0, buf.Length);
             long totalRead = 0;
             while (numRead > 0) {
@@ -80,7 +80,7 @@ namespace VirtualInfrastructure.Nfc {
          long fileSize = info.Length;
 
          // 264 bytes short of 256 KiB, e.g. 262144 - 264 = 261880 bytes per chunk.
-         int bufWidth = 1024 * 256 - 264;
+         int bufWidth = NfcDefs.MAX_PAYLOAD_SIZE;
          BinaryReader isoReader = new BinaryReader(new FileStream(
             srcLocalPath, FileMode.Open, FileAccess.Read, FileShare.Read));
          byte[] buf = new byte[bufWidth];

@@ -66,7 +66,7 @@ namespace VirtualInfrastructure.Nfc
       {
          // Every header is exactly 264 bytes on the wire; unused fields stay zero because a new
          // array is zero-filled.
-         mBuf=new byte[264];
+         mBuf=new byte[NfcDefs.MSG_SIZE];
           mBuf2 = new byte[0];
           mDataString = null;
           mData = new byte[0];
@@ -160,7 +160,7 @@ namespace VirtualInfrastructure.Nfc
       {
          // A short read here leaves the stream out of step with message boundaries, so it is
          // treated as fatal rather than retried.
-         if(!ReadByteBuffer (s, mBuf, 264)) { 
+         if(!ReadByteBuffer (s, mBuf, NfcDefs.MSG_SIZE)) { 
             throw new NfcFormatException ("Unexpected end of stream"); 
          }
       }

@@ -374,7 +374,7 @@ namespace VirtualInfrastructure.Nfc
             mZeroSectors = 0;
 
             // 256 KB less the size of the NFC message header.
-            mFileData = new byte[SECTOR_SIZE * 512 - 264];
+            mFileData = new byte[NfcDefs.MAX_PAYLOAD_SIZE];
             mBuffer = new MemoryStream(mFileData);
             mBw = new BinaryWriter(mBuffer);
             // Each buffer starts with a disk header whose meta flag is 0, matching readFileData's
@@ -571,7 +571,7 @@ namespace VirtualInfrastructure.Nfc
         }
 
         private void WriteNfcFileDskRLEHdr(uint sectors, bool zeroBlocks) {
-            mBw.Write((uint) 0x12345678);
+            mBw.Write(NFCFILE_RLE_HDR_MAGIC_VALUE);
             mRawSize += 4;
 
             Console.WriteLine("NFC Header: {0} Zero: {1}", sectors, zeroBlocks);
@@ -579,7 +579,7 @@ namespace VirtualInfrastructure.Nfc
             if (!zeroBlocks) {
                 // Sets bit 15 to mark a data block; the count must stay at or below 32767 so it
                 // does not reach that bit.
-                sectors = (1 << 15) | sectors;
+                sectors = NfcDefs.RLE_NON_ZERO_FLAG | sectors;
             }
 
             mBw.Write(sectors);
