@@ -105,7 +105,7 @@ using System.Text;
          h.compressAlgorithm  = stream.ReadUInt16();
          // Together the fields take 79 bytes, so 433 bytes of padding make the header exactly one
          // 512-byte sector.
-         h.padding            = stream.ReadBytes(433);
+         h.padding            = stream.ReadBytes(VmdkDefs.SPARSE_HEADER_PADDING);
 
          return h;
       }
@@ -118,13 +118,13 @@ using System.Text;
       public static SparseHeader GenerateCompressed(ulong capacity) {
          SparseHeader h = new SparseHeader();
 
-         h.magic              = 0x564D444B;     // 'KDMV'
+         h.magic              = VmdkDefs.SPARSE_MAGICNUMBER;     // 'KDMV'
          h.version            = 3;
          // This sets the same two bits that Validate checks for a stream-compatible, compressed
          // extent, so a generated header passes Validate.
          h.flags              = 0x30001;
          h.capacity           = capacity;
-         h.grainSize          = 128;
+         h.grainSize          = VmdkDefs.GRAIN_SIZE;
          h.descriptorOffset   = 0;
          h.descriptorSize     = 0;
          h.numGTEsPerGT       = 512;
@@ -138,8 +138,8 @@ using System.Text;
          h.nonEndLineChar     = 0x20;
          h.doubleEndLineChar1 = 0x0d;
          h.doubleEndLineChar2 = 0x0a;
-         h.compressAlgorithm  = 1; // COMPRESSION_DEFLATE
-         h.padding            = new byte[433];
+         h.compressAlgorithm  = VmdkDefs.DISKLIB_COMP_DEFLATE; // COMPRESSION_DEFLATE
+         h.padding            = new byte[VmdkDefs.SPARSE_HEADER_PADDING];
 
          return h;
       }
@@ -188,7 +188,7 @@ using System.Text;
       /// Validates that the extent can be handled.
       /// </summary>
       public void Validate() {
-         if (magic != 0x564D444B) {
+         if (magic != VmdkDefs.SPARSE_MAGICNUMBER) {
             throw new VmdkFormatException("Invalid magic in header");
          }
 
@@ -229,7 +229,7 @@ using System.Text;
          // reader can only parse compressed grain records.
          if ((flags & 0x20000u) != 0) {            // stream compatible
             if ((flags & 0x10000u) != 0) {         // compressed grains
-               if (compressAlgorithm != 1) {       // COMPRESSION_DEFLATE
+               if (compressAlgorithm != VmdkDefs.DISKLIB_COMP_DEFLATE) {       // COMPRESSION_DEFLATE
                   throw new VmdkFormatException("Unsupported compression "
                                                 + "algorithm");
                }
@@ -239,7 +239,7 @@ using System.Text;
             }
          }
 
-         if (padding.Length != 433) {
+         if (padding.Length != VmdkDefs.SPARSE_HEADER_PADDING) {
             throw new VmdkFormatException("Unable to skip header padding");
          }
       }
@@ -322,13 +322,13 @@ using System.Text;
             }
 
             // else: non-footer marker: skip its body and the rest of the sector
-            if (sector < 0 || sector > (long.MaxValue - 496) / 512) {
+            if (sector < 0 || sector > (long.MaxValue - 496) / SECTOR_SIZE) {
                throw new VmdkFormatException("Invalid marker size: " + sector);
             }
             // A marker's sector field holds its body size in sectors. The sector, length and type
             // fields use 16 bytes, so 496 bytes of the marker sector are left to skip. For
             // example, a size of 4 skips 4 * 512 + 496 = 2544 bytes.
-            long toSkip = sector * 512 + 496;
+            long toSkip = sector * SECTOR_SIZE + 496;
             SkipBytes(toSkip);
 
             // Markers are skipped recursively, so the caller only ever sees data grains or the end
@@ -385,7 +385,7 @@ using System.Text;
             // A grain record is an 8-byte sector, a 4-byte length and the data, padded to a
             // 512-byte boundary. For example, length 1000 gives 1012 bytes, which pads to 1024, so
             // 12 bytes are skipped.
-            int paddedLength = (int)VmdkDefs.align((ulong)(length + 12), 512);
+            int paddedLength = (int)VmdkDefs.align((ulong)(length + 12), SECTOR_SIZE);
             int toSkip = paddedLength - (length + 12);
             mBr.ReadBytes(toSkip);
 
@@ -446,7 +446,7 @@ using System.Text;
          // The header (exactly one 512-byte sector) has already been read, so this skips the rest
          // of the overhead, which holds the descriptor and padding. For example, overHead 128
          // skips 127 * 512 = 65024 bytes.
-         for (ulong pos = (header.overHead - 1) * 512; pos > 0 ; pos--) {
+         for (ulong pos = (header.overHead - 1) * SECTOR_SIZE; pos > 0 ; pos--) {
             mBr.ReadByte();
          }
       }
@@ -627,15 +627,15 @@ using System.Text;
             // This uses the same 12-byte record prefix and 512-byte padding that ReadGrain skips.
             // For example, 700 compressed bytes give a 712-byte record, padded to 1024.
             ulong toWrite = (ulong)(12 + ms.Position);
-            ulong length2 = VmdkDefs.align(toWrite, 512);
+            ulong length2 = VmdkDefs.align(toWrite, SECTOR_SIZE);
 
             mBw.Write(new byte[length2 - toWrite]);
 
             mRawSize += (long)length2;
 
-            // The 128 here must stay equal to the grainSize set in GenerateCompressed, or the
+            // The grain size here must equal the grainSize set in GenerateCompressed, or the
             // order check would drift from the real grain layout.
-            mNextSector = sector + 128;
+            mNextSector = sector + VmdkDefs.GRAIN_SIZE;
          }
       }
 
@@ -761,7 +761,7 @@ using System.Text;
 
          sb.AppendLine("# Extent description");
          sb.AppendFormat("RDONLY {0} SPARSE \"generated-stream.vmdk\"\n",
-                         Capacity / 512);
+                         Capacity / SECTOR_SIZE);
          sb.AppendLine();
 
          sb.AppendLine("#DDB");
