@@ -7,7 +7,7 @@ namespace VirtualInfrastructure.Utils
 {
 	public class WebQuery
 	{
-		private const int DOWNLOAD_FUFFER_SIZE = 4096;
+		private const int DOWNLOAD_BUFFER_SIZE = 4096;
 
 		public WebQuery()
 		{
@@ -20,7 +20,7 @@ namespace VirtualInfrastructure.Utils
 		public static void DownloadFile(string url, string targetPath,
 		  int connectTimeoutSecs, int readTimeoutSecs)
 		{
-			byte[] data = new byte[DOWNLOAD_FUFFER_SIZE];
+			byte[] data = new byte[DOWNLOAD_BUFFER_SIZE];
 			FileStream fstream = new FileStream(targetPath,
 				FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
 
@@ -42,7 +42,7 @@ namespace VirtualInfrastructure.Utils
 				fstream.SetLength(0);
 				Stream stream = response.GetResponseStream();
 				int read = 0;
-				while ((read = stream.Read(data, 0, DOWNLOAD_FUFFER_SIZE)) > 0)
+				while ((read = stream.Read(data, 0, DOWNLOAD_BUFFER_SIZE)) > 0)
 				{
 					fstream.Write(data, 0, read);
 				}
