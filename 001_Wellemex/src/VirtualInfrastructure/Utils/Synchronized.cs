@@ -40,7 +40,7 @@ public class SyncSet<T> : ICollection<T>
     }
 
     public SyncSet(ICollection<T> coll) :
-        this(coll, READ_TIMOUT_MS, WRITE_TIMOUT_MS)
+        this(coll, READ_TIMEOUT_MS, WRITE_TIMEOUT_MS)
     {
     }
 
@@ -143,8 +143,8 @@ public class SyncSet<T> : ICollection<T>
 
 
     #region Instance variables
-    private const int READ_TIMOUT_MS   = 1000;
-    private const int WRITE_TIMOUT_MS  = 5000;
+    private const int READ_TIMEOUT_MS   = 1000;
+    private const int WRITE_TIMEOUT_MS  = 5000;
 
     private ICollection<T> mCollection;
     private RWLock mLock;
