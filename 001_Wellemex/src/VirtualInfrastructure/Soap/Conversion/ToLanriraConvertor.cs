@@ -172,7 +172,7 @@ namespace VirtualInfrastructure.Soap.Conversion
                 // convert to RemoteException to be thrown later
                 var lf = (LocalizedMethodFault)ResolveDataObject(src, typeof(LocalizedMethodFault));
 
-                // workaround bug 39130
+                // workaround: the fault's own message is replaced by the localized text.
                 lf.Fault.SetMsg(lf.LocalizedMessage);
 
                 return lf.Fault;
