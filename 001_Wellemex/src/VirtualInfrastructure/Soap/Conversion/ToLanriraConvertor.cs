@@ -337,7 +337,7 @@ namespace VirtualInfrastructure.Soap.Conversion
             if (rootTypeUsingInnerConvertor)
             {
                 var convertor = new ToLanriraConvertor(_context);
-                var obj2 = convertor.ResolveDataObjectInternal(src, lanriraType);
+                var resolved = convertor.ResolveDataObjectInternal(src, lanriraType);
                 if (convertor._errorsOccurred)
                 {
                     _errorsOccurred = true;
@@ -346,13 +346,13 @@ namespace VirtualInfrastructure.Soap.Conversion
                 // their target types come from the object's type and the property path.
                 if (typeof(ObjectContent).IsAssignableFrom(lanriraType))
                 {
-                    ResolveObjectContent((ObjectContent)obj2);
+                    ResolveObjectContent((ObjectContent)resolved);
                 }
                 else if (typeof(ObjectUpdate).IsAssignableFrom(lanriraType))
                 {
-                    ResolveObjectUpdate((ObjectUpdate)obj2);
+                    ResolveObjectUpdate((ObjectUpdate)resolved);
                 }
-                return obj2;
+                return resolved;
             }
 
             return ResolveDataObjectInternal(src, lanriraType);
