@@ -26,9 +26,9 @@ public class OptionManager : ManagedObject
    {
       // Reads the supportedOption property from the server on every call; the result is not
       // cached.
-      object obj1 = InvokePropertyGet((VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.SupportedOption);
+      object result = InvokePropertyGet((VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.SupportedOption);
       // The cast yields null when the optional property is absent on the server.
-      return (OptionDefArray)obj1;
+      return (OptionDefArray)result;
    }
    [Optional]
    [Async]
@@ -48,8 +48,8 @@ public class OptionManager : ManagedObject
    public OptionValueArray GetSetting()
    {
       // Fetches the current setting values from the server each time it is called.
-      object obj1 = InvokePropertyGet((VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.Setting);
-      return (OptionValueArray)obj1;
+      object result = InvokePropertyGet((VirtualInfrastructure.PropertyPath)WellemexSupport.MetaTypes.Wellemex.Option.OptionManager.PropertyPath.Setting);
+      return (OptionValueArray)result;
    }
    [Async]
    [Optional]
