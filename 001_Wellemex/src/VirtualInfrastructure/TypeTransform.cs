@@ -390,8 +390,8 @@ namespace VirtualInfrastructure
          int i = propLanriraName.IndexOf( '[' );
          if ( i != -1 )
          {
-            string temp = propLanriraName.Substring( 0, i );
-            Type baseType = CsPropertyType( temp, propProviderType );
+            string arrayPropName = propLanriraName.Substring( 0, i );
+            Type baseType = CsPropertyType( arrayPropName, propProviderType );
             return ArrayObject.IndexerIn( baseType ).PropertyType;
          }
 
