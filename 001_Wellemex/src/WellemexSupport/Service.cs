@@ -1,111 +1,208 @@
 using System;
 using System.Net;
-using System.Reflection;
-using System.Resources;
+using System.Threading;
+using System.Collections.Generic;
 
-using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Soap;
+using VirtualInfrastructure.Updates;
 
 
 namespace WellemexSupport {
-   internal class Resource {
-      private static StringResourceRepository sStringResources = new StringResourceRepository("VirtualInfrastructure.WellemexSupport.Strings", Assembly.GetExecutingAssembly());
-      public static string GetString(string name) {
-         return sStringResources.GetString(name);
-      }
-   }
+   using VirtualInfrastructure;
+   using Wellemex;
+   using Wellemex.Core;
+   using static Wellemex.CustomFieldsManager;
+   using static Wellemex.LicenseManager;
+   using static Wellemex.SessionManager;
+
+   public delegate void AlarmDefChangeHandler(AlarmData alarmData);
+
+   #region Type Safe Dictionaries for Service Instance Content
+
+   public interface Alarm2AlarmDataIMap {
+
+      bool Contains(Wellemex.Alarm.Alarm key);
+      AlarmData this[Wellemex.Alarm.Alarm key] { get; }
+   };
+
+   public interface Int2RoleIMap {
+
+      int Count { get; }
+      bool Contains(Int32 key);
+      System.Collections.ICollection Keys { get; }
+      System.Collections.ICollection Values { get; }
+      Wellemex.AuthorizationManager.Role this[Int32 key] { get; }
+   };
+
+   #endregion
+
+
+   #region Service interfaces
 
    /// <summary>
-   /// Manger the service life cycle, specially to deal with service disconnection.
+   /// Simple calls can work without authentication; Updates and Inventory require an active
+   /// connection.
    /// </summary>
-   public class ServiceManager {
-      /// <summary>
-      /// Shared by all callers, keyed by url plus cookie value, so one connection per server and
-      /// session is reused.
-      /// </summary>
-      private static Map<string, ExtensionService> _serviceMap = new Map<string, ExtensionService>();
-      private class ServiceHandler {
-         private ExtensionService _service;
-         private string _id;
+   public interface Service : IDisposable {
 
-         public ServiceHandler(string id, ExtensionService service) {
-            _id = id;
-            _service = service;
-            // Subscribing ties the handler's lifetime to the service's event list; no other
-            // reference to the handler is kept.
-            service.ConnectionLost += Service_ConnectionLost;
-         }
+      //
+      // Basic service object attributes, both for this library and for the remote endpoint
+      //In some contexts the basic primitives that are typically wrapped to present a VI type-safe API may be used without authenticating into a connection, to avoid overhead in simple operations
+      //Composed data structures like Updates and Inventory require an active connection  
+      //
+      ConnectionInfo ConnectionInfo {
+         get;
+      }
 
-         private void Service_ConnectionLost(ErrorArgs ex) {
-            // On connection loss the entry is dropped, so the next GetService with the same url
-            // and cookie reconnects.
-            _service.ConnectionLost -= Service_ConnectionLost;
-            _serviceMap.Remove(_id);
-            _service = null;
-         }
+      CommandLine UserOptions {
+         get;
+      }
+
+      Cookie SessionCookie {
+         get;
+      }
+
+      Logger Log {
+         get;
+      }
+
+      //internal to VimLibrary
+      Diagnostics VIDebug {
+         get;
+      }
+
+      int DefaultTimeoutSecs {
+         get;
+         set;
+      }
+
+
+      int DefaultAsyncTimeoutSecs {
+         get;
+         set;
       }
 
       /// <summary>
-      /// Get service instance with specified url and session cookie.
+      /// This property is for exclusive SYNCHRONOUS invocation of a remote operation. 
+      /// It is TEMPORARY --- reset before each invocation.
+      /// This invocation timeout ensures the operation will succeed without a time out exception
+      /// under normal network latency if the server is able to respond promptly
+      /// For such invocations, the automatically reverts to the DefaultTimeoutSecs
+      /// value.
       /// </summary>
-      /// <param name="info">a SoapServiceInfo instance, containing all the data to build client spec</param>
-      /// <param name="url">soap url to extension service</param>
-      /// <param name="cookie">session cookie to create client connection</param>
-      /// <returns>A ExtensionService instance</returns>
-      public static Service GetService(SoapServiceInfo info, Uri url, Cookie cookie) {
-         if ( info == null ) {
-            throw new ArgumentNullException("info");
-         }
-         if ( url == null ) {
-            throw new ArgumentNullException("url");
-         }
-
-         if ( cookie == null ) {
-            throw new ArgumentNullException("cookie");
-         }
-
-         ClientSpec clientSpec = new ClientSpec();
-         clientSpec.InformalServerName = url.Host;
-         clientSpec.SoapServiceInfo = info;
-         string fileNameTail = url.Host;
-         // The log name keeps the last 8 characters of the host: for example "esx01.lab.example"
-         // gives ".example".
-         if ( fileNameTail.Length > 8 ) {
-            fileNameTail = fileNameTail.Substring(fileNameTail.Length - 8);
-         }
-         clientSpec.Log = new Logger(fileNameTail);
-
-         ConnectionSpec connSpec = new ConnectionSpec();
-         connSpec.Url = url;
-         connSpec.Cookie = cookie;
-
-         string sid = ToServiceId(connSpec.Url, connSpec.Cookie);
-         // The indexer is expected to return null for an unknown id, which triggers creation
-         // below.
-         ExtensionService service = _serviceMap[sid];
-         if ( service == null ) {
-            // create and add to manager.
-            service = new ExtensionService(clientSpec);
-            // The connection is made before the entry is added, so a failing connect leaves no
-            // entry behind.
-            service.EstablishConnection(connSpec);
-            // Created only for its event subscription; its constructor hooks ConnectionLost.
-            new ServiceHandler(sid, service);
-            _serviceMap[sid] = service;
-         }
-
-         return service;
+      Nullable<Int32> TimeoutSecs {
+         get;
+         set;
       }
 
-      private static string ToServiceId(Service service) {
-         return ToServiceId(service.ConnectionInfo.Url, service.SessionCookie);
+
+      Nullable<Int32> AsyncTimeoutSecs {
+         get;
+         set;
       }
 
-      private static string ToServiceId(Uri uri, Cookie cookie) {
-         // Plain concatenation without a separator, so different url and cookie pairs can produce
-         // the same id.
-         return uri.ToString() + cookie.Value;
+      /// <summary>
+      /// The timeout actually applied to the next synchronous call, taking the one-off override
+      /// into account.
+      /// </summary>
+      int ActiveTimeoutSecs {
+         get;
+      }
+
+
+      /// <summary>
+      /// The asynchronous counterpart of ActiveTimeoutSecs.
+      /// </summary>
+      int ActiveAsyncTimeoutSecs {
+         get;
+      }
+
+
+      /// <summary>
+      /// Timeouts set per method name.
+      /// </summary>
+      IDictionary<MethodName, Int32> MethodTimeouts { get; }
+
+      //
+      // Change handling infrastructure
+      //
+      UpdatesManager UpdatesManager { get; }
+
+      //Optional members, may be null depending upon the VimService wrapper being used.
+      //Not all functionality is necessarily levaraged in a particular VimService wrapper.
+      [Optional]
+      ManagedObjectLookup ManagedObjectIdentifiedBy {
+         get;
+      }
+
+      [Optional]
+      PermissionsManager PermissionsManager {
+         get;
+      }
+
+      //
+      // Dynamic data reader and inventory data accessor
+      //
+      [Optional]
+      InventoryData Inventory { get; }
+
+      //
+      // Content section: elements of the datastructure necessary for accessing all elements on a VI
+      //
+      [Optional]
+      ServiceInstanceContent ServiceInstanceContent {
+         get;
+      }
+
+
+      event VirtualInfrastructure.SignalRecipient Disposing;
+      event VirtualInfrastructure.NotifyHandler<ConnectionErrorArgs> ConnectionRestored;
+      event VirtualInfrastructure.NotifyHandler<ErrorArgs> ConnectionLost;
+      event VirtualInfrastructure.NotifyHandler<ErrorArgs> SessionInvalid;
+      event VirtualInfrastructure.NotifyHandler<ErrorArgs> UnhandledCallbackError;
+      event VirtualInfrastructure.NotifyHandler<ErrorArgs> InternalError;
+
+      //
+      //Managing the event queue or preconfiguring properties and filters
+      //
+      void StartServerKeepAlive(VirtualInfrastructure.SimpleDelegate callback);
+   }
+
+
+   internal interface ServiceInternal : Service, IDisposable {
+      [Optional]
+      WellemexSupport.InventoryDataInternal Inventory { get; }
+
+      ClientSpec Client {
+         get;
+      }
+
+      Transport Transport {
+         get;
+      }
+
+      void NotifyConnectionRestored(ConnectionErrorArgs args);
+
+      void NotifyConnectionLost(ErrorArgs args);
+
+      void NotifySessionInvalid(ErrorArgs args);
+
+      void NotifyUnhandledCallbackError(ErrorArgs args);
+      
+      void NotifyInternalError(ErrorArgs args);
+
+      /// <summary>
+      /// Makes a round trip to the server to check the connection.
+      /// </summary>
+      void Ping();
+
+      //
+      //Notification safety
+      //
+      SynchronizationContext SyncContext {
+         get;
       }
    }
+
+   #endregion
 }
