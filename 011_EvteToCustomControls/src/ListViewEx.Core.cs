@@ -16,7 +16,7 @@ namespace EvteTo.CustomControls
 	public delegate void ListViewExRefreshEventHandler(object sender);
 
 	/// <summary>
-	/// The part of ListViewEx that both drawing halves (ListViewEX.cs, ListViewEx.2.cs) rest on:
+	/// The part of ListViewEx that both drawing halves (ListViewEx.MessagesAndPainting.cs, ListViewEx.ItemsMenusEditing.cs) rest on:
 	/// state, settings, cell objects, selection, editing, sorting and the header subclass.
 	/// </summary>
 	public partial class ListViewEx : System.Windows.Forms.ListView
