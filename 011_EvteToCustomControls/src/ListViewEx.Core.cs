@@ -121,13 +121,13 @@ namespace EvteTo.CustomControls
 		#region events
 
 		// Context menu requested (item is null over empty space).
-		public event EventHandler<ContextMenuEventArgs> al;
+		public event EventHandler<ContextMenuEventArgs> ShowingContextMenu;
 
 		// The range of rows in view changed.
-		public event EventHandler<InViewItemsChangedEventArgs> an;
+		public event EventHandler<InViewItemsChangedEventArgs> InViewItemsChanged;
 
 		// The list refreshed its content.
-		public event ListViewExRefreshEventHandler aw;
+		public event ListViewExRefreshEventHandler Refreshed;
 
 		public event EventHandler<LinkLabelClickedEventArgs> LinkLabelClicked;
 		public event EventHandler<LabelEditEventArgsEx> BeforeLabelEditEx;

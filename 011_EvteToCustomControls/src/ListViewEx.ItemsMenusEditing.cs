@@ -530,12 +530,12 @@ public partial class ListViewEx : System.Windows.Forms.ListView
 
       // Subscribers are notified after the virtual handler runs, with the same item, which may be
       // null, and the same point.
-      if (al != null)
+      if (ShowingContextMenu != null)
       {
          ContextMenuEventArgs e = new ContextMenuEventArgs();
          e.Item = item;
          e.Location = pt;
-         al(this, e);
+         ShowingContextMenu(this, e);
       }
 
    }
@@ -559,9 +559,9 @@ public partial class ListViewEx : System.Windows.Forms.ListView
       // first.
       OnInViewItemsChanged(e);
 
-      if (an != null)
+      if (InViewItemsChanged != null)
       {
-         an(this, e);
+         InViewItemsChanged(this, e);
       }
    }
 
@@ -573,9 +573,9 @@ public partial class ListViewEx : System.Windows.Forms.ListView
    {
       DoRefresh();
 
-      if (aw != null)
+      if (Refreshed != null)
       {
-         aw(this);
+         Refreshed(this);
       }
    }
 
