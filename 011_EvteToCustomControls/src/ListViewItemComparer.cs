@@ -302,32 +302,32 @@ namespace EvteTo.CustomControls
 					if (result != 0)
 					{
 						// Normalize the value with its meaning
-						string kiloBytes = Resource.GetString("EvteTo.CustomControls.Minutes");
-						string megaBytes = Resource.GetString("EvteTo.CustomControls.Hours");
-						string gigaBytes = Resource.GetString("EvteTo.CustomControls.Days");
+						string minutes = Resource.GetString("EvteTo.CustomControls.Minutes");
+						string hours = Resource.GetString("EvteTo.CustomControls.Hours");
+						string days = Resource.GetString("EvteTo.CustomControls.Days");
 
-						if (String.Compare(meaning1, kiloBytes, true) == 0)
+						if (String.Compare(meaning1, minutes, true) == 0)
 						{
 							num1 *= (60);
 						}
-						else if (String.Compare(meaning1, megaBytes, true) == 0)
+						else if (String.Compare(meaning1, hours, true) == 0)
 						{
 							num1 *= (60*60);
 						}
-						else if (String.Compare(meaning1, gigaBytes, true) == 0)
+						else if (String.Compare(meaning1, days, true) == 0)
 						{
 							num1 *= (60*60*24);
 						}
 
-						if (String.Compare(meaning2, kiloBytes, true) == 0)
+						if (String.Compare(meaning2, minutes, true) == 0)
 						{
 							num2 *= (60);
 						}
-						else if (String.Compare(meaning2, megaBytes, true) == 0)
+						else if (String.Compare(meaning2, hours, true) == 0)
 						{
 							num2 *= (60*60);
 						}
-						else if (String.Compare(meaning2, gigaBytes, true) == 0)
+						else if (String.Compare(meaning2, days, true) == 0)
 						{
 							num2 *= (60*60*24);
 						}
