@@ -536,17 +536,17 @@ namespace EvteTo.CustomControls
 				case (int)WindowsMessages.WM_SIZE:
 					RemoveTextBox();
 
-					int xPos	= (m.LParam.ToInt32()) & 0xFFFF;
+					int width	= (m.LParam.ToInt32()) & 0xFFFF;
 					// WM_SIZE carries the new client width in the low word and the height in the
 					// high word. m_dx and m_dy are the growth since the last size, e.g. 400→450
 					// gives 50; the partial repaint uses them.
-					int yPos	= (int)((uint)((m.LParam.ToInt32()) & unchecked((int)0xFFFF0000)) >> 16);
+					int height	= (int)((uint)((m.LParam.ToInt32()) & unchecked((int)0xFFFF0000)) >> 16);
 
-					m_dx		= xPos - m_cxPrev;
-					m_dy		= yPos - m_cyPrev;
+					m_dx		= width - m_cxPrev;
+					m_dy		= height - m_cyPrev;
 
-					m_cxPrev	= xPos;
-					m_cyPrev	= yPos;
+					m_cxPrev	= width;
+					m_cyPrev	= height;
 
 					break;
 
