@@ -151,14 +151,14 @@ namespace EvteTo.CustomControls
                     System.Drawing.SolidBrush solidBrush = EvteTo.CustomControls.Util.StockResources.SolidBrush(backgroundColor);
                     g.FillRectangle(solidBrush, rect);
 
-                    // Tmp is the index into check images
-                    int tmp = 8;		//menu_check
+                    // Index into the check images
+                    int checkImageIndex = 8;		//menu_check
                     if ((diea.State & DrawItemState.Selected) != 0)
                     {
-                        tmp = 9;		//menu_check_over
+                        checkImageIndex = 9;		//menu_check_over
                     }
 
-                    m_imageList.Draw(g, rect.X, rect.Y, rect.Width, rect.Height, tmp);
+                    m_imageList.Draw(g, rect.X, rect.Y, rect.Width, rect.Height, checkImageIndex);
                 }
                 if (miex.m_imageIndex != -1)
                 {
