@@ -185,59 +185,59 @@ namespace EvteTo.CustomControls
 				return string.Copy(text);
 			}
 
-			string temp = text;
+			string remainingText = text;
 			text = "";
 
-			while ( temp.Length > 0 )
+			while ( remainingText.Length > 0 )
 			{
-				if ( limit >= temp.Length )
+				if ( limit >= remainingText.Length )
 				{
-					text += temp;
+					text += remainingText;
 					break;
-				} // if ( limit >= temp.Length ) //
+				} // if ( limit >= remainingText.Length ) //
 				int leadingCROffset = 0;
 
 				// The break goes after the last space in the window. If there is no space, the
 				// word is cut and a hyphen added unless a space follows. Example: limit 5,
 				// "abcdefgh" gives "abcde-\n" and the rest continues from "fgh".
-				string str1 = temp.Substring(0, limit);
-				int index = str1.LastIndexOf(' ');
+				string line = remainingText.Substring(0, limit);
+				int index = line.LastIndexOf(' ');
 				if ( index != -1 )
 				{
-					str1 = str1.Insert(index + 1, "\n");
+					line = line.Insert(index + 1, "\n");
 					int remainder = limit;
 					remainder -= (index + 1);
 					if ( remainder > 0 )
 					{
-						str1 = str1.Remove(index + 2, remainder);
+						line = line.Remove(index + 2, remainder);
 					} // if ( remainder > 0 ) //
 				} // if ( index <> -1 ) //
 				else
 				{
-					if ( temp[limit] != ' ' )
+					if ( remainingText[limit] != ' ' )
 					{
-						str1 += '-';
+						line += '-';
 						leadingCROffset = 1;
-					} // if ( temp[limit] != ' ' ) //
+					} // if ( remainingText[limit] != ' ' ) //
 					
-					str1 += '\n';
+					line += '\n';
 				} // if ( index <> -1 ) //
 
-				if ( str1.Length > 1 )
+				if ( line.Length > 1 )
 				{
-					text += str1;
+					text += line;
 					// This consumes the chunk minus the added newline and hyphen. After a space
 					// break the next line starts just past that space.
-					temp = temp.Remove(0, str1.Length - 1 - leadingCROffset);
-				} // if ( str1.Length > 1 ) //
+					remainingText = remainingText.Remove(0, line.Length - 1 - leadingCROffset);
+				} // if ( line.Length > 1 ) //
 
-				temp = temp.TrimStart();
-				if ( temp.Length == 0 )
+				remainingText = remainingText.TrimStart();
+				if ( remainingText.Length == 0 )
 				{
 					// The last chunk's trailing newline is dropped once nothing is left.
 					text = text.Remove(text.Length - 1, 1);
-				} // if ( temp.Length == 0 ) //
-			} // while ( temp.Length > 0 ) //
+				} // if ( remainingText.Length == 0 ) //
+			} // while ( remainingText.Length > 0 ) //
 			
 			return string.Copy(text);
 		} // SplitText //
