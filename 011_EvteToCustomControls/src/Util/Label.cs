@@ -92,22 +92,22 @@ namespace EvteTo.CustomControls.Util {
 		/// Insert a message to the list with some order
 		/// </summary>
 		public static void Insert(StringCollection list, string text, bool numeric) {
-			int gvalue=0;
+			int numericValue=0;
 			if(numeric)
-				gvalue = Convert.ToInt32(text);
+				numericValue = Convert.ToInt32(text);
 
 			// Keeps the list sorted by inserting before the first larger item; equal items go
 			// after existing ones, so duplicates keep insertion order.
 			for(int i=0; i<list.Count; i++) {
-				int flag = 0;
+				int comparison = 0;
 				if(numeric) {
 					// Numeric mode needs every list item to parse as an int, or Convert.ToInt32
 					// throws.
-					if(gvalue < Convert.ToInt32(list[i]))
-						flag = -1;
+					if(numericValue < Convert.ToInt32(list[i]))
+						comparison = -1;
 				} else
-					flag = String.Compare(text,list[i]);
-				if(flag < 0) {
+					comparison = String.Compare(text,list[i]);
+				if(comparison < 0) {
 					list.Insert(i,text);
 					return;
 				} 
