@@ -527,19 +527,19 @@ namespace VCDatabaseUpgrade
 				odbcCommand.CommandText = newselectCommand;
 				try
 				{
-					OdbcDataReader resultSet2 = odbcCommand.ExecuteReader();	
-					while (resultSet2.Read())
+					OdbcDataReader progressReader = odbcCommand.ExecuteReader();	
+					while (progressReader.Read())
 					{
-						if(!resultSet2.IsDBNull(0))
+						if(!progressReader.IsDBNull(0))
 						{
 							// Only the first non-null row is used; a value outside the bar's
 							// Minimum..Maximum throws and is logged below, leaving the bar
 							// unchanged.
-							progressBarUpgrade.Value = resultSet2.GetInt32(0);
+							progressBarUpgrade.Value = progressReader.GetInt32(0);
 							break;
 						}
 					}
-					resultSet2.Close();
+					progressReader.Close();
 				}
 				catch(Exception ex)
 				{
