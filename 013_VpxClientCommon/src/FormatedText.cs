@@ -88,7 +88,7 @@ namespace VpxClientCommon
 
 		public TextFile(string fileName, int numCols) : base(fileName, numCols)
 		{
-			mypadding = 20;
+			mypadding = DEFAULT_padding;
 		}
 
 		public override void Add(string field)
