@@ -425,36 +425,36 @@ namespace EvteTo.CustomControls
 						{
 							// Decimal keeps the scaled values exact; a terabyte value still fits
 							// far below decimal's range.
-							num1 *= (decimal)KILOBYTE;
+							num1 *= KILOBYTE;
 						}
 						else if (String.Compare(meaning1, megaBytes, true) == 0)
 						{
-							num1 *= (decimal)MEGABYTE;
+							num1 *= MEGABYTE;
 						}
 						else if (String.Compare(meaning1, gigaBytes, true) == 0)
 						{
-							num1 *= (decimal)GIGABYTE;
+							num1 *= GIGABYTE;
 						}
 						else if (String.Compare(meaning1, teraBytes, true) == 0)
 						{
-							num1 *= (decimal)TERABYTE;
+							num1 *= TERABYTE;
 						}
 
 						if (String.Compare(meaning2, kiloBytes, true) == 0)
 						{
-							num2 *= (decimal)KILOBYTE;
+							num2 *= KILOBYTE;
 						}
 						else if (String.Compare(meaning2, megaBytes, true) == 0)
 						{
-							num2 *= (decimal)MEGABYTE;
+							num2 *= MEGABYTE;
 						}
 						else if (String.Compare(meaning2, gigaBytes, true) == 0)
 						{
-							num2 *= (decimal)GIGABYTE;
+							num2 *= GIGABYTE;
 						}
 						else if (String.Compare(meaning2, teraBytes, true) == 0)
 						{
-							num2 *= (decimal)TERABYTE;
+							num2 *= TERABYTE;
 						}
 					}
 								
