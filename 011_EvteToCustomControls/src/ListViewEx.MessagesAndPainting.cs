@@ -365,11 +365,11 @@ namespace EvteTo.CustomControls
 
 						// Ctrl+Numpad-plus and Ctrl+A never reach the native control, which blocks
 						// its built-in column autosize and select-all.
-						if (((int)m.WParam == 107 /* VK_ADD */) && 
+						if (((int)m.WParam == (int)Keys.Add) && 
 							Convert.ToBoolean(Control.ModifierKeys & Keys.Control))
 							return;
 
-						if (((int)m.WParam == 65 /* a */) && 
+						if (((int)m.WParam == (int)Keys.A) && 
 							Convert.ToBoolean(Control.ModifierKeys & Keys.Control))
 							return;
 
@@ -383,12 +383,12 @@ namespace EvteTo.CustomControls
 							// Extending a selection to Home/End, or collapsing a multi-row
 							// selection with a bare arrow, can touch many items, so a wait cursor
 							// is shown while the native control processes the key.
-							if ((((int)m.WParam == 36 /* Home */) || ((int)m.WParam == 35 /* End */)) && Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
+							if ((((int)m.WParam == (int)Keys.Home) || ((int)m.WParam == (int)Keys.End)) && Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
 							{
 								m_processingMultiSelect	= true;
 								Cursor.Current			= Cursors.WaitCursor;
 							}
-							else if ((((int)m.WParam == 38 /* Up */) || ((int)m.WParam == 40)) && SelectedItems.Count > 1 && !Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
+							else if ((((int)m.WParam == (int)Keys.Up) || ((int)m.WParam == (int)Keys.Down)) && SelectedItems.Count > 1 && !Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
 							{
 								m_processingMultiSelect	= true;
 								Cursor.Current			= Cursors.WaitCursor;
