@@ -365,11 +365,11 @@ namespace EvteTo.CustomControls
 
 						// Ctrl+Numpad-plus and Ctrl+A never reach the native control, which blocks
 						// its built-in column autosize and select-all.
-						if (((int)m.WParam == 107 /* VK_ADD */) && 
+						if (((int)m.WParam == (int)Keys.Add) && 
 							Convert.ToBoolean(Control.ModifierKeys & Keys.Control))
 							return;
 
-						if (((int)m.WParam == 65 /* a */) && 
+						if (((int)m.WParam == (int)Keys.A) && 
 							Convert.ToBoolean(Control.ModifierKeys & Keys.Control))
 							return;
 
@@ -383,12 +383,12 @@ namespace EvteTo.CustomControls
 							// Extending a selection to Home/End, or collapsing a multi-row
 							// selection with a bare arrow, can touch many items, so a wait cursor
 							// is shown while the native control processes the key.
-							if ((((int)m.WParam == 36 /* Home */) || ((int)m.WParam == 35 /* End */)) && Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
+							if ((((int)m.WParam == (int)Keys.Home) || ((int)m.WParam == (int)Keys.End)) && Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
 							{
 								m_processingMultiSelect	= true;
 								Cursor.Current			= Cursors.WaitCursor;
 							}
-							else if ((((int)m.WParam == 38 /* Up */) || ((int)m.WParam == 40)) && SelectedItems.Count > 1 && !Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
+							else if ((((int)m.WParam == (int)Keys.Up) || ((int)m.WParam == (int)Keys.Down)) && SelectedItems.Count > 1 && !Convert.ToBoolean(Control.ModifierKeys & Keys.Shift))
 							{
 								m_processingMultiSelect	= true;
 								Cursor.Current			= Cursors.WaitCursor;
@@ -536,17 +536,17 @@ namespace EvteTo.CustomControls
 				case (int)WindowsMessages.WM_SIZE:
 					RemoveTextBox();
 
-					int xPos	= (m.LParam.ToInt32()) & 0xFFFF;
+					int width	= (m.LParam.ToInt32()) & 0xFFFF;
 					// WM_SIZE carries the new client width in the low word and the height in the
 					// high word. m_dx and m_dy are the growth since the last size, e.g. 400→450
 					// gives 50; the partial repaint uses them.
-					int yPos	= (int)((uint)((m.LParam.ToInt32()) & unchecked((int)0xFFFF0000)) >> 16);
+					int height	= (int)((uint)((m.LParam.ToInt32()) & unchecked((int)0xFFFF0000)) >> 16);
 
-					m_dx		= xPos - m_cxPrev;
-					m_dy		= yPos - m_cyPrev;
+					m_dx		= width - m_cxPrev;
+					m_dy		= height - m_cyPrev;
 
-					m_cxPrev	= xPos;
-					m_cyPrev	= yPos;
+					m_cxPrev	= width;
+					m_cyPrev	= height;
 
 					break;
 
