@@ -35,11 +35,7 @@ namespace VirtualInfrastructure
 			base.Append(item);
 		}
 		
-		/// <summary>
-		/// The value is boxed as a long, so reading that slot through the string indexer fails its
-		/// cast.
-		/// </summary>
-		public void Insert(int index, long val) {
+		public void Insert(int index, string val) {
 			Insert(index, ( object )val);
 		}
 	}
