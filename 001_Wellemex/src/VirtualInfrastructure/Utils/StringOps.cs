@@ -231,8 +231,10 @@ namespace VirtualInfrastructure.Utils
       /// <param name="delims"></param>
       public static string RemoveLastWord( string s, string delims )
       {
-         // Splits at the first delimiter found, not the last.
-         int i = s.IndexOfAny( delims.ToCharArray() );
+         int i = s.LastIndexOfAny( delims.ToCharArray() );
+         // a run of delimiters, such as ", ", goes with the last word
+         while ( i > 0 && delims.IndexOf( s[i - 1] ) > -1 )
+            i--;
 
          if ( i > -1 )
             return s.Substring( 0, i );
@@ -243,7 +245,7 @@ namespace VirtualInfrastructure.Utils
 
       public static string RemoveLastWord( string s, string delims, out string lastWord, out char delimFound )
       {
-         int i = s.IndexOfAny( delims.ToCharArray() );
+         int i = s.LastIndexOfAny( delims.ToCharArray() );
 
          if ( i > -1 )
          {
