@@ -14,6 +14,12 @@ namespace WellemexSupport.Permissions {
       /// initializes permissions manager from the specified raw data
       /// </summary>
       private void Initialize() {
+         // Activated again: listen again to the inventory's updates, which Cleanup stopped
+         if (mThreadExitEvent != null) {
+            mService.Inventory.RawUpdatesListeners += OnEntityUpdates;
+            mService.Inventory.Topology.ChangeListeners += OnInventoryTopologyChange;
+         }
+
          // Initialize the thread that waits on updates
          mNewUpdateEvent = new AutoResetEvent(false);
          mUpdateProcessingThreadEvents[NewUpdateEventIndex] = mNewUpdateEvent;
@@ -780,6 +786,7 @@ namespace WellemexSupport.Permissions {
             foreach (PrivilegeUpdateInfo entPrivInfo in mEntityPrivileges.Values) {
                if (entPrivInfo.Entity == entity) {
                   entPrivInfo.RoleCount = 0;
+                  mModifiedPrivs.Add(entPrivInfo);
                }
             }
          }
