@@ -410,6 +410,42 @@ namespace Tests.Server
             }
         }
 
+        // Switched off and on again, the permissions manager still tells of a method disabled.
+        [Fact]
+        public void ReactivatedPermissionsTellOfADisabledMethod()
+        {
+            using (VcService service = _f.Login())
+            {
+                InventoryData inventory = service.Inventory;
+                AutoResetEvent changed = new AutoResetEvent(false);
+                inventory.InventoryChangeListeners += delegate { changed.Set(); };
+                inventory.Activated = true;
+                Assert.True(changed.WaitOne(60000));
+                PermissionsManager permissions = service.PermissionsManager;
+                permissions.Activated = false;
+                permissions.Activated = true;
+
+                VirtualMachine vm = (VirtualMachine)service.ManagedObjectIdentifiedBy[typeof(VirtualMachine), "vm-20"];
+                ManualResetEvent disabled = new ManualResetEvent(false);
+                permissions.AddHandler(vm, WellemexSupport.MetaTypes.Wellemex.VirtualMachine.PowerOn, delegate(MethodInvocabilityUpdateArgs e)
+                {
+                    if (!e.Enabled)
+                    {
+                        disabled.Set();
+                    }
+                });
+                Examples.WellemexServerExample.WaitForTask(service, vm.PowerOn(null));
+                try
+                {
+                    Assert.True(disabled.WaitOne(30000));
+                }
+                finally
+                {
+                    Examples.WellemexServerExample.WaitForTask(service, vm.PowerOff());
+                }
+            }
+        }
+
         // The generated proxy on its own, blocking, with Begin/End and with ...Async.
         [Fact]
         public void ProxyBlockingAndAsync()
