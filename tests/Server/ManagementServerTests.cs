@@ -115,11 +115,7 @@ namespace Tests.Server
         {
             using (VcService service = _f.Login())
             {
-                InventoryData inventory = service.Inventory;
-                AutoResetEvent changed = new AutoResetEvent(false);
-                inventory.InventoryChangeListeners += delegate { changed.Set(); };
-                inventory.Activated = true;
-                Assert.True(changed.WaitOne(60000));
+                InventoryData inventory = ActivateInventory(service);
 
                 Folder vmFolder = (Folder)service.ManagedObjectIdentifiedBy[typeof(Folder), "group-v3"];
                 Folder folder = vmFolder.CreateFolder("listened");
@@ -149,6 +145,17 @@ namespace Tests.Server
                 Examples.WellemexServerExample.WaitForTask(service, folder.Rename("listened-renamed"));
                 Assert.True(renamed.WaitOne(30000));
             }
+        }
+
+        /// <summary>Activates the service's inventory and waits for its first change.</summary>
+        private static InventoryData ActivateInventory(VcService service)
+        {
+            InventoryData inventory = service.Inventory;
+            AutoResetEvent changed = new AutoResetEvent(false);
+            inventory.InventoryChangeListeners += delegate { changed.Set(); };
+            inventory.Activated = true;
+            Assert.True(changed.WaitOne(60000));
+            return inventory;
         }
 
         private static IEnumerable<ManagedEntity> TreeEntities(WellemexSupport.Inventory.Topology topology, ManagedEntity entity)
@@ -416,11 +423,7 @@ namespace Tests.Server
         {
             using (VcService service = _f.Login())
             {
-                InventoryData inventory = service.Inventory;
-                AutoResetEvent changed = new AutoResetEvent(false);
-                inventory.InventoryChangeListeners += delegate { changed.Set(); };
-                inventory.Activated = true;
-                Assert.True(changed.WaitOne(60000));
+                ActivateInventory(service);
                 PermissionsManager permissions = service.PermissionsManager;
                 permissions.Activated = false;
                 permissions.Activated = true;
